@@ -1,0 +1,167 @@
+using System.Data;
+using System.Collections.Generic;
+namespace BLL.Interface {
+    /// <summary>
+    /// belrator_cusstock_list
+    /// </summary>
+    public class belrator_cusstock_list {
+        private readonly DBUtility.PhoneInterface.belrator_cusstock_list dal =new DBUtility.PhoneInterface.belrator_cusstock_list();
+        public belrator_cusstock_list() { }
+
+        #region  BasicMethod
+
+        /// <summary>
+        /// 得到最大ID
+        /// </summary>
+        public int GetMaxId(string DbName) {
+            return dal.GetMaxId(DbName);
+        }
+
+        /// <summary>
+        /// 是否存在该记录
+        /// </summary>
+        public bool Exists(string DbName,string BillNumberID) {
+            return dal.Exists(DbName, BillNumberID);
+        }
+
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        public int Add(string DbName,Model.Belrator_BillIndex_List model) {
+            return dal.Add(DbName, model);
+        }
+
+        /// <summary>
+        /// 更新一条数据
+        /// </summary>
+        public bool Update(string DbName,Model.belrator_cusstock_list model) {
+            return dal.Update(DbName, model);
+        }
+
+        /// <summary>
+        /// 删除一条数据
+        /// </summary>
+        public bool Delete(string DbName, string BillNumberID) {
+            return dal.Delete(DbName, BillNumberID);
+        }
+
+        /// <summary>
+        /// 批量删除数据
+        /// </summary>
+        public bool DeleteList(string DbName, string Numlist) {
+            return dal.DeleteList(DbName, Numlist);
+        }
+
+        /// <summary>
+        /// 得到一个对象实体
+        /// </summary>
+        public Model.belrator_cusstock_list GetModel(string DbName,int Num) {
+            return dal.GetModel(DbName, Num);
+        }
+        /// <summary>
+        /// 获得数据列表
+        /// </summary>
+        public DataSet GetList(string DbName, string strWhere) {
+            return dal.GetList(DbName, strWhere);
+        }
+        /// <summary>
+        /// 获得前几行数据
+        /// </summary>
+        public DataSet GetList(string DbName, int Top, string strWhere, string filedOrder) {
+            return dal.GetList(DbName, Top, strWhere, filedOrder);
+        }
+        /// <summary>
+        /// 获得数据列表
+        /// </summary>
+        public List<Model.belrator_cusstock_list> GetModelList(string DbName, string strWhere) {
+            DataSet ds = dal.GetList(DbName, strWhere);
+            return DataTableToList(ds.Tables[0]);
+        }
+        public List<Model.belrator_cusstock_list> DataTableToList(DataTable dt) {
+            List<Model.belrator_cusstock_list> modelList = new List<Model.belrator_cusstock_list>();
+            int rowsCount = dt.Rows.Count;
+            if (rowsCount > 0) {
+                Model.belrator_cusstock_list model;
+                for (int n = 0; n < rowsCount; n++) {
+                    model = new Model.belrator_cusstock_list();
+                    if (dt.Rows[n]["Num"] != null && dt.Rows[n]["Num"].ToString() != "") {
+                        model.Num = int.Parse(dt.Rows[n]["Num"].ToString());
+                    }
+                    if (dt.Rows[n]["BillNumberID"] != null && dt.Rows[n]["BillNumberID"].ToString() != "") {
+                        model.BillNumberID = dt.Rows[n]["BillNumberID"].ToString();
+                    }
+                    if (dt.Rows[n]["DetailRowID"] != null && dt.Rows[n]["DetailRowID"].ToString() != "") {
+                        model.DetailRowID = dt.Rows[n]["DetailRowID"].ToString();
+                    }
+                    if (dt.Rows[n]["PTypeID_"] != null && dt.Rows[n]["PTypeID_"].ToString() != "") {
+                        model.PTypeID_ = dt.Rows[n]["PTypeID_"].ToString();
+                    }
+                    if (dt.Rows[n]["PTypeID_"] != null && dt.Rows[n]["PTypeID_"].ToString() != "") {
+                        model.PTypeID_ = dt.Rows[n]["PTypeID_"].ToString();
+                    }
+                    if (dt.Rows[n]["PTypeName"] != null && dt.Rows[n]["PTypeName"].ToString() != "") {
+                        model.PTypeName = dt.Rows[n]["PTypeName"].ToString();
+                    }
+                    if (dt.Rows[n]["KTypeID_"] != null && dt.Rows[n]["KTypeID_"].ToString() != "") {
+                        model.KTypeID_ = dt.Rows[n]["KTypeID_"].ToString();
+                    }
+                    if (dt.Rows[n]["KTypeID2_"] != null && dt.Rows[n]["KTypeID2_"].ToString() != "") {
+                        model.KTypeID2_ = dt.Rows[n]["KTypeID2_"].ToString();
+                    }
+                    if (dt.Rows[n]["UnitID_"] != null && dt.Rows[n]["UnitID_"].ToString() != "") {
+                        model.UnitID_ = dt.Rows[n]["UnitID_"].ToString();
+                    }
+                    if (dt.Rows[n]["UintNum"] != null && dt.Rows[n]["UintNum"].ToString() != "") {
+                        model.UintNum = dt.Rows[n]["UintNum"].ToString();
+                    }
+                    if (dt.Rows[n]["UintName"] != null && dt.Rows[n]["UintName"].ToString() != "") {
+                        model.UintName = dt.Rows[n]["UintName"].ToString();
+                    }
+                    if (dt.Rows[n]["UintRate"] != null && dt.Rows[n]["UintRate"].ToString() != "") {
+                        model.UintRate = dt.Rows[n]["UintRate"].ToString();
+                    }
+                    if (dt.Rows[n]["PDAQty"] != null && dt.Rows[n]["PDAQty"].ToString() != "") {
+                        model.PDAQty = dt.Rows[n]["PDAQty"].ToString();
+                    }
+                    if (dt.Rows[n]["PDAPrice"] != null && dt.Rows[n]["PDAPrice"].ToString() != "") {
+                        model.PDAPrice = dt.Rows[n]["PDAPrice"].ToString();
+                    }
+                    if (dt.Rows[n]["PDADiscount"] != null && dt.Rows[n]["PDADiscount"].ToString() != "") {
+                        model.PDADiscount = dt.Rows[n]["PDADiscount"].ToString();
+                    }
+                    if (dt.Rows[n]["PDADistPrice"] != null && dt.Rows[n]["PDADistPrice"].ToString() != "") {
+                        model.PDADistPrice = dt.Rows[n]["PDADistPrice"].ToString();
+                    }
+                    if (dt.Rows[n]["Comment"] != null && dt.Rows[n]["Comment"].ToString() != "") {
+                        model.Comment = dt.Rows[n]["Comment"].ToString();
+                    }
+
+
+                    modelList.Add(model);
+                }
+            }
+            return modelList;
+        }
+        /// <summary>
+        /// 获得数据列表
+        /// </summary>
+        public DataSet GetAllList(string DbName) {
+            return GetList(DbName, "");
+        }
+
+        /// <summary>
+        /// 获取记录总数
+        /// </summary>
+        public int GetRecordCount(string DbName, string strWhere) {
+            return dal.GetRecordCount(DbName,strWhere);
+        }
+        /// <summary>
+        /// 分页获取数据列表
+        /// </summary>
+        public DataSet GetListByPage(string DbName, string strWhere, string orderby, int startIndex, int endIndex) {
+            return dal.GetListByPage(DbName,strWhere, orderby, startIndex, endIndex);
+        }
+
+        #endregion  BasicMethod
+    }
+}

@@ -1,0 +1,1457 @@
+namespace EVTAVIA
+{
+	using System;
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+
+	/// <summary>
+	/// Maps one row of dbo.BeforePromoteSaleBill. The class raises no change notifications, so LINQ
+	/// to SQL finds edits by comparing each tracked object with the copy it kept at load time. Only
+	/// the property values matter for an update; the setters do nothing else.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.BeforePromoteSaleBill")]
+	public class BeforePromoteSaleBill
+	{
+		
+		private decimal _BillNumberId;
+		
+		private string _PtypeId;
+		
+		private System.Nullable<decimal> _Qty;
+		
+		private System.Nullable<decimal> _SalePrice;
+		
+		private System.Nullable<decimal> _discount;
+		
+		private System.Nullable<decimal> _DiscountPrice;
+		
+		private System.Nullable<decimal> _costprice;
+		
+		private string _jobnumber;
+		
+		private System.Nullable<decimal> _goodsno;
+		
+		private System.Nullable<decimal> _total;
+		
+		private System.Nullable<System.DateTime> _OutFactoryDate;
+		
+		private System.Nullable<decimal> _TaxPrice;
+		
+		private System.Nullable<decimal> _TaxTotal;
+		
+		private string _comment;
+		
+		private System.Nullable<int> _OrderID;
+		
+		private System.Nullable<int> _TeamNo;
+		
+		private int _ID;
+		
+		private System.Nullable<int> _TeamNO1;
+		
+		private int _IsUnit2;
+		
+		private string _Serial;
+		
+		private System.Nullable<decimal> _InputCostPrice;
+		
+		private System.Nullable<int> _GoodsOrder;
+		
+		private System.Nullable<decimal> _BackQty;
+		
+		private string _GoodsNumber;
+		
+		private string _ProduceDate;
+		
+		private string _ValidDate;
+		
+		private string _GoodsBTypeID;
+		
+		private System.Nullable<decimal> _GoodsCostPrice;
+		
+		private System.Nullable<decimal> _GoodsCostTotal;
+		
+		private System.Nullable<int> _HandZeroCost;
+		
+		private System.Nullable<decimal> _CompleteQTY;
+		
+		private System.Nullable<decimal> _SaleTotal;
+		
+		private System.Nullable<decimal> _Tax;
+		
+		private string _KTypeID;
+		
+		private string _Stypeid;
+		
+		private System.Nullable<decimal> _ShareFee;
+		
+		private System.Nullable<decimal> _TaxMoney;
+		
+		private System.Nullable<decimal> _NSalePrice;
+		
+		private System.Nullable<decimal> _NSaleTotal;
+		
+		private System.Nullable<decimal> _NDiscountPrice;
+		
+		private System.Nullable<decimal> _NTotal;
+		
+		private System.Nullable<decimal> _NTaxPrice;
+		
+		private System.Nullable<decimal> _NTaxTotal;
+		
+		private System.Nullable<decimal> _NTaxMoney;
+		
+		private System.Nullable<int> _UnitID;
+		
+		private System.Nullable<int> _NUnitID;
+		
+		private System.Nullable<decimal> _NQty;
+		
+		private System.Nullable<decimal> _UnitRate;
+		
+		private string _NUnitMsg;
+		
+		private System.Nullable<int> _MUnitID;
+		
+		private System.Nullable<decimal> _MQty;
+		
+		private System.Nullable<decimal> _MUnitRate;
+		
+		private string _MUnitMsg;
+		
+		private System.Nullable<decimal> _MSalePrice;
+		
+		private System.Nullable<decimal> _MDiscountPrice;
+		
+		private System.Nullable<decimal> _MTaxPrice;
+		
+		private System.Nullable<decimal> _CurMSalePrice;
+		
+		private System.Nullable<decimal> _CurMDiscountPrice;
+		
+		private System.Nullable<decimal> _CurMTaxPrice;
+		
+		private System.Nullable<int> _CargoID;
+		
+		private System.Nullable<long> _ItemID;
+		
+		private System.Nullable<int> _IsCombined;
+		
+		private string _entryCode;
+		
+		private System.Nullable<decimal> _InvoiceQty;
+		
+		private System.Nullable<decimal> _InvoiceMoney;
+		
+		private System.Nullable<decimal> _NInvoiceMoney;
+		
+		private string _PriceSource;
+		
+		private int _IsGift;
+		
+		private string _ETypeID;
+		
+		private System.Nullable<int> _ShowOrder;
+		
+		private bool _iscombination;
+		
+		private string _combinationptypeid;
+
+		private string _pindexid;
+
+		/// <summary>
+		/// Nullable members start as null and are stored as SQL NULL. The non-nullable members
+		/// (BillNumberId, Id, IsUnit2, IsGift, iscombination) start at 0 or false and are written
+		/// as such unless they are set.
+		/// </summary>
+		public BeforePromoteSaleBill()
+		{
+		}
+
+		/// <summary>
+		/// This is Decimal(10,0) NOT NULL, so it holds whole numbers of at most 10 digits. A
+		/// fractional value is rounded to scale 0 when it is stored. An object that is never
+		/// assigned writes 0, because decimal cannot be null.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", DbType="Decimal(10,0) NOT NULL")]
+		public decimal BillNumberId
+		{
+			get
+			{
+				return this._BillNumberId;
+			}
+			set
+			{
+				// The setter assigns only when the value differs. With no change events involved,
+				// skipping the assignment changes nothing observable; the final value is the same
+				// either way.
+				if ((this._BillNumberId != value))
+				{
+					this._BillNumberId = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// VarChar(50) limits the value to 50 characters. A longer value makes SQL Server reject
+		/// the whole submit with a truncation error instead of cutting the text.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PtypeId", DbType="VarChar(50)")]
+		public string PtypeId
+		{
+			get
+			{
+				return this._PtypeId;
+			}
+			set
+			{
+				if ((this._PtypeId != value))
+				{
+					this._PtypeId = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The Decimal(24,10) columns keep 10 fractional digits and 14 integer digits. For example,
+		/// 12345678901234.5 fits, but 123456789012345 overflows on submit. Any extra decimals
+		/// beyond the tenth are rounded by the server.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Qty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Qty
+		{
+			get
+			{
+				return this._Qty;
+			}
+			set
+			{
+				if ((this._Qty != value))
+				{
+					this._Qty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> SalePrice
+		{
+			get
+			{
+				return this._SalePrice;
+			}
+			set
+			{
+				if ((this._SalePrice != value))
+				{
+					this._SalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_discount", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> discount
+		{
+			get
+			{
+				return this._discount;
+			}
+			set
+			{
+				if ((this._discount != value))
+				{
+					this._discount = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> DiscountPrice
+		{
+			get
+			{
+				return this._DiscountPrice;
+			}
+			set
+			{
+				if ((this._DiscountPrice != value))
+				{
+					this._DiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_costprice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> costprice
+		{
+			get
+			{
+				return this._costprice;
+			}
+			set
+			{
+				if ((this._costprice != value))
+				{
+					this._costprice = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is limited to 20 characters, the shortest text column in this table.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_jobnumber", DbType="VarChar(20)")]
+		public string jobnumber
+		{
+			get
+			{
+				return this._jobnumber;
+			}
+			set
+			{
+				if ((this._jobnumber != value))
+				{
+					this._jobnumber = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The column is named goodsno in the database while the property is GoodsSerialNo. The
+		/// Name argument ties the two together, so the property can be renamed freely, but the Name
+		/// must keep matching the column or queries on this member will fail.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="goodsno", Storage="_goodsno", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> GoodsSerialNo
+		{
+			get
+			{
+				return this._goodsno;
+			}
+			set
+			{
+				if ((this._goodsno != value))
+				{
+					this._goodsno = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_total", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> total
+		{
+			get
+			{
+				return this._total;
+			}
+			set
+			{
+				if ((this._total != value))
+				{
+					this._total = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This property has no setter. LINQ to SQL fills _OutFactoryDate through the Storage field
+		/// when it materializes a row, so loading still works. Application code cannot assign a
+		/// value through this property.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
+		public System.Nullable<System.DateTime> OutFactoryDate
+		{
+			get
+			{
+				return this._OutFactoryDate;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxPrice
+		{
+			get
+			{
+				return this._TaxPrice;
+			}
+			set
+			{
+				if ((this._TaxPrice != value))
+				{
+					this._TaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxTotal
+		{
+			get
+			{
+				return this._TaxTotal;
+			}
+			set
+			{
+				if ((this._TaxTotal != value))
+				{
+					this._TaxTotal = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is limited to 255 characters. A longer comment fails the submit.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_comment", DbType="VarChar(255)")]
+		public string comment
+		{
+			get
+			{
+				return this._comment;
+			}
+			set
+			{
+				if ((this._comment != value))
+				{
+					this._comment = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OrderID", DbType="Int")]
+		public System.Nullable<int> OrderID
+		{
+			get
+			{
+				return this._OrderID;
+			}
+			set
+			{
+				if ((this._OrderID != value))
+				{
+					this._OrderID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// TeamNo and TeamNO1 are separate nullable columns. Nothing here keeps them in step.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TeamNo", DbType="Int")]
+		public System.Nullable<int> TeamNo
+		{
+			get
+			{
+				return this._TeamNo;
+			}
+			set
+			{
+				if ((this._TeamNo != value))
+				{
+					this._TeamNo = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The server assigns this identity value. Because IsDbGenerated is set, LINQ to SQL leaves
+		/// the column out of the INSERT, so anything assigned here before SubmitChanges is ignored.
+		/// AutoSync.Always reads the generated value back into _ID after each insert and update, so
+		/// the object carries the new key once the submit returns.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="ID", Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		public int Id
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this._ID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TeamNO1", DbType="Int")]
+		public System.Nullable<int> TeamNO1
+		{
+			get
+			{
+				return this._TeamNO1;
+			}
+			set
+			{
+				if ((this._TeamNO1 != value))
+				{
+					this._TeamNO1 = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is Int NOT NULL. Since the member is int, an unset row stores 0 and never NULL, so
+		/// readers can test it without a null check.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsUnit2", DbType="Int NOT NULL")]
+		public int IsUnit2
+		{
+			get
+			{
+				return this._IsUnit2;
+			}
+			set
+			{
+				if ((this._IsUnit2 != value))
+				{
+					this._IsUnit2 = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// VarChar(MAX) has no practical length limit. VarChar is non-Unicode, though, so
+		/// characters outside the database code page may not survive storage.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Serial", DbType="VarChar(MAX)")]
+		public string Serial
+		{
+			get
+			{
+				return this._Serial;
+			}
+			set
+			{
+				if ((this._Serial != value))
+				{
+					this._Serial = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InputCostPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InputCostPrice
+		{
+			get
+			{
+				return this._InputCostPrice;
+			}
+			set
+			{
+				if ((this._InputCostPrice != value))
+				{
+					this._InputCostPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsOrder", DbType="Int")]
+		public System.Nullable<int> GoodsOrder
+		{
+			get
+			{
+				return this._GoodsOrder;
+			}
+			set
+			{
+				if ((this._GoodsOrder != value))
+				{
+					this._GoodsOrder = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is a nullable decimal. Null and 0 are distinct values in the database, so
+		/// aggregates skip null rows rather than counting them as zero.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BackQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> BackQty
+		{
+			get
+			{
+				return this._BackQty;
+			}
+			set
+			{
+				if ((this._BackQty != value))
+				{
+					this._BackQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsNumber", DbType="VarChar(100)")]
+		public string GoodsNumber
+		{
+			get
+			{
+				return this._GoodsNumber;
+			}
+			set
+			{
+				if ((this._GoodsNumber != value))
+				{
+					this._GoodsNumber = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The column is VarChar(50) and holds a string, not a DateTime. Its format is whatever the
+		/// writer supplies, and the database does not check it as a date. Comparisons on this
+		/// column are textual.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProduceDate", DbType="VarChar(50)")]
+		public string ProduceDate
+		{
+			get
+			{
+				return this._ProduceDate;
+			}
+			set
+			{
+				if ((this._ProduceDate != value))
+				{
+					this._ProduceDate = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is stored as text like ProduceDate. Ordering by this column sorts strings, not
+		/// dates.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ValidDate", DbType="VarChar(50)")]
+		public string ValidDate
+		{
+			get
+			{
+				return this._ValidDate;
+			}
+			set
+			{
+				if ((this._ValidDate != value))
+				{
+					this._ValidDate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsBTypeID", DbType="VarChar(50)")]
+		public string GoodsBTypeID
+		{
+			get
+			{
+				return this._GoodsBTypeID;
+			}
+			set
+			{
+				if ((this._GoodsBTypeID != value))
+				{
+					this._GoodsBTypeID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsCostPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> GoodsCostPrice
+		{
+			get
+			{
+				return this._GoodsCostPrice;
+			}
+			set
+			{
+				if ((this._GoodsCostPrice != value))
+				{
+					this._GoodsCostPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsCostTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> GoodsCostTotal
+		{
+			get
+			{
+				return this._GoodsCostTotal;
+			}
+			set
+			{
+				if ((this._GoodsCostTotal != value))
+				{
+					this._GoodsCostTotal = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is an Int column and is nullable. Callers reading it as a flag must decide how to
+		/// treat null.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HandZeroCost", DbType="Int")]
+		public System.Nullable<int> HandZeroCost
+		{
+			get
+			{
+				return this._HandZeroCost;
+			}
+			set
+			{
+				if ((this._HandZeroCost != value))
+				{
+					this._HandZeroCost = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is nullable like BackQty, so sums over it skip rows where it was never set.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CompleteQTY", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CompleteQTY
+		{
+			get
+			{
+				return this._CompleteQTY;
+			}
+			set
+			{
+				if ((this._CompleteQTY != value))
+				{
+					this._CompleteQTY = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaleTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> SaleTotal
+		{
+			get
+			{
+				return this._SaleTotal;
+			}
+			set
+			{
+				if ((this._SaleTotal != value))
+				{
+					this._SaleTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tax", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Tax
+		{
+			get
+			{
+				return this._Tax;
+			}
+			set
+			{
+				if ((this._Tax != value))
+				{
+					this._Tax = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KTypeID", DbType="VarChar(50)")]
+		public string KTypeID
+		{
+			get
+			{
+				return this._KTypeID;
+			}
+			set
+			{
+				if ((this._KTypeID != value))
+				{
+					this._KTypeID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Stypeid", DbType="VarChar(50)")]
+		public string Stypeid
+		{
+			get
+			{
+				return this._Stypeid;
+			}
+			set
+			{
+				if ((this._Stypeid != value))
+				{
+					this._Stypeid = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ShareFee", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> ShareFee
+		{
+			get
+			{
+				return this._ShareFee;
+			}
+			set
+			{
+				if ((this._ShareFee != value))
+				{
+					this._ShareFee = value;
+				}
+			}
+		}
+		
+		/// <summary>税额</summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="TaxMoney",Storage="_TaxMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxMoney
+		{
+			get
+			{
+				return this._TaxMoney;
+			}
+			set
+			{
+				if ((this._TaxMoney != value))
+				{
+					this._TaxMoney = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The N-prefixed price, total and tax members are stored independently of their unprefixed
+		/// counterparts. No code here derives one from the other, so whoever writes them must keep
+		/// them aligned.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NSalePrice
+		{
+			get
+			{
+				return this._NSalePrice;
+			}
+			set
+			{
+				if ((this._NSalePrice != value))
+				{
+					this._NSalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NSaleTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NSaleTotal
+		{
+			get
+			{
+				return this._NSaleTotal;
+			}
+			set
+			{
+				if ((this._NSaleTotal != value))
+				{
+					this._NSaleTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NDiscountPrice
+		{
+			get
+			{
+				return this._NDiscountPrice;
+			}
+			set
+			{
+				if ((this._NDiscountPrice != value))
+				{
+					this._NDiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTotal
+		{
+			get
+			{
+				return this._NTotal;
+			}
+			set
+			{
+				if ((this._NTotal != value))
+				{
+					this._NTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxPrice
+		{
+			get
+			{
+				return this._NTaxPrice;
+			}
+			set
+			{
+				if ((this._NTaxPrice != value))
+				{
+					this._NTaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxTotal
+		{
+			get
+			{
+				return this._NTaxTotal;
+			}
+			set
+			{
+				if ((this._NTaxTotal != value))
+				{
+					this._NTaxTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxMoney
+		{
+			get
+			{
+				return this._NTaxMoney;
+			}
+			set
+			{
+				if ((this._NTaxMoney != value))
+				{
+					this._NTaxMoney = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// UnitID, NUnitID and MUnitID are independent nullable ints. No relation between them is
+		/// enforced by this mapping.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitID", DbType="Int")]
+		public System.Nullable<int> UnitID
+		{
+			get
+			{
+				return this._UnitID;
+			}
+			set
+			{
+				if ((this._UnitID != value))
+				{
+					this._UnitID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NUnitID", DbType="Int")]
+		public System.Nullable<int> NUnitID
+		{
+			get
+			{
+				return this._NUnitID;
+			}
+			set
+			{
+				if ((this._NUnitID != value))
+				{
+					this._NUnitID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NQty
+		{
+			get
+			{
+				return this._NQty;
+			}
+			set
+			{
+				if ((this._NQty != value))
+				{
+					this._NQty = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is stored as entered. Nothing here multiplies it against Qty or NQty, so a
+		/// conversion must be done by the caller.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitRate", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> UnitRate
+		{
+			get
+			{
+				return this._UnitRate;
+			}
+			set
+			{
+				if ((this._UnitRate != value))
+				{
+					this._UnitRate = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is limited to 50 characters, the same as MUnitMsg.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NUnitMsg", DbType="VarChar(50)")]
+		public string NUnitMsg
+		{
+			get
+			{
+				return this._NUnitMsg;
+			}
+			set
+			{
+				if ((this._NUnitMsg != value))
+				{
+					this._NUnitMsg = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitID", DbType="Int")]
+		public System.Nullable<int> MUnitID
+		{
+			get
+			{
+				return this._MUnitID;
+			}
+			set
+			{
+				if ((this._MUnitID != value))
+				{
+					this._MUnitID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MQty
+		{
+			get
+			{
+				return this._MQty;
+			}
+			set
+			{
+				if ((this._MQty != value))
+				{
+					this._MQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitRate", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MUnitRate
+		{
+			get
+			{
+				return this._MUnitRate;
+			}
+			set
+			{
+				if ((this._MUnitRate != value))
+				{
+					this._MUnitRate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitMsg", DbType="VarChar(50)")]
+		public string MUnitMsg
+		{
+			get
+			{
+				return this._MUnitMsg;
+			}
+			set
+			{
+				if ((this._MUnitMsg != value))
+				{
+					this._MUnitMsg = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MSalePrice
+		{
+			get
+			{
+				return this._MSalePrice;
+			}
+			set
+			{
+				if ((this._MSalePrice != value))
+				{
+					this._MSalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MDiscountPrice
+		{
+			get
+			{
+				return this._MDiscountPrice;
+			}
+			set
+			{
+				if ((this._MDiscountPrice != value))
+				{
+					this._MDiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MTaxPrice
+		{
+			get
+			{
+				return this._MTaxPrice;
+			}
+			set
+			{
+				if ((this._MTaxPrice != value))
+				{
+					this._MTaxPrice = value;
+				}
+			}
+		}
+		
+		/// <summary>实际售价</summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="CurMSalePrice",Storage="_CurMSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMSalePrice
+		{
+			get
+			{
+				return this._CurMSalePrice;
+			}
+			set
+			{
+				if ((this._CurMSalePrice != value))
+				{
+					this._CurMSalePrice = value;
+				}
+			}
+		}
+		
+		/// <summary>实际单价</summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="CurMDiscountPrice",Storage="_CurMDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMDiscountPrice
+		{
+			get
+			{
+				return this._CurMDiscountPrice;
+			}
+			set
+			{
+				if ((this._CurMDiscountPrice != value))
+				{
+					this._CurMDiscountPrice = value;
+				}
+			}
+		}
+		
+		/// <summary>实际含税单价</summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="CurMTaxPrice",Storage="_CurMTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMTaxPrice
+		{
+			get
+			{
+				return this._CurMTaxPrice;
+			}
+			set
+			{
+				if ((this._CurMTaxPrice != value))
+				{
+					this._CurMTaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CargoID", DbType="Int")]
+		public System.Nullable<int> CargoID
+		{
+			get
+			{
+				return this._CargoID;
+			}
+			set
+			{
+				if ((this._CargoID != value))
+				{
+					this._CargoID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is BigInt, so it maps to long. Copying it into an int can overflow for values above
+		/// 2147483647.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ItemID", DbType="BigInt")]
+		public System.Nullable<long> ItemID
+		{
+			get
+			{
+				return this._ItemID;
+			}
+			set
+			{
+				if ((this._ItemID != value))
+				{
+					this._ItemID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Unlike iscombination, this combination-related flag is a nullable Int. Readers must
+		/// therefore handle null as well as 0 and 1.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsCombined", DbType="Int")]
+		public System.Nullable<int> IsCombined
+		{
+			get
+			{
+				return this._IsCombined;
+			}
+			set
+			{
+				if ((this._IsCombined != value))
+				{
+					this._IsCombined = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is limited to 200 characters. A longer value fails the submit.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_entryCode", DbType="VarChar(200)")]
+		public string entryCode
+		{
+			get
+			{
+				return this._entryCode;
+			}
+			set
+			{
+				if ((this._entryCode != value))
+				{
+					this._entryCode = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InvoiceQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InvoiceQty
+		{
+			get
+			{
+				return this._InvoiceQty;
+			}
+			set
+			{
+				if ((this._InvoiceQty != value))
+				{
+					this._InvoiceQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InvoiceMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InvoiceMoney
+		{
+			get
+			{
+				return this._InvoiceMoney;
+			}
+			set
+			{
+				if ((this._InvoiceMoney != value))
+				{
+					this._InvoiceMoney = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NInvoiceMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NInvoiceMoney
+		{
+			get
+			{
+				return this._NInvoiceMoney;
+			}
+			set
+			{
+				if ((this._NInvoiceMoney != value))
+				{
+					this._NInvoiceMoney = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This holds up to 200 characters of free text. The database does not constrain its
+		/// content.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PriceSource", DbType="VarChar(200)")]
+		public string PriceSource
+		{
+			get
+			{
+				return this._PriceSource;
+			}
+			set
+			{
+				if ((this._PriceSource != value))
+				{
+					this._PriceSource = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is Int NOT NULL like IsUnit2, so an unset object inserts 0 here.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsGift", DbType="Int NOT NULL")]
+		public int IsGift
+		{
+			get
+			{
+				return this._IsGift;
+			}
+			set
+			{
+				if ((this._IsGift != value))
+				{
+					this._IsGift = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is VarChar(100), which is wider than the other *TypeID columns here at 50.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ETypeID", DbType="VarChar(100)")]
+		public string ETypeID
+		{
+			get
+			{
+				return this._ETypeID;
+			}
+			set
+			{
+				if ((this._ETypeID != value))
+				{
+					this._ETypeID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is nullable, so rows may lack a display order. Sorting on it places nulls first in
+		/// SQL Server ascending order.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="ShowOrder",Storage="_ShowOrder", DbType="Int")]
+		public System.Nullable<int> ShowOrder
+		{
+			get
+			{
+				return this._ShowOrder;
+			}
+			set
+			{
+				if ((this._ShowOrder != value))
+				{
+					this._ShowOrder = value;			   
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is Bit NOT NULL. Because it maps to bool, a new object inserts false unless it is
+		/// set.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_iscombination", DbType="Bit NOT NULL")]
+		public bool iscombination
+		{
+			get
+			{
+				return this._iscombination;
+			}
+			set
+			{
+				if ((this._iscombination != value))
+				{
+					this._iscombination = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is limited to 200 characters. Nothing in this class links it to PtypeId.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_combinationptypeid", DbType="VarChar(200)")]
+		public string combinationptypeid
+		{
+			get
+			{
+				return this._combinationptypeid;
+			}
+			set
+			{
+				if ((this._combinationptypeid != value))
+				{
+					this._combinationptypeid = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is the widest bounded text column here, at 300 characters.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_pindexid", DbType="VarChar(300)")]
+		public string pindexid
+		{
+			get
+			{
+				return this._pindexid;
+			}
+			set
+			{
+				if ((this._pindexid != value))
+				{
+					this._pindexid = value;
+				}
+			}
+		}
+	}
+}

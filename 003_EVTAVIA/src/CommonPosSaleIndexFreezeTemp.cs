@@ -1,0 +1,513 @@
+using System;
+using System.Data.Linq.Mapping;
+
+namespace EVTAVIA
+{
+    /// <summary>
+    /// No member carries IsPrimaryKey, and LINQ to SQL refuses Create, Update and Delete on a table
+    /// type without one. Through a DataContext, rows of this type can only be queried. The class
+    /// raises no change notifications, so any tracking relies on the context's own copy of the
+    /// values it loaded.
+    /// </summary>
+    [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CommonPosSaleIndexFreezeTemp")]
+    public class CommonPosSaleIndexFreezeTemp
+    {
+        private int _PosVchCode;
+        private string _BillCode;
+        private string _BtypeID;
+        private string _KtypeID;
+        private string _Cashier;
+        private string _Salesman;
+        private int _VipCardID;
+        private decimal _Total;
+        private decimal _BillDiscount;
+        private decimal _Efface;
+        private decimal _FinallyTotal;
+        private string _PosID;
+        private string _SaleDate;
+        private string _SaleTime;
+        private int _Draft;
+        private int _DraftVchcode;
+        private decimal _CashSum;
+        private decimal _CreditSum;
+        private decimal _ReplaceCashSum;
+        private decimal _SaveAccountSum;
+        private decimal _ChangeSum;
+        private decimal _VipIntegral;
+        private int _BackGoodsVchCode;
+        private decimal _SGCXBillID;
+        private decimal _RetReplaceCashSum;
+        private int _IsUpSend;
+        private int _UpLoadPosVchCode;
+        private string _UniqueID;
+        /// <summary>
+        /// String fields start as null, but every string column is mapped CanBeNull=false and NOT
+        /// NULL. Each one must be assigned before a row is written, or the insert fails.
+        /// </summary>
+        public CommonPosSaleIndexFreezeTemp()
+        {
+        }
+        /// <summary>
+        /// The database assigns this identity. AutoSync.Always reads it back into the entity after
+        /// submit, so any value set here before insert is replaced.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PosVchCode", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+        public int PosVchCode
+        {
+            get
+            {
+                return this._PosVchCode;
+            }
+            set
+            {
+                // This guard only skips a write of an equal value. No event is raised either way,
+                // so removing it changes no behaviour.
+                if ((this._PosVchCode != value))
+                {
+                    this._PosVchCode = value;
+                }
+            }
+        }
+        /// <summary>
+        /// VarChar(30) caps the bill code at 30 single-byte characters. SQL Server rejects longer
+        /// values with a truncation error rather than clipping them.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillCode", DbType="VarChar(30) NOT NULL", CanBeNull=false)]
+        public string BillCode
+        {
+            get
+            {
+                return this._BillCode;
+            }
+            set
+            {
+                if ((this._BillCode != value))
+                {
+                    this._BillCode = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BtypeID", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
+        public string BtypeID
+        {
+            get
+            {
+                return this._BtypeID;
+            }
+            set
+            {
+                if ((this._BtypeID != value))
+                {
+                    this._BtypeID = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KtypeID", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
+        public string KtypeID
+        {
+            get
+            {
+                return this._KtypeID;
+            }
+            set
+            {
+                if ((this._KtypeID != value))
+                {
+                    this._KtypeID = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cashier", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
+        public string Cashier
+        {
+            get
+            {
+                return this._Cashier;
+            }
+            set
+            {
+                if ((this._Cashier != value))
+                {
+                    this._Cashier = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Salesman", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
+        public string Salesman
+        {
+            get
+            {
+                return this._Salesman;
+            }
+            set
+            {
+                if ((this._Salesman != value))
+                {
+                    this._Salesman = value;
+                }
+            }
+        }
+        /// <summary>
+        /// The column is NOT NULL and the property is a plain int. A sale without a member card
+        /// still needs some integer stored here, because it cannot be represented as null.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_VipCardID", DbType="Int NOT NULL")]
+        public int VipCardID
+        {
+            get
+            {
+                return this._VipCardID;
+            }
+            set
+            {
+                if ((this._VipCardID != value))
+                {
+                    this._VipCardID = value;
+                }
+            }
+        }
+        /// <summary>
+        /// Decimal(24,10) leaves 24 - 10 = 14 digits before the point. A value of 10^14 or more
+        /// overflows, and digits past the tenth decimal place are rounded when stored. The same
+        /// limits apply to every Decimal(24,10) amount in this class.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Total", DbType="Decimal(24,10) NOT NULL")]
+        public decimal Total
+        {
+            get
+            {
+                return this._Total;
+            }
+            set
+            {
+                if ((this._Total != value))
+                {
+                    this._Total = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillDiscount", DbType="Decimal(24,10) NOT NULL")]
+        public decimal BillDiscount
+        {
+            get
+            {
+                return this._BillDiscount;
+            }
+            set
+            {
+                if ((this._BillDiscount != value))
+                {
+                    this._BillDiscount = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Efface", DbType="Decimal(24,10) NOT NULL")]
+        public decimal Efface
+        {
+            get
+            {
+                return this._Efface;
+            }
+            set
+            {
+                if ((this._Efface != value))
+                {
+                    this._Efface = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FinallyTotal", DbType="Decimal(24,10) NOT NULL")]
+        public decimal FinallyTotal
+        {
+            get
+            {
+                return this._FinallyTotal;
+            }
+            set
+            {
+                if ((this._FinallyTotal != value))
+                {
+                    this._FinallyTotal = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PosID", DbType="VarChar(30) NOT NULL", CanBeNull=false)]
+        public string PosID
+        {
+            get
+            {
+                return this._PosID;
+            }
+            set
+            {
+                if ((this._PosID != value))
+                {
+                    this._PosID = value;
+                }
+            }
+        }
+        /// <summary>
+        /// The date is stored as text of at most 10 characters, so SQL comparisons and ORDER BY on
+        /// it are textual. Chronological order holds only if every row uses one fixed-width,
+        /// zero-padded, year-first layout, which fits exactly 10 characters.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaleDate", DbType="VarChar(10) NOT NULL", CanBeNull=false)]
+        public string SaleDate
+        {
+            get
+            {
+                return this._SaleDate;
+            }
+            set
+            {
+                if ((this._SaleDate != value))
+                {
+                    this._SaleDate = value;
+                }
+            }
+        }
+        /// <summary>
+        /// The time is text of at most 8 characters, which fits hours:minutes:seconds with two
+        /// digits each. Sorting on it matches clock order only under that zero-padded form.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaleTime", DbType="VarChar(8) NOT NULL", CanBeNull=false)]
+        public string SaleTime
+        {
+            get
+            {
+                return this._SaleTime;
+            }
+            set
+            {
+                if ((this._SaleTime != value))
+                {
+                    this._SaleTime = value;
+                }
+            }
+        }
+        /// <summary>
+        /// This is stored as an int, not a bit, so the database accepts any integer here. Callers
+        /// define which values are meaningful.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Draft", DbType="Int NOT NULL")]
+        public int Draft
+        {
+            get
+            {
+                return this._Draft;
+            }
+            set
+            {
+                if ((this._Draft != value))
+                {
+                    this._Draft = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DraftVchcode", DbType="Int NOT NULL")]
+        public int DraftVchcode
+        {
+            get
+            {
+                return this._DraftVchcode;
+            }
+            set
+            {
+                if ((this._DraftVchcode != value))
+                {
+                    this._DraftVchcode = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CashSum", DbType="Decimal(24,10) NOT NULL")]
+        public decimal CashSum
+        {
+            get
+            {
+                return this._CashSum;
+            }
+            set
+            {
+                if ((this._CashSum != value))
+                {
+                    this._CashSum = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CreditSum", DbType="Decimal(24,10) NOT NULL")]
+        public decimal CreditSum
+        {
+            get
+            {
+                return this._CreditSum;
+            }
+            set
+            {
+                if ((this._CreditSum != value))
+                {
+                    this._CreditSum = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReplaceCashSum", DbType="Decimal(24,10) NOT NULL")]
+        public decimal ReplaceCashSum
+        {
+            get
+            {
+                return this._ReplaceCashSum;
+            }
+            set
+            {
+                if ((this._ReplaceCashSum != value))
+                {
+                    this._ReplaceCashSum = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaveAccountSum", DbType="Decimal(24,10) NOT NULL")]
+        public decimal SaveAccountSum
+        {
+            get
+            {
+                return this._SaveAccountSum;
+            }
+            set
+            {
+                if ((this._SaveAccountSum != value))
+                {
+                    this._SaveAccountSum = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ChangeSum", DbType="Decimal(24,10) NOT NULL")]
+        public decimal ChangeSum
+        {
+            get
+            {
+                return this._ChangeSum;
+            }
+            set
+            {
+                if ((this._ChangeSum != value))
+                {
+                    this._ChangeSum = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_VipIntegral", DbType="Decimal(24,10) NOT NULL")]
+        public decimal VipIntegral
+        {
+            get
+            {
+                return this._VipIntegral;
+            }
+            set
+            {
+                if ((this._VipIntegral != value))
+                {
+                    this._VipIntegral = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BackGoodsVchCode", DbType="Int NOT NULL")]
+        public int BackGoodsVchCode
+        {
+            get
+            {
+                return this._BackGoodsVchCode;
+            }
+            set
+            {
+                if ((this._BackGoodsVchCode != value))
+                {
+                    this._BackGoodsVchCode = value;
+                }
+            }
+        }
+        /// <summary>
+        /// Decimal(9,0) holds whole numbers only, up to 999,999,999. Any fractional part of the
+        /// .NET decimal is lost on the database side, although the property type allows it.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SGCXBillID", DbType="Decimal(9,0) NOT NULL")]
+        public decimal SGCXBillID
+        {
+            get
+            {
+                return this._SGCXBillID;
+            }
+            set
+            {
+                if ((this._SGCXBillID != value))
+                {
+                    this._SGCXBillID = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RetReplaceCashSum", DbType="Decimal(24,10) NOT NULL")]
+        public decimal RetReplaceCashSum
+        {
+            get
+            {
+                return this._RetReplaceCashSum;
+            }
+            set
+            {
+                if ((this._RetReplaceCashSum != value))
+                {
+                    this._RetReplaceCashSum = value;
+                }
+            }
+        }
+        /// <summary>
+        /// This is an int flag column, and the database enforces no range on it.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsUpSend", DbType="Int NOT NULL")]
+        public int IsUpSend
+        {
+            get
+            {
+                return this._IsUpSend;
+            }
+            set
+            {
+                if ((this._IsUpSend != value))
+                {
+                    this._IsUpSend = value;
+                }
+            }
+        }
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UpLoadPosVchCode", DbType="Int NOT NULL")]
+        public int UpLoadPosVchCode
+        {
+            get
+            {
+                return this._UpLoadPosVchCode;
+            }
+            set
+            {
+                if ((this._UpLoadPosVchCode != value))
+                {
+                    this._UpLoadPosVchCode = value;
+                }
+            }
+        }
+        /// <summary>
+        /// At most 50 characters are allowed, and the value is required.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UniqueID", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
+        public string UniqueID
+        {
+            get
+            {
+                return this._UniqueID;
+            }
+            set
+            {
+                if ((this._UniqueID != value))
+                {
+                    this._UniqueID = value;
+                }
+            }
+        }
+    }
+}

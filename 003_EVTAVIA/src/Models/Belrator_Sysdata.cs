@@ -1,0 +1,358 @@
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Data;
+using System.Linq.Expressions;
+using System.ComponentModel;
+using System;
+
+namespace EVTAVIA.Models
+{
+	/// <summary>
+	/// Maps to dbo.Belrator_Sysdata. Every setter raises PropertyChanging before writing and
+	/// PropertyChanged after, so a DataContext can track edits and submit only the changed columns.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_Sysdata")]
+	public class Belrator_Sysdata : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		/// <summary>
+		/// PropertyChanging is raised with this one shared instance and an empty name, so listeners
+		/// learn that some field is about to change but not which one. LINQ to SQL change tracking
+		/// only needs the signal to snapshot the original values before the first edit.
+		/// </summary>
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _SysID;
+		
+		private string _TypeClass;
+		
+		private System.Nullable<int> _SysValues;
+		
+		private string _ValueType;
+		
+		private System.Nullable<int> _Deleted;
+		
+		private string _TypeName;
+		
+		private string _FullName;
+		
+		private string _TypeValues;
+		
+		private string _Comment;
+		
+		private string _Say;
+		
+		private string _Feld1;
+		
+		private string _Feld2;
+		
+		private string _xiwamaxtime;
+		
+		private string _Feld3;
+		
+    public Belrator_Sysdata()
+		{
+		}
+		
+		/// <summary>
+		/// The database assigns this identity key on insert, and AutoSync.OnInsert copies it back
+		/// into the object after SubmitChanges. Until then it holds 0, so a new record can't be
+		/// told apart from others by key.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SysID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int SysID
+		{
+			get
+			{
+				return this._SysID;
+			}
+			set
+			{
+				// Assigning the current value raises no events and marks nothing as changed. For
+				// strings, != compares contents, so assigning an equal string is also a no-op.
+				if ((this._SysID != value))
+				{
+					// The order here matters. Changing must fire before the field is written, or a
+					// tracker would capture the new value as the original and miss the edit.
+					this.SendPropertyChanging();
+					this._SysID = value;
+					this.SendPropertyChanged("SysID");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeClass", DbType="VarChar(120)")]
+		public string TypeClass
+		{
+			get
+			{
+				return this._TypeClass;
+			}
+			set
+			{
+				if ((this._TypeClass != value))
+				{
+					this.SendPropertyChanging();
+					this._TypeClass = value;
+					this.SendPropertyChanged("TypeClass");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable because the column allows NULL. A null here is stored as NULL, not 0.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SysValues", DbType="Int")]
+		public System.Nullable<int> SysValues
+		{
+			get
+			{
+				return this._SysValues;
+			}
+			set
+			{
+				if ((this._SysValues != value))
+				{
+					this.SendPropertyChanging();
+					this._SysValues = value;
+					this.SendPropertyChanged("SysValues");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ValueType", DbType="VarChar(120)")]
+		public string ValueType
+		{
+			get
+			{
+				return this._ValueType;
+			}
+			set
+			{
+				if ((this._ValueType != value))
+				{
+					this.SendPropertyChanging();
+					this._ValueType = value;
+					this.SendPropertyChanged("ValueType");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is an int column, not bit, and it may be NULL, so code reading it has to handle
+		/// null as well as the values it compares against.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Deleted", DbType="Int")]
+		public System.Nullable<int> Deleted
+		{
+			get
+			{
+				return this._Deleted;
+			}
+			set
+			{
+				if ((this._Deleted != value))
+				{
+					this.SendPropertyChanging();
+					this._Deleted = value;
+					this.SendPropertyChanged("Deleted");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeName", DbType="VarChar(200)")]
+		public string TypeName
+		{
+			get
+			{
+				return this._TypeName;
+			}
+			set
+			{
+				if ((this._TypeName != value))
+				{
+					this.SendPropertyChanging();
+					this._TypeName = value;
+					this.SendPropertyChanged("TypeName");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FullName", DbType="VarChar(200)")]
+		public string FullName
+		{
+			get
+			{
+				return this._FullName;
+			}
+			set
+			{
+				if ((this._FullName != value))
+				{
+					this.SendPropertyChanging();
+					this._FullName = value;
+					this.SendPropertyChanged("FullName");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeValues", DbType="VarChar(200)")]
+		public string TypeValues
+		{
+			get
+			{
+				return this._TypeValues;
+			}
+			set
+			{
+				if ((this._TypeValues != value))
+				{
+					this.SendPropertyChanging();
+					this._TypeValues = value;
+					this.SendPropertyChanged("TypeValues");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Comment", DbType="VarChar(500)")]
+		public string Comment
+		{
+			get
+			{
+				return this._Comment;
+			}
+			set
+			{
+				if ((this._Comment != value))
+				{
+					this.SendPropertyChanging();
+					this._Comment = value;
+					this.SendPropertyChanged("Comment");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Say", DbType="VarChar(500)")]
+		public string Say
+		{
+			get
+			{
+				return this._Say;
+			}
+			set
+			{
+				if ((this._Say != value))
+				{
+					this.SendPropertyChanging();
+					this._Say = value;
+					this.SendPropertyChanged("Say");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// String columns are sized by DbType, but nothing in the setter enforces that length. A
+		/// value longer than the column reaches the database unchanged, and the database decides
+		/// what happens.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Feld1", DbType="VarChar(100)")]
+		public string Feld1
+		{
+			get
+			{
+				return this._Feld1;
+			}
+			set
+			{
+				if ((this._Feld1 != value))
+				{
+					this.SendPropertyChanging();
+					this._Feld1 = value;
+					this.SendPropertyChanged("Feld1");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Feld2", DbType="VarChar(100)")]
+		public string Feld2
+		{
+			get
+			{
+				return this._Feld2;
+			}
+			set
+			{
+				if ((this._Feld2 != value))
+				{
+					this.SendPropertyChanging();
+					this._Feld2 = value;
+					this.SendPropertyChanged("Feld2");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_xiwamaxtime", DbType="VarChar(100)")]
+		public string xiwamaxtime
+		{
+			get
+			{
+				return this._xiwamaxtime;
+			}
+			set
+			{
+				if ((this._xiwamaxtime != value))
+				{
+					this.SendPropertyChanging();
+					this._xiwamaxtime = value;
+					this.SendPropertyChanged("xiwamaxtime");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Feld3", DbType="VarChar(100)")]
+		public string Feld3
+		{
+			get
+			{
+				return this._Feld3;
+			}
+			set
+			{
+				if ((this._Feld3 != value))
+				{
+					this.SendPropertyChanging();
+					this._Feld3 = value;
+					this.SendPropertyChanged("Feld3");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		/// <summary>
+		/// Virtual so a subclass can add behaviour. Without a listener nothing is raised, so a
+		/// record not attached to a DataContext changes silently.
+		/// </summary>
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		/// <summary>
+		/// A new args object is built for each change, because each one carries the property name
+		/// that listeners use to know which field changed.
+		/// </summary>
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,283 @@
+#pragma warning disable 1591
+
+namespace EVTAVIA
+{
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System.Data;
+	using System.Linq.Expressions;
+	using System;
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.ModifyLog_PreBill")]
+	public class ModifyLog_PreBill
+	{
+		
+		private decimal _BillNumberId;
+		
+		private int _BillType;
+		
+		private string _Comment;
+		
+		private string _AtypeId;
+		
+		private System.Nullable<decimal> _total;
+		
+		private System.Nullable<int> _TeamNo;
+		
+		private int _ID;
+		
+		private System.Nullable<int> _TeamNO1;
+		
+		private string _Stypeid;
+		
+		private System.Nullable<decimal> _ntotal;
+		
+		private System.Nullable<int> _vipcardid;
+		
+		private System.Nullable<int> _ShowOrder;
+		
+		private System.Nullable<decimal> _RelevanceBillId;
+		
+		private System.Nullable<System.DateTime> _ModifyTime;
+		
+		private System.Nullable<int> _ModifyCount;
+		
+		public ModifyLog_PreBill()
+		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", DbType="Decimal(10,0) NOT NULL")]
+		public decimal BillNumberId
+		{
+			get
+			{
+				return this._BillNumberId;
+			}
+			set
+			{
+				if ((this._BillNumberId != value))
+				{
+					this._BillNumberId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillType", DbType="Int NOT NULL")]
+		public int BillType
+		{
+			get
+			{
+				return this._BillType;
+			}
+			set
+			{
+				if ((this._BillType != value))
+				{
+					this._BillType = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Comment", DbType="VarChar(256)")]
+		public string Comment
+		{
+			get
+			{
+				return this._Comment;
+			}
+			set
+			{
+				if ((this._Comment != value))
+				{
+					this._Comment = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AtypeId", DbType="VarChar(50)")]
+		public string AtypeId
+		{
+			get
+			{
+				return this._AtypeId;
+			}
+			set
+			{
+				if ((this._AtypeId != value))
+				{
+					this._AtypeId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_total", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> total
+		{
+			get
+			{
+				return this._total;
+			}
+			set
+			{
+				if ((this._total != value))
+				{
+					this._total = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TeamNo", DbType="Int")]
+		public System.Nullable<int> TeamNo
+		{
+			get
+			{
+				return this._TeamNo;
+			}
+			set
+			{
+				if ((this._TeamNo != value))
+				{
+					this._TeamNo = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL")]
+		public int ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this._ID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TeamNO1", DbType="Int")]
+		public System.Nullable<int> TeamNO1
+		{
+			get
+			{
+				return this._TeamNO1;
+			}
+			set
+			{
+				if ((this._TeamNO1 != value))
+				{
+					this._TeamNO1 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Stypeid", DbType="VarChar(50)")]
+		public string Stypeid
+		{
+			get
+			{
+				return this._Stypeid;
+			}
+			set
+			{
+				if ((this._Stypeid != value))
+				{
+					this._Stypeid = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ntotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> ntotal
+		{
+			get
+			{
+				return this._ntotal;
+			}
+			set
+			{
+				if ((this._ntotal != value))
+				{
+					this._ntotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_vipcardid", DbType="Int")]
+		public System.Nullable<int> vipcardid
+		{
+			get
+			{
+				return this._vipcardid;
+			}
+			set
+			{
+				if ((this._vipcardid != value))
+				{
+					this._vipcardid = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ShowOrder", DbType="Int")]
+		public System.Nullable<int> ShowOrder
+		{
+			get
+			{
+				return this._ShowOrder;
+			}
+			set
+			{
+				if ((this._ShowOrder != value))
+				{
+					this._ShowOrder = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RelevanceBillId", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> RelevanceBillId
+		{
+			get
+			{
+				return this._RelevanceBillId;
+			}
+			set
+			{
+				if ((this._RelevanceBillId != value))
+				{
+					this._RelevanceBillId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifyTime", DbType="DateTime")]
+		public System.Nullable<System.DateTime> ModifyTime
+		{
+			get
+			{
+				return this._ModifyTime;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifyCount", DbType="Int")]
+		public System.Nullable<int> ModifyCount
+		{
+			get
+			{
+				return this._ModifyCount;
+			}
+			set
+			{
+				if ((this._ModifyCount != value))
+				{
+					this._ModifyCount = value;
+				}
+			}
+		}
+	}
+}
+#pragma warning restore 1591
