@@ -62,6 +62,8 @@ namespace EVTAVIA
 		
 		private string _ValidDate;
 		
+		partial void OnCreated();
+		
 		/// <summary>
 		/// OnCreated is a partial method. If no part of the class implements it, the call is
 		/// removed and the constructor does nothing.

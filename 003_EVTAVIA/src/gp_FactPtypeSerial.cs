@@ -48,6 +48,8 @@ namespace EVTAVIA
 		
 		private System.Nullable<int> _LendState;
 
+		partial void OnCreated();
+		
 		/// <summary>
 		/// OnCreated is a partial method. The call is removed if no part of the class implements
 		/// it.

@@ -1,0 +1,100 @@
+using System;
+using System.Data;
+using MySqlConnector;
+
+namespace DBUtility
+{
+    /// <summary>
+    /// Data access on one database: runs SQL text and returns DataSets, single values or affected row counts.
+    /// </summary>
+    public class DbHelperSQL
+    {
+        public string connectionString;
+
+        public DbHelperSQL()
+        {
+        }
+
+        public DbHelperSQL(string connectionString)
+        {
+            this.connectionString = connectionString;
+        }
+
+        /// <summary>
+        /// Connection string of database <paramref name="dbName"/> on server <paramref name="server"/> ("host" or "host,port"),
+        /// appended to <paramref name="baseConnection"/>.
+        /// </summary>
+        public static string ConnectionStringLocalTransaction(string baseConnection, string userId, string password, string server, string dbName)
+        {
+            string[] hostPort = (server ?? "").Split(',', ':');
+            var builder = new MySqlConnectionStringBuilder
+            {
+                Server = hostPort[0],
+                UserID = userId,
+                Password = password,
+                CharacterSet = "utf8mb4",
+                AllowUserVariables = true,
+                ConvertZeroDateTime = true
+            };
+            if (hostPort.Length > 1)
+            {
+                builder.Port = uint.Parse(hostPort[1]);
+            }
+            if (!string.IsNullOrEmpty(dbName))
+            {
+                builder.Database = dbName;
+            }
+            return (baseConnection ?? "") + builder.ConnectionString + ";";
+        }
+
+        private MySqlConnection Open()
+        {
+            var connection = new MySqlConnection(connectionString);
+            connection.Open();
+            return connection;
+        }
+
+        private static MySqlCommand Command(MySqlConnection connection, string SQLString, MySqlParameter[] cmdParms)
+        {
+            var cmd = new MySqlCommand(SQLString, connection);
+            if (cmdParms != null)
+            {
+                cmd.Parameters.AddRange(cmdParms);
+            }
+            return cmd;
+        }
+
+        /// <summary>Runs a query and returns its result sets.</summary>
+        public DataSet Query(string SQLString, params MySqlParameter[] cmdParms)
+        {
+            using (var connection = Open())
+            using (var cmd = Command(connection, SQLString, cmdParms))
+            {
+                var ds = new DataSet();
+                new MySqlDataAdapter(cmd).Fill(ds);
+                return ds;
+            }
+        }
+
+        /// <summary>Runs a query and returns the first column of its first row, or null when there is none.</summary>
+        public object GetSingle(string SQLString, params MySqlParameter[] cmdParms)
+        {
+            using (var connection = Open())
+            using (var cmd = Command(connection, SQLString, cmdParms))
+            {
+                object obj = cmd.ExecuteScalar();
+                return obj == null || obj == DBNull.Value ? null : obj;
+            }
+        }
+
+        /// <summary>Runs a statement and returns the number of rows it changed.</summary>
+        public int ExcueNoQuery(string SQLString, params MySqlParameter[] cmdParms)
+        {
+            using (var connection = Open())
+            using (var cmd = Command(connection, SQLString, cmdParms))
+            {
+                return cmd.ExecuteNonQuery();
+            }
+        }
+    }
+}
