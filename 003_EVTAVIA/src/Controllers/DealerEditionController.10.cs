@@ -7,11 +7,10 @@ using DBUtility.WEBEditionName;
 using System.Data;
 using Utility;
 using Model;
-using ClassLibraryMD.Model;
 
 namespace EVTAVIA.Controllers
 {
-    public class DealerEditionController : BaseController
+    public partial class DealerEditionController : BaseController
     {
        
         /// <summary>
@@ -87,7 +86,7 @@ namespace EVTAVIA.Controllers
         /// <returns></returns>
         private string readataVirual()
         {
-            string str = HttpContext.Current.Request["DealerInfoPrix"];
+            string str = HttpContext.Request["DealerInfoPrix"];
             string strencry;
             string streend;
             int intencryLength;
@@ -96,7 +95,7 @@ namespace EVTAVIA.Controllers
             string streendTrim;
             char[] charencry = { '_' };
             strencry = str.Trim(charencry);
-            string strdee = HttpContext.Current.Request["DealerInfoEnd"];
+            string strdee = HttpContext.Request["DealerInfoEnd"];
             char[] chardee = { '-' };
             streend = strdee.Trim(chardee);
             intencryLength = strencry.IndexOf("|>\\|");

@@ -8,6 +8,7 @@ using System.Xml;
 using System.Data;
 using System.Collections;
 using EVTAVIA.DBUtility;
+using Model;
 namespace EVTAVIA.Controllers
 {
     public partial class DealerEditionController : BaseController
@@ -73,7 +74,7 @@ namespace EVTAVIA.Controllers
 
             List<Province> provincelist = new List<Province>();
             XmlDocument XmlProvince = new XmlDocument();
-            XmlProvince.LoadXml(string.Concat(Request[Resources.Constant.Province_path], Resources.Constant.WebServicepath));
+            XmlProvince.Load(string.Concat(Request[Resources.Constant.Province_path], Resources.Constant.WebServicepath));
             XmlNode node = XmlProvince.SelectSingleNode(Resources.Constant.ProvinceXml);
             foreach (XmlNode item in node.ChildNodes)
             {
@@ -91,7 +92,7 @@ namespace EVTAVIA.Controllers
         {
             XmlDocument XmlCity = new XmlDocument();
             List<City> citylist = new List<City>();
-            XmlCity.LoadXml(string.Concat(Request[Resources.Constant.Province_path], Resources.Constant.WebServicepath));
+            XmlCity.Load(string.Concat(Request[Resources.Constant.Province_path], Resources.Constant.WebServicepath));
             string str = string.Format(Resources.Constant.City_path, pid);
             XmlNodeList newcitylist = XmlCity.SelectNodes(str);
             foreach (XmlNode item in newcitylist)

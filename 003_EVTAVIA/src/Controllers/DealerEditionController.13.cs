@@ -2,9 +2,6 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using Model;
-using Maticsoft.BLL;
-using WEBTMS.Model;
-using WEBTMS.BLL;
 using System.Data;
 using DBUtility;
 using Newtonsoft.Json;
@@ -12,7 +9,6 @@ using System.Security.Cryptography;
 using System.Net.NetworkInformation;
 using Microsoft.Win32;
 using EVTAVIA;
-using EVTAVIA.WEBServiceUtils;
 using DBUtility.WEBEditionName;
 
  
@@ -23,7 +19,7 @@ namespace EVTAVIA.Controllers
     /// Controller for the dealer edition: builds a machine identifier and serves the notice page
     /// and its paged JSON list.
     /// </summary>
-    public class DealerEditionController : Controllers.BaseController
+    public partial class DealerEditionController : Controllers.BaseController
     {
 
          

@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.Mvc;
 using DBUtility.WEBEditionName;
 using Model;
-using EVTAVIA.Concrete;
 
 namespace EVTAVIA.Controllers
 {

@@ -1,12 +1,10 @@
 using Model;
 using BLL;
-using Common;
 using System;
 using System.IO.Compression;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Services;
-using ClassLibraryMD;
 using DBUtility;
 using DBUtility.WEBEditionName;
 namespace EVTAVIA.Controllers

@@ -7,7 +7,7 @@ using DBUtility;
 using BLL;
 namespace EVTAVIA.Controllers
 {
-    public class DealerEditionController : BaseController
+    public partial class DealerEditionController : BaseController
     {
         //上传门店Logo图片
         public ActionResult UplodaLogoImg()
@@ -60,7 +60,7 @@ namespace EVTAVIA.Controllers
                     System.IO.File.SetAttributes(Server.MapPath("~/" + DBName + "/logo") + extension, FileAttributes.Normal);//设置文件具有最完整的权限
                     // The stored path is relative to the site root and has no leading slash, for
                     // example "db/logo.png".
-                    if (WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateMainLog(DBName, DBName + "/logo" + extension))
+                    if (global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateMainLog(DBName, DBName + "/logo" + extension))
                     {
                         return Redirect("/Error/LogoUploadOk");
                     }

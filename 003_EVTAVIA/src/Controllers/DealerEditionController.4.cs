@@ -46,7 +46,7 @@ namespace EVTAVIA.Controllers
 			            // Each step refreshes the stored image data for the slot number just
 			            // touched, after the file change, so the record matches the disk.
 			            System.IO.File.Delete(originFirst);
-                        DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,1);
+                        global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,1);
 			        }
                     //后面的图片编号依次前移
                     if(System.IO.File.Exists(originSecond)==true)
@@ -55,13 +55,13 @@ namespace EVTAVIA.Controllers
 			            // deleted just above, so if slot 1 is absent but slot 2 exists, slot 2
 			            // still moves.
 			            System.IO.File.Move(originSecond, originFirst);
-                        DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,2);
+                        global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,2);
 			        }
                     if(System.IO.File.Exists(originThird)==true)
                     { 
 			            // Runs after slot 2 has moved away, so slot 2 is free for slot 3 to take.
 			            System.IO.File.Move(originThird, originSecond);
-                        DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,3);
+                        global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,3);
 			        }
                 }
                 else if(delFirstImgExist==2)
@@ -71,14 +71,14 @@ namespace EVTAVIA.Controllers
                     if(System.IO.File.Exists(originSecond)==true)
                     { 
 			             System.IO.File.Delete(originSecond);
-                         DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,2);
+                         global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,2);
 			        }
                     //后面的图片编号依次前移
                     if(System.IO.File.Exists(originThird)==true)
                     { 
 			             // Same shift as the slot 1 case, one position shorter.
 			             System.IO.File.Move(originThird, originSecond);
-                         DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,3);
+                         global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,3);
 			        }
                 }
                 else if(delFirstImgExist==3)
@@ -87,7 +87,7 @@ namespace EVTAVIA.Controllers
                     if(System.IO.File.Exists(originThird)==true)
                     { 
 			             System.IO.File.Delete(originThird);
-                         DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,3);
+                         global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,3);
 			        }
                  }
                 #endregion
@@ -143,7 +143,7 @@ namespace EVTAVIA.Controllers
             }
             // The stored logo record is cleared even when path was empty or the file was already
             // gone.
-            if (DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).DelUplodaLogoImg(DBName))
+            if (global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).DelUplodaLogoImg(DBName))
             {
                 return Json("删除成功");
             }

@@ -2,7 +2,7 @@ using System.Web.Mvc;
 
 namespace EVTAVIA.Controllers
 {
-    public class DealerEditionController : BaseController
+    public partial class DealerEditionController : BaseController
     {
         /// <summary>
         /// Every value comes from the request as sent, looked up by name in the query string, form

@@ -1,11 +1,9 @@
 using DBUtility;
 using DBUtility.WEBEditionName;
-using Models;
 using Newtonsoft.Json;
 using System;
 using System.Data;
 using System.Web.Mvc;
-using EVTAVIA.App_Code;
 
 namespace EVTAVIA.Controllers
 {

@@ -115,7 +115,7 @@ namespace EVTAVIA.Controllers
                 AjaxTableResult<Object> result = new AjaxTableResult<object>();
                 result.Result = true;
                 result.dTable = dTable;
-                result.Total = dTable.Rows.Count.ToString();
+                result.Total = dTable.Rows.Count;
                 return Json(result);
             }
             catch (Exception ex)

@@ -1,5 +1,4 @@
 using DBUtility;
-using DBUtility.solvilorEntity;
 using DBUtility.WEBEditionName;
 using System.Collections.Generic;
 using System.Data;
@@ -13,7 +12,7 @@ namespace EVTAVIA.Controllers
     /// <summary>
     /// 经销商版相关权限
     /// </summary>
-    public class DealerEditionController : BaseController
+    public partial class DealerEditionController : BaseController
     {
         JsonHelper DataToJson = new JsonHelper();
         /// <summary>

@@ -35,7 +35,7 @@ namespace EVTAVIA.Controllers
                 string RegisterEndTime = HttpContext.Request["RegisterEndTime"].ToString();
                 string extinfo = HttpContext.Request["extinfo"].ToString();
 
-                DataTable UserRegisterSingle = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetDealersRegisterInfo(readataVirual(), DataBaseName);
+                DataTable UserRegisterSingle = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetDealersRegisterInfo(readataVirual(), DBName);
 
                 bool keyFound = false;
                 if (UserRegisterSingle != null)
@@ -45,7 +45,7 @@ namespace EVTAVIA.Controllers
                         LicenceKey = (UserRegisterSingle.Rows[0][0].ToString());
 
                         WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateDealersRegisterInfo(accmaxcount, accids, expirationtime,
-                            RegisterEndTime, addDec, type, usetype, typename, softtype, extinfo, LicenceKey, readataVirual(), DataBaseName);
+                            RegisterEndTime, addDec, type, usetype, typename, softtype, extinfo, LicenceKey, readataVirual(), DBName);
 
                         keyFound = true;
                     }
@@ -65,12 +65,12 @@ namespace EVTAVIA.Controllers
 
                 if (!keyFound)
                 {
-                    DataTable storagereg = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetDealerstRegisterIstop(readataVirual(), DataBaseName);
+                    DataTable storagereg = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetDealerstRegisterIstop(readataVirual(), DBName);
                     if (storagereg.Rows.Count > 0)
                     {
                         LicenceKey = (storagereg.Rows[0][0].ToString());
                         bool b2 = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateDealersRegisterInfo(accmaxcount, accids, expirationtime,
-                               RegisterEndTime, addDec, type, usetype, typename, softtype, extinfo, LicenceKey, readataVirual(), DataBaseName);
+                               RegisterEndTime, addDec, type, usetype, typename, softtype, extinfo, LicenceKey, readataVirual(), DBName);
                     }
                 }
 
@@ -149,7 +149,7 @@ namespace EVTAVIA.Controllers
 
                         try
                         {
-                            DataTable UserRegister = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetDealersData(readataVirual(), DataBaseName);
+                            DataTable UserRegister = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetDealersData(readataVirual(), DBName);
                             registerinfo.Pchardware = UserRegister.Rows[0][0].ToString();
                         }
                         catch { }
@@ -159,16 +159,16 @@ namespace EVTAVIA.Controllers
                         registerinfo.RegisterHardWareInfo = HardWareInfo;
                         registerinfo.Type = softtype;
 
-                        if (WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).IsHaveDealersData(DataBaseName))
+                        if (WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).IsHaveDealersData(DBName))
                         {
-                            addb = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateDealersData(registerinfo, readataVirual(), DataBaseName);
+                            addb = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateDealersData(registerinfo, readataVirual(), DBName);
                             addb = true;
                         }
                         int tempregistuser = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetDealersRegisterUserCount(readataVirual(), DBName);
 
                         if (addb)
                         {
-                            if (WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).DelDealersImieInfo(MachineID, LicenceKey, readataVirual(), DataBaseName))
+                            if (WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).DelDealersImieInfo(MachineID, LicenceKey, readataVirual(), DBName))
                             {
                                 if (tempregistuser > usercount)
                                 {
