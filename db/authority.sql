@@ -19,3 +19,41 @@ INSERT INTO NETERP_AUTHORITY.BELRATOR_VIRTUAL ([Name], [Code], [zt], [ztcode], [
 VALUES (N'DEMO', N'DEMO', N'Default', N'DEMO', N'ERP_DEMO');
 INSERT INTO NETERP_MINI.BELRATOR_VIRTUAL ([Name], [Code], [zt], [ztcode], [dbname])
 VALUES (N'DEMO', N'DEMO', N'Default', N'DEMO', N'ERP_DEMO');
+
+-- The dealers' registration records, by virtual account and the code they were registered under.
+CREATE TABLE NETERP_AUTHORITY.BELRATOR_DEALERSREGISTER (
+    [Num] INT NOT NULL AUTO_INCREMENT,
+    [Virtual] VARCHAR(200) NULL,
+    [Code] VARCHAR(100) NULL,
+    [LicenceKey] VARCHAR(200) NULL,
+    [fServiceID] VARCHAR(100) NULL,
+    [CDKey] VARCHAR(200) NULL,
+    [CDNUM] VARCHAR(100) NULL,
+    [Password] VARCHAR(200) NULL,
+    [fServiceCode] VARCHAR(100) NULL,
+    [fProvinceName] VARCHAR(100) NULL,
+    [IMEI] VARCHAR(100) NULL,
+    [Msg] VARCHAR(500) NULL,
+    [VersionNum] VARCHAR(50) NULL,
+    [faddname] VARCHAR(200) NULL,
+    [fphone] VARCHAR(50) NULL,
+    [MACCode] VARCHAR(500) NULL,
+    [IsStop] INT NOT NULL DEFAULT 0,
+    [dId] VARCHAR(100) NULL,
+    [dName] VARCHAR(200) NULL,
+    [cityID] VARCHAR(100) NULL,
+    [MobilePrice] VARCHAR(10) NULL,
+    [Pchardware] VARCHAR(500) NULL,
+    [RegisterTime] VARCHAR(50) NULL,
+    [RegisterEndTime] VARCHAR(50) NULL,
+    [RegisterUsercount] VARCHAR(50) NULL,
+    [RegisterHardWareInfo] VARCHAR(500) NULL,
+    [Type] VARCHAR(50) NULL,
+    PRIMARY KEY ([Num])
+);
+
+-- The demo dealer's records (virtual account DEMO): its dealer data, its registration and its login records.
+INSERT INTO NETERP_AUTHORITY.BELRATOR_DEALERSREGISTER ([Virtual], [Code], [fServiceID], [dId], [dName], [cityID], [MobilePrice], [IsStop])
+VALUES (N'DEMO', N'0', NULL, N'D0001', N'上海经销商', N'上海', N'1', 0),
+       (N'DEMO', N'DealerCode', N'S0001', NULL, NULL, NULL, NULL, 0),
+       (N'DEMO', N'DBCard', N'S0001', NULL, NULL, NULL, NULL, 0);

@@ -38,7 +38,8 @@ if [ -n "$NEW" ]; then
     done
 fi
 
-fastcgi-mono-server4 /applications=/:"$ROOT/003_EVTAVIA/" /socket=tcp:127.0.0.1:$FCGI_PORT \
+# /licence: the stand-in of the licence and date servers (stubs/LicenceServer), which Web.config points at
+fastcgi-mono-server4 /applications=/:"$ROOT/003_EVTAVIA/",/licence:"$ROOT/stubs/LicenceServer/" /socket=tcp:127.0.0.1:$FCGI_PORT \
     > "$DATA/fastcgi.log" 2>&1 &
 echo $! > "$DATA/fastcgi.pid"
 
@@ -58,6 +59,7 @@ http {
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";
             fastcgi_param SCRIPT_FILENAME $ROOT/003_EVTAVIA\$fastcgi_script_name;
+            fastcgi_param APPL_PHYSICAL_PATH $ROOT/003_EVTAVIA/;
             fastcgi_pass 127.0.0.1:$FCGI_PORT;
         }
     }

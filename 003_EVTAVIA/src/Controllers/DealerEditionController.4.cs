@@ -36,11 +36,11 @@ namespace EVTAVIA.Controllers
                 // other than 1 to 3 change nothing yet still answer success.
                 if(delFirstImgExist==1)
                 {
-                    // Slots are files named DBName plus 1, 2 or 3 with a .png extension; removing
+                    // Slots are files named DBName plus 1, 2 or 3 with a .jpg extension; removing
                     // slot 1 shifts 2 into 1 and 3 into 2.
-                    var originFirst=this.Server.MapPath(string.Concat(new object[] { "~/UploadFile/LogoFile/", DBName, 1, ".png" }));
-                    var originSecond=this.Server.MapPath(string.Concat(new object[] { "~/UploadFile/LogoFile/", DBName, 2, ".png" }));
-                    var originThird=this.Server.MapPath(string.Concat(new object[] { "~/UploadFile/LogoFile/", DBName, 3, ".png" }));
+                    var originFirst=this.Server.MapPath(string.Concat(new object[] { "~/Image/", DBName, 1, ".jpg" }));
+                    var originSecond=this.Server.MapPath(string.Concat(new object[] { "~/Image/", DBName, 2, ".jpg" }));
+                    var originThird=this.Server.MapPath(string.Concat(new object[] { "~/Image/", DBName, 3, ".jpg" }));
                     if(System.IO.File.Exists(originFirst)==true)
                     { 
 			            // Each step refreshes the stored image data for the slot number just
@@ -66,8 +66,8 @@ namespace EVTAVIA.Controllers
                 }
                 else if(delFirstImgExist==2)
                 {
-                    var originSecond=this.Server.MapPath(string.Concat(new object[] { "~/UploadFile/LogoFile/", DBName, 2, ".png" }));
-                    var originThird=this.Server.MapPath(string.Concat(new object[] { "~/UploadFile/LogoFile/", DBName, 3, ".png" }));
+                    var originSecond=this.Server.MapPath(string.Concat(new object[] { "~/Image/", DBName, 2, ".jpg" }));
+                    var originThird=this.Server.MapPath(string.Concat(new object[] { "~/Image/", DBName, 3, ".jpg" }));
                     if(System.IO.File.Exists(originSecond)==true)
                     { 
 			             System.IO.File.Delete(originSecond);
@@ -83,7 +83,7 @@ namespace EVTAVIA.Controllers
                 }
                 else if(delFirstImgExist==3)
                 {
-                    var originThird=this.Server.MapPath(string.Concat(new object[] { "~/UploadFile/LogoFile/", DBName, 3, ".png" }));
+                    var originThird=this.Server.MapPath(string.Concat(new object[] { "~/Image/", DBName, 3, ".jpg" }));
                     if(System.IO.File.Exists(originThird)==true)
                     { 
 			             System.IO.File.Delete(originThird);
@@ -116,7 +116,7 @@ namespace EVTAVIA.Controllers
                     // The path carries extra text after "&" that must be cut off; with no "&",
                     // IndexOf gives -1, Substring throws and the catch answers failure.
                     uploadimg = uploadimg.Substring(0, uploadimg.IndexOf("&"));
-                    string logoDir = System.IO.Path.GetFullPath(this.Server.MapPath("~/UploadFile/LogoFile/"));
+                    string logoDir = System.IO.Path.GetFullPath(this.Server.MapPath("~/" + DBName + "/"));
                     if (!logoDir.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()))
                     {
                         logoDir += System.IO.Path.DirectorySeparatorChar;

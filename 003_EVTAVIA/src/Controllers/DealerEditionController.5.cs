@@ -46,7 +46,7 @@ namespace EVTAVIA.Controllers
             string result = string.Empty;
             if (EditionName == PhoneInterfaceVersionManger.DALVELIX || EditionName == PhoneInterfaceVersionManger.SELVATRO || EditionName == PhoneInterfaceVersionManger.SYRATEC || EditionName == PhoneInterfaceVersionManger.ZALVADEX)
             {
-                result = "False";
+                return "False";
             }
             string Ispower = WEBEditionNameManger.getPhoneInterfaceVersion(this.EditionName).IsDealerUserPower(DBName);
             if (Ispower == "True")
