@@ -85,18 +85,24 @@ namespace DBUtility.PhoneInterface
                 + " MAX(CASE WHEN [type] = '3' THEN [Name] END) AS MinValue FROM CompanyImage");
         }
 
-        /// <summary>Makes the stored image of a carousel slot match its file /Image/{DbName}{slot}.jpg: loads it, or drops the record when the file is gone.</summary>
+        /// <summary>
+        /// Makes the stored carousel images match their files /Image/{DbName}{1..3}.jpg after slot was written, moved or
+        /// deleted. Moves change the neighbouring slots too, so every slot is read again; returns the number of images.
+        /// </summary>
         public int LoadMainImage(string DbName, int slot)
         {
-            string name = DbName + slot + ".jpg";
-            string file = HostingEnvironment.MapPath("~/Image/" + name);
-            int changed = Db(DbName).ExcueNoQuery("DELETE FROM CompanyImage WHERE [type] = @slot", new MySqlParameter("@slot", slot.ToString()));
-            if (file != null && File.Exists(file))
+            int loaded = 0;
+            Db(DbName).ExcueNoQuery("DELETE FROM CompanyImage WHERE [type] IN ('1', '2', '3')");
+            for (int i = 1; i <= 3; i++)
             {
-                changed = Db(DbName).ExcueNoQuery("INSERT INTO CompanyImage (PIC, [Name], [type]) VALUES (@pic, @name, @slot)",
-                    new MySqlParameter("@pic", File.ReadAllBytes(file)), new MySqlParameter("@name", name), new MySqlParameter("@slot", slot.ToString()));
+                string file = HostingEnvironment.MapPath("~/Image/" + DbName + i + ".jpg");
+                if (file != null && File.Exists(file))
+                {
+                    loaded += Db(DbName).ExcueNoQuery("INSERT INTO CompanyImage (PIC, [Name], [type]) VALUES (@pic, @name, @slot)",
+                        new MySqlParameter("@pic", File.ReadAllBytes(file)), new MySqlParameter("@name", DbName + i + ".jpg"), new MySqlParameter("@slot", i.ToString()));
+                }
             }
-            return changed;
+            return loaded;
         }
 
         public bool UpdateMainLog(string DbName, string path)
