@@ -25,7 +25,7 @@ namespace EVTAVIA.Controllers
 
             // The edition named by EditionName selects the interface object, and DBName is passed
             // through, so the same edition can report differently per database.
-            ViewBag.isHigh = DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).isHighModle(DBName);
+            ViewBag.isHigh = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).isHighModle(DBName);
             ViewBag.IsFzLimit = IsFzLimit();
             ViewBag.IsDealers = isDealersView();
             ViewBag.SetBonus = LoginName;
@@ -108,14 +108,14 @@ namespace EVTAVIA.Controllers
                 {
                     // Any result above zero counts as accepted; zero or a negative value shows the
                     // already-signed-in warning instead.
-                    if (DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).Permissions(Request["hidCL"], LoginId, DBName) > 0)
+                    if (global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).Permissions(Request["hidCL"], LoginId, DBName) > 0)
                     {
                         return Content("ok");
                     }
-                    return Content("<script> alert('账号已被登入，请稍等，或在其它电脑上退出该账号' ); self.location = '/Login/Login/'; </script>");
+                    return Content("<script> alert('账号已被登入，请稍等，或在其它电脑上退出该账号' ); self.location = '/Login/Default?query=x=queryzt&ref=x=queryzt'; </script>");
                 }
 
-                else { return Content("<script> alert('无权限' ); self.location = '/Login/Login/'; </script>"); }
+                else { return Content("<script> alert('无权限' ); self.location = '/Login/Default?query=x=queryzt&ref=x=queryzt'; </script>"); }
             }
             catch (Exception ex)
             {

@@ -1,5 +1,4 @@
 using System.Web.Mvc;
-using EVTAVIA.Common;
 using DBUtility;
 using System.Web;
 using System.IO;
@@ -70,7 +69,7 @@ namespace EVTAVIA.Controllers
                             {
                                 string curName = BuildFileName(files[i].FileName, files[i].FileName);
                                 files[i].SaveAs(Path.Combine(serverRootPath, curName));
-                                FileStream fsImg = File.Open(Path.Combine(serverRootPath, curName), FileMode.Open);
+                                FileStream fsImg = System.IO.File.Open(Path.Combine(serverRootPath, curName), FileMode.Open);
                                 byte[] imgBuff = new byte[fsImg.Length];
 
                                 BinaryReader brImg = new BinaryReader(fsImg);
@@ -80,7 +79,7 @@ namespace EVTAVIA.Controllers
                                 int id;
                                 if (photoCount < 9)
                                 {
-                                    id = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).NewSeal(Convert.ToString(userId), (photoCount + 1) + "", imgBuff, DBName);
+                                    id = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).NewSeal(Convert.ToString(userId), (++photoCount) + "", imgBuff, DBName);
                                 }
                                 else
                                 {
