@@ -100,7 +100,7 @@ namespace EVTAVIA.Controllers
                 result.Code = 0;
                 result.Result = true;
                 result.Message = "登陆成功!";
-                FormsAuthen(msg,username, editionName, dBName, ztcode, password, ret.Rows[0]["systype"].ToString());
+                FormsAuthen(msg,username, editionName, dBName, ztcode, password, ret.Rows.Count >= 2 ? ret.Rows[1]["systype"].ToString() : "3");
             }
             else
             {
