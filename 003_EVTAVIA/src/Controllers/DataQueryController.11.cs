@@ -9,7 +9,6 @@ using System.Web.SessionState;
 using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using OMS.Administration.BestOrg.org_INI_SetClass;
 using NPOI.HSSF.UserModel;
 using NPOI.HSSF.Util;
 using NPOI.Util;

@@ -1,6 +1,4 @@
 using DBUtility;
-using DBUtility.Common;
-using DBUtility.INIFile;
 using NPOI.HSSF.Util;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;

@@ -7,7 +7,6 @@ using System.Web.Mvc;
 
 
 using BLL;
-using Commond;
 using Model;
 using DBUtility;
 using System.IO;
@@ -17,7 +16,7 @@ using NPOI.HSSF.UserModel;
 
 namespace EVTAVIA.Controllers
 {
-    public class DataQueryController : EVTAVIA.Controllers.BaseController
+    public partial class DataQueryController : EVTAVIA.Controllers.BaseController
     {
         #region 客户提货箱数报表
 
@@ -66,9 +65,6 @@ namespace EVTAVIA.Controllers
             }        
         }
 
-        public string strDate;
-        public string endDate;   
-     
         /// <summary>
         /// 提货箱数统计
         /// </summary>

@@ -1,14 +1,11 @@
 using DBUtility;
-using Maticsoft.BLL;
 using Maticsoft.Common;
 using System;
 using System.Data;
 using System.Web.Mvc;
-using DBUtility.BN;
 using ICSharpCode.SharpZipLib.Zip;
 using EVTAVIA.DBUtility;
 using DBUtility.WEBEditionName;
-using ClassLibraryMD;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 

@@ -6,7 +6,6 @@ using System.Data;
 using System.IO;
 using DBUtility;
 using BLL;
-using Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;

@@ -29,7 +29,7 @@ using System.Web.Script.Serialization;
 
 namespace EVTAVIA.Controllers
 {
-    public class DataQueryController : BaseController
+    public partial class DataQueryController : BaseController
     {
         JsonHelper DataToJson = new JsonHelper();
 

@@ -49,7 +49,7 @@ namespace EVTAVIA.Controllers
     /// Back-office controller for the attendance map; actions read the edition and database from
     /// BaseController.
     /// </summary>
-    public class DataQueryController : BaseController
+    public partial class DataQueryController : BaseController
     {
         //显示签到的点，以及路线
         public ActionResult ShowSignDetailMap(string employeeid, string time)

@@ -10,7 +10,7 @@ namespace EVTAVIA.Controllers
     /// <summary>
     /// 描述：数据分类查询
     /// </summary>
-    public class DataQueryController : BaseController
+    public partial class DataQueryController : BaseController
     {
 
         public DataTable BindDdl;
