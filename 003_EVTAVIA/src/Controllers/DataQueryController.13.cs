@@ -62,21 +62,19 @@ namespace EVTAVIA.Controllers
             {
                 // Row 0 holds the header, so the data rows start at index 1.
                 IRow bodyRow = sheet.CreateRow(i + 1);
-                // Column 0 holds a running number starting at 1, so each data field lands one
-                // column to the right of its position in the reading order.
-                bodyRow.CreateCell(0).SetCellValue(i + 1);
-                bodyRow.CreateCell(1).SetCellValue(dTable.Rows[i]["GoodsID"].ToString());
-                bodyRow.CreateCell(2).SetCellValue(dTable.Rows[i]["GoodsName"].ToString());
-                bodyRow.CreateCell(3).SetCellValue(dTable.Rows[i]["Standard"].ToString());
-                bodyRow.CreateCell(4).SetCellValue(dTable.Rows[i]["Unit"].ToString());
-                bodyRow.CreateCell(5).SetCellValue(dTable.Rows[i]["起初库存"].ToString());
-                bodyRow.CreateCell(6).SetCellValue(dTable.Rows[i]["采购入库"].ToString());
-                bodyRow.CreateCell(7).SetCellValue(dTable.Rows[i]["销售出库"].ToString());
-                bodyRow.CreateCell(8).SetCellValue(dTable.Rows[i]["采购退货"].ToString());
-                bodyRow.CreateCell(9).SetCellValue(dTable.Rows[i]["其他入库"].ToString());
-                bodyRow.CreateCell(10).SetCellValue(dTable.Rows[i]["其他出库"].ToString());
-                bodyRow.CreateCell(11).SetCellValue(dTable.Rows[i]["盘点"].ToString());
-                bodyRow.CreateCell(12).SetCellValue(dTable.Rows[i]["期初库存"].ToString());
+                bodyRow.CreateCell(0).SetCellValue(dTable.Rows[i]["GoodsID"].ToString());
+                bodyRow.CreateCell(1).SetCellValue(dTable.Rows[i]["GoodsName"].ToString());
+                bodyRow.CreateCell(2).SetCellValue(dTable.Rows[i]["Standard"].ToString());
+                bodyRow.CreateCell(3).SetCellValue(dTable.Rows[i]["Unit"].ToString());
+                bodyRow.CreateCell(4).SetCellValue(dTable.Rows[i]["期初库存"].ToString());
+                bodyRow.CreateCell(5).SetCellValue(dTable.Rows[i]["采购入库"].ToString());
+                bodyRow.CreateCell(6).SetCellValue(dTable.Rows[i]["销售出库"].ToString());
+                bodyRow.CreateCell(7).SetCellValue(dTable.Rows[i]["采购退货"].ToString());
+                bodyRow.CreateCell(8).SetCellValue(dTable.Rows[i]["其他入库"].ToString());
+                bodyRow.CreateCell(9).SetCellValue(dTable.Rows[i]["其他出库"].ToString());
+                bodyRow.CreateCell(10).SetCellValue(dTable.Rows[i]["盘点"].ToString());
+                bodyRow.CreateCell(11).SetCellValue(dTable.Rows[i]["调拨"].ToString());
+                bodyRow.CreateCell(12).SetCellValue(dTable.Rows[i]["现有库存"].ToString());
             }
             MemoryStream ms = new MemoryStream();
             workbook.Write(ms);

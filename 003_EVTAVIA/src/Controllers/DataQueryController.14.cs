@@ -104,7 +104,7 @@ namespace EVTAVIA.Controllers
 
                 DataTable dTable = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetCusSignimageCountList(stardate, enddate, customerId, flag, chk1, chk2, this.DBName);
                 ViewData["result"] = dTable;//这里给总的，因为后面的分页数据条数会变化。                   
-                DataTable _dTable = dTable.Copy();//这里是copy一个表，拥有原始数据，前端forindex
+                DataTable _dTable = dTable.Clone();
                 AjaxTableResult<dynamic> retsult = new AjaxTableResult<dynamic>();
                 // page is used as the starting row index, not a page number: page 20 with pagesize
                 // 10 copies rows 20 to 29, stopping early at the table's row count.
@@ -130,9 +130,9 @@ namespace EVTAVIA.Controllers
 
 
         //导出excel        
-        public FileResult GetExcelCusSignimageCountList(string stardate, string enddate)
+        public FileResult GetExcelCusSignimageCountList(string stardate, string enddate, string customerId, string flag, string chk1, string chk2)
         {
-            DataTable dTable = (DataTable)ViewData["result"];
+            DataTable dTable = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetCusSignimageCountList(stardate, enddate, customerId, flag, chk1, chk2, this.DBName);
             HSSFWorkbook work = new HSSFWorkbook();
             ISheet sheet = work.CreateSheet("提货箱数统计表");
 

@@ -87,9 +87,9 @@ namespace EVTAVIA.Controllers
             try
             {
                 int total = 0;
-                // Paging happens in the query here: total is filled by ref with the full match
+                // Paging happens in the query here: total is filled with the full match
                 // count while dt holds one page.
-                DataTable dt = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetBtypeSignList(LoginId, EtypeId, customerId, stardate, enddate, page, pagesize, ref total, DBName, maxAccuracy, minAccuracy);
+                DataTable dt = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetBtypeSignList(LoginId, EtypeId, customerId, stardate, enddate, page, pagesize, out total, DBName, maxAccuracy, minAccuracy);
                 string result = DataToJson.ToJson(dt, total);
                 return Content(result);
             }

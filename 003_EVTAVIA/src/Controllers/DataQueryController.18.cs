@@ -27,7 +27,7 @@ namespace EVTAVIA.Controllers
             row.CreateCell(9).SetCellValue("表层");
             row.CreateCell(10).SetCellValue("重配类型");
             row.CreateCell(11).SetCellValue("流转类型");
-            row.CreateCell(12).SetCellValue("显示行号");
+            row.CreateCell(12).SetCellValue("备注");
 
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -58,9 +58,8 @@ namespace EVTAVIA.Controllers
             // Write leaves the stream position at the end; without rewinding, File would stream
             // from there and the download would be an empty file.
             long a = ms.Seek(0, SeekOrigin.Begin);   //必须回到开头，不然出现empty file!
-            // The stream is handed to the FileResult, which writes it to the response; the
-            // download name has no extension.
-            return File(ms, "application/vnd.ms-excel", "配方子件明细查询_界面");
+            // The stream is handed to the FileResult, which writes it to the response.
+            return File(ms, "application/vnd.ms-excel", "配方子件明细查询_界面.xls");
         }
     }
 }

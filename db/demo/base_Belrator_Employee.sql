@@ -1,0 +1,5 @@
+-- Demo employees: 管理员 at the top, 张三 in department 销售部.
+INSERT INTO [Belrator_Employee] ([TypeID_], [ParID], [Leveal], [Sonnum], [Soncount], [UserCode], [FullName], [IsUsed])
+VALUES (N'00001', N'00000', 1, 0, 0, N'E001', N'管理员', 1),
+       (N'00002', N'00000', 1, 1, 1, N'XS', N'销售部', 1),
+       (N'0000200001', N'00002', 2, 0, 0, N'E002', N'张三', 1);
