@@ -44,6 +44,20 @@ namespace Tests
             return body;
         }
 
+        /// <summary>Downloads a file; <paramref name="fileName"/> is the name the site gives it.</summary>
+        public byte[] GetFile(string path, out string fileName)
+        {
+            var response = client.GetAsync(path).Result;
+            byte[] body = response.Content.ReadAsByteArrayAsync().Result;
+            if (!response.IsSuccessStatusCode)
+            {
+                throw new HttpRequestException((int)response.StatusCode + " " + path + "\n" + System.Text.Encoding.UTF8.GetString(body));
+            }
+            var disposition = response.Content.Headers.ContentDisposition;
+            fileName = disposition == null ? null : disposition.FileName;
+            return body;
+        }
+
         /// <summary>Logs in to the demo account set as its demo user.</summary>
         public string Login(string username = "admin", string password = "admin")
         {
