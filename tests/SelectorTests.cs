@@ -25,11 +25,11 @@ namespace Tests
             using (var site = new Site())
             {
                 site.Login();
-                Assert.Contains("GetBackClientName", site.Get("CommonSelector/ClientSelector?ids=0000100004"));
+                Assert.Contains("GetBackClientName", site.Get("CommonSelector/ClientSelector?ids=00003"));
                 string found = site.Post("CommonSelector/GetClientName", "selType", "name", "nameORcode", "杭州", "parid", "", "pagesize", "10", "page", "0");
                 Assert.StartsWith("{\"total\":1,", found);
                 Assert.Contains("杭州超市", found);
-                string back = site.Post("CommonSelector/GetBackClientName", "parid", "0000100002,0000100004", "pagesize", "1", "page", "1");
+                string back = site.Post("CommonSelector/GetBackClientName", "parid", "0000200001,00003", "pagesize", "1", "page", "1");
                 Assert.StartsWith("{\"total\":2,", back);
                 Assert.Contains("北京便利店", back);
             }
@@ -52,8 +52,8 @@ namespace Tests
         public void EmployeePickerPagesFromTheOffset()
         {
             string page = Picker("GetEmployeeList", "selType", "code", "nameORcode", "E0", "parid", "", "pagesize", "1", "page", "1");
-            Assert.StartsWith("{\"total\":3,\"rows\":[{\"TypeID_\":\"00002\"", page);
-            Assert.DoesNotContain("E03", page);
+            Assert.StartsWith("{\"total\":2,\"rows\":[{\"TypeID_\":\"0000200001\"", page);
+            Assert.DoesNotContain("E001", page);
         }
 
         [Fact]
