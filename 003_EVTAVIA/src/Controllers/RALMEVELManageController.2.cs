@@ -23,12 +23,12 @@ namespace EVTAVIA.Controllers
                 }
                 StringBuilder strSql = StrBuilderManger.getStrBuilder();
                 string strRights = Convert.ToString(Request["Rights"]);
-                char[] separ = new char[] { EditionName.pSeparChar };
+                char[] separ = new char[] { CommonUtility.pSeparChar };
                 string[] s = strRights.Split(separ);
                 for (int i = 0; i < s.Length; i++)
                 {
                     string strSingleRight = s[i];
-                    char[] sepa = new char[] { EditionName.qSeparChar };
+                    char[] sepa = new char[] { CommonUtility.qSeparChar };
                     string[] rg=strSingleRight.Split(sepa);
                     strSql.Append(global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).AddFastSetRightsGroup(rg[0],rg[1],rg[2]));
                 }
@@ -58,10 +58,10 @@ namespace EVTAVIA.Controllers
                 DataTable dt_Rights=global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetRightsByRightsGroupId(Convert.ToString(Request["RightsGroupId"]),DBName);
                 if (dt_Rights.Rows.Count > 0)
                 {
-                    strSql.Append(CommonUtility.DeleteRightsByRightsGroupId((Convert.ToString(Request["UserId"])), EditionName.rpSeparChar));
+                    strSql.Append(CommonUtility.DeleteRightsByRightsGroupId((Convert.ToString(Request["UserId"])), CommonUtility.rpSeparChar));
                     for (int i = 0; i < dt_Rights.Rows.Count; i++)
                     {
-                        strSql.Append(global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).AddFastSetRightsGroup(Convert.ToString(Request["UserId"]), Convert.ToString(dt_Rights.Rows[i]["column_id"]), EditionName.rpSeparChar));
+                        strSql.Append(global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).AddFastSetRightsGroup(Convert.ToString(Request["UserId"]), Convert.ToString(dt_Rights.Rows[i]["column_id"]), CommonUtility.rpSeparChar));
                     }
                     int res = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateFastSetRightsGroup(strSql.ToString(), DBName);
                     if (res > 0)
@@ -119,12 +119,12 @@ namespace EVTAVIA.Controllers
                 }
                 int CountNum = 0;
                 string strRights = Convert.ToString(Request["Rights"]);
-                char[] separ = new char[] { EditionName.qSeparChar};
+                char[] separ = new char[] { CommonUtility.qSeparChar};
                 string[] s = strRights.Split(separ);
                 for (int i = 0; i < s.Length; i++)
                 {
                     string strSingleRight = s[i];
-                    char[] sepa = new char[] { EditionName.zSeparChar };
+                    char[] sepa = new char[] { CommonUtility.zSeparChar };
                     string[] rg = strSingleRight.Split(sepa);
                     if(global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateRALMEVELPriceRights(Convert.ToString(Request["UserId"]),rg[0],rg[1],Convert.ToString(Request["UserName"]),DBName)>0)
                     {

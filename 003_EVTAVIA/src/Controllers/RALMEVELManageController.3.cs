@@ -14,13 +14,9 @@ using System.Web.Configuration;
 using System.Web.UI;
 using System.Web.Script.Serialization;
 using EVTAVIA.DBUtility;
-using ClassLibraryMD;
 using Newtonsoft.Json;
-using BLL.CMN;
 using System.Data.SqlClient;
 using System.Web.UI.WebControls;
-using Model.Copy;
-using Model.Info;
 
 namespace EVTAVIA.Controllers
 {

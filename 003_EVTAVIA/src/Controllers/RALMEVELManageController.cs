@@ -1,9 +1,7 @@
-using BLL.BaseFile;
 using DBUtility;
 using DBUtility.WEBEditionName;
 using ICSharpCode.SharpZipLib.Zip;
 using Model;
-using Model.BaseFile;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;

@@ -27,7 +27,7 @@ namespace EVTAVIA.Controllers
                 try
                 {
                     // Any exception here is swallowed, so str stays "" and becomes "wsfzj" below.
-                    table = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(base.EditionName).GetRegisteList(base.readataVirual(), "Register");
+                    table = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(base.EditionName).GetRegisteList(readataVirual(), "Register");
                     if (table.Rows.Count > 0)
                     {
                         if (table.Rows[0]["TrueName"].ToString() != "")
@@ -82,7 +82,7 @@ namespace EVTAVIA.Controllers
                     // first read.
                     try
                     {
-                        DataTable registeList = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(base.EditionName).GetRegisteList(base.readataVirual(), "Register");
+                        DataTable registeList = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(base.EditionName).GetRegisteList(readataVirual(), "Register");
                         str2 = registeList.Rows[0]["Email"].ToString();
                     }
                     catch
@@ -109,7 +109,7 @@ namespace EVTAVIA.Controllers
                 // Same fallback as above: with no rows the e-mail stays as read earlier, or "".
                 try
                 {
-                    DataTable table2 = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(base.EditionName).GetRegisteList(base.readataVirual(), "Register");
+                    DataTable table2 = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(base.EditionName).GetRegisteList(readataVirual(), "Register");
                     str2 = table2.Rows[0]["Email"].ToString();
                 }
                 catch

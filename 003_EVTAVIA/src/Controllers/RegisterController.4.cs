@@ -12,7 +12,6 @@ using System.Dynamic;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using NPOI.POIFS.FileSystem;
-using ClassLibraryMD;
 namespace EVTAVIA.Controllers
 {
     /// <summary>
@@ -40,11 +39,11 @@ namespace EVTAVIA.Controllers
                 string Address = Request.Form["Address"].ToString();
                 string BelongPlatform = Request.Form["BelongPlatform"].ToString();
 
-                DataTable dt = DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetRegisterIDIstop(readataVirual(), "");
+                DataTable dt = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetRegisterIDIstop(readataVirual(), "");
                 if (dt != null && dt.Rows.Count != 0)
                 {
                     RandomID = dt.Rows[0]["RegisterID"].ToString();
-                    bool HTResult = DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateGetRegisterID(Name, Account, PassWord,
+                    bool HTResult = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateGetRegisterID(Name, Account, PassWord,
                          Email, BelongPlatform, Phone, CustomerCompany, Designation, Lianxiren, Address, RandomID, readataVirual(), "");
                 }
                 else if (BelongPlatform == "cloud" || BelongPlatform == "clouderp")//公有问题
@@ -53,11 +52,11 @@ namespace EVTAVIA.Controllers
                 }
                 else
                 {
-                    dt = DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetRegisterIDIstop(readataVirual(), "");
+                    dt = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetRegisterIDIstop(readataVirual(), "");
                     if (dt.Rows.Count > 0)
                     {
                         RandomID = dt.Rows[0]["RegisterID"].ToString();
-                        bool HTResult = DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).SaveRegSoftware(Name, Account, PassWord,
+                        bool HTResult = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).SaveRegSoftware(Name, Account, PassWord,
                          Email, BelongPlatform, Phone, CustomerCompany, Designation, Lianxiren, Address, RandomID, readataVirual(), "");
                     }
                 }
@@ -88,7 +87,7 @@ namespace EVTAVIA.Controllers
                     enddict.Add("BelongPlatform", BelongPlatform);
                     string strService = "http://register.example/Home/webService";
                     //获取验证相关
-                    XmlDocument XmlDoc = DBUtility.SeviceHelperr.QuerySoapWebService(strService, "MD5EncryptHD", enddict);
+                    XmlDocument XmlDoc = global::DBUtility.SeviceHelperr.QuerySoapWebService(strService, "MD5EncryptHD", enddict);
                     XmlNodeList nodelist = null;
                     System.Xml.XmlElement root = XmlDoc.DocumentElement;
                     nodelist = root.ChildNodes;
@@ -109,7 +108,7 @@ namespace EVTAVIA.Controllers
                 if (strarr[0].ToString() == "success")
                 {
 
-                    if (DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateRegisterData(BelongPlatform, RandomID, pc_mac, Name, Account, PassWord, Email, Phone, CustomerCompany, Designation, Lianxiren, Address, readataVirual(), ""))
+                    if (global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateRegisterData(BelongPlatform, RandomID, pc_mac, Name, Account, PassWord, Email, Phone, CustomerCompany, Designation, Lianxiren, Address, readataVirual(), ""))
                     {
                         return View("fc_Not_available");
                     }

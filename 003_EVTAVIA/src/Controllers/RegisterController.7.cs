@@ -4,13 +4,11 @@ using System.Web;
 using System.Web.Mvc;
 using DBUtility;
 using System.Xml;
-using EVTAVIA.Common;
 using Model;
 using System.Security.Cryptography;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Web.Security;
 using DBUtility.WEBEditionName;
-using ClassLibraryMD;
 
 namespace EVTAVIA.Controllers
 {
