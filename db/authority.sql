@@ -19,3 +19,47 @@ INSERT INTO NETERP_AUTHORITY.BELRATOR_VIRTUAL ([Name], [Code], [zt], [ztcode], [
 VALUES (N'DEMO', N'DEMO', N'Default', N'DEMO', N'ERP_DEMO');
 INSERT INTO NETERP_MINI.BELRATOR_VIRTUAL ([Name], [Code], [zt], [ztcode], [dbname])
 VALUES (N'DEMO', N'DEMO', N'Default', N'DEMO', N'ERP_DEMO');
+
+-- The licence registration of each edition (RegisterController; BLL.RegUserBLL): the registration form, the web
+-- licence and what the licence server gave. Rows come only from the licence server's answers: none ships.
+CREATE TABLE NETERP_AUTHORITY.Belrator_Register (
+    [Num] INT NOT NULL AUTO_INCREMENT,
+    [zt] VARCHAR(100) NULL,
+    [Virtual] VARCHAR(200) NULL,
+    [RegisterID] VARCHAR(100) NULL,
+    [RegisterCode] VARCHAR(100) NULL,
+    [QUERYDATE] DATETIME NULL,
+    [EditionName] VARCHAR(200) NULL,
+    [TrueName] VARCHAR(200) NULL,
+    [Account] VARCHAR(100) NULL,
+    [PassWord] VARCHAR(200) NULL,
+    [Email] VARCHAR(200) NULL,
+    [Phone] VARCHAR(100) NULL,
+    [UserCompany] VARCHAR(200) NULL,
+    [Designation] VARCHAR(100) NULL,
+    [Lianxiren] VARCHAR(100) NULL,
+    [Address] VARCHAR(300) NULL,
+    [BelongPlatform] VARCHAR(100) NULL,
+    [Pchardware] VARCHAR(500) NULL,
+    [Hardinfo] VARCHAR(500) NULL,
+    [Tijiao] VARCHAR(10) NULL,
+    [IfRegister] VARCHAR(10) NULL,
+    [UserLife] VARCHAR(100) NULL,
+    [RegisterTime] VARCHAR(100) NULL,
+    [RegisterEndTime] VARCHAR(100) NULL,
+    [RegisterUsercount] VARCHAR(100) NULL,
+    [RegisterHardWareInfo] VARCHAR(500) NULL,
+    [Type] VARCHAR(100) NULL,
+    [IsStop] VARCHAR(10) NULL,
+    [WebLicenseKey] VARCHAR(500) NULL,
+    [LicenceCode] VARCHAR(500) NULL,
+    [Monerinfos] VARCHAR(500) NULL,
+    [Mondalinfo] VARCHAR(500) NULL,
+    [Cpuinfo] VARCHAR(500) NULL,
+    [Ischangebond] VARCHAR(100) NULL,
+    [Moneyinfor] VARCHAR(500) NULL,
+    [Systeminfoe] VARCHAR(500) NULL,
+    [Registerline] VARCHAR(100) NULL,
+    [Registerip] VARCHAR(100) NULL,
+    PRIMARY KEY ([Num])
+);

@@ -1,0 +1,2 @@
+-- Rights of the demo user admin (LoginID 00001).
+INSERT INTO [Belrator_UserRight] ([LoginID], [RightID]) VALUES (N'00001', N'01'), (N'00001', N'02');
