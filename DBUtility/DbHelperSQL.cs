@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Text;
 using MySqlConnector;
 
 namespace DBUtility
@@ -56,12 +57,90 @@ namespace DBUtility
 
         private static MySqlCommand Command(MySqlConnection connection, string SQLString, MySqlParameter[] cmdParms)
         {
-            var cmd = new MySqlCommand(SQLString, connection);
+            var cmd = new MySqlCommand(SeparateStatements(SQLString), connection);
             if (cmdParms != null)
             {
                 cmd.Parameters.AddRange(cmdParms);
             }
             return cmd;
+        }
+
+        /// <summary>
+        /// T-SQL lets a batch run one statement after another with no separator ("UPDATE … WHERE ID='1' DELETE FROM …");
+        /// MariaDB needs a ";" between them. Puts one before each INSERT, UPDATE or DELETE that starts a statement
+        /// (outside quotes, brackets and parentheses, and not after ON, KEY or FOR).
+        /// </summary>
+        public static string SeparateStatements(string sql)
+        {
+            if (string.IsNullOrEmpty(sql))
+            {
+                return sql;
+            }
+            var sb = new StringBuilder(sql.Length + 16);
+            int depth = 0;
+            string lastWord = "";
+            char lastSignificant = ';';
+            for (int i = 0; i < sql.Length; i++)
+            {
+                char c = sql[i];
+                if (c == '\'' || c == '"' || c == '[' || c == '`')
+                {
+                    char close = c == '[' ? ']' : c;
+                    int end = i + 1;
+                    while (end < sql.Length)
+                    {
+                        if (close != ']' && sql[end] == '\\')
+                        {
+                            end += 2;
+                            continue;
+                        }
+                        if (sql[end] == close)
+                        {
+                            if (close == ']' || end + 1 >= sql.Length || sql[end + 1] != close)
+                            {
+                                break;
+                            }
+                            end++;
+                        }
+                        end++;
+                    }
+                    end = Math.Min(end, sql.Length - 1);
+                    sb.Append(sql, i, end - i + 1);
+                    i = end;
+                    lastSignificant = close;
+                    lastWord = "";
+                    continue;
+                }
+                if (char.IsLetter(c) || c == '_' || c == '@' || c == '#')
+                {
+                    int end = i;
+                    while (end < sql.Length && (char.IsLetterOrDigit(sql[end]) || sql[end] == '_' || sql[end] == '@' || sql[end] == '#' || sql[end] == '$'))
+                    {
+                        end++;
+                    }
+                    string word = sql.Substring(i, end - i).ToUpperInvariant();
+                    bool starts = word == "INSERT" || word == "UPDATE" || word == "DELETE";
+                    if (starts && depth == 0 && lastSignificant != ';' && lastSignificant != '.' && lastWord != "ON" && lastWord != "KEY" && lastWord != "FOR")
+                    {
+                        sb.Append(';');
+                    }
+                    sb.Append(sql, i, end - i);
+                    lastWord = word;
+                    lastSignificant = 'a';
+                    i = end - 1;
+                    continue;
+                }
+                if (c == '(') depth++;
+                if (c == ')' && depth > 0) depth--;
+                if (c == ';') depth = 0;
+                if (!char.IsWhiteSpace(c))
+                {
+                    lastSignificant = c;
+                    lastWord = "";
+                }
+                sb.Append(c);
+            }
+            return sb.ToString();
         }
 
         /// <summary>Runs a query and returns its result sets.</summary>

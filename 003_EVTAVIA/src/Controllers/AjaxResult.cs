@@ -8,7 +8,7 @@ namespace EVTAVIA.Controllers
     /// <summary>
     /// jqueryEasyui 服务器端提交处理基类
     /// </summary>
-    public class AjaxResult
+    public partial class AjaxResult
     {
         [Newtonsoft.Json.JsonProperty("result")]
         public bool Result { get; set; }

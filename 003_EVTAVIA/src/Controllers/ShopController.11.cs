@@ -8,20 +8,12 @@ using System.Web.Mvc;
 using DBUtility.WEBEditionName;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Data;
-using Model.PageAdapter;
-using BLL.PageAdapter;
 using EVTAVIA.Common;
-using ClassLibraryMD.TaskManagement;
-using ClassLibraryMD.TaskManagement.MobileFramePage;
-using Lib.Helper;
-using DBUtility.WEBEditionName.ReportManger;
-using Lib.Ctr;
 using NPOI.SS.UserModel;
 using NPOI.HSSF.UserModel;
 using NPOI.POIFS.FileSystem;
 using System.Web;
 using ClassLibraryMD;
-using EVTAVIA.ModelExt;
 namespace EVTAVIA.Controllers
 {
     public partial class ShopController : BaseController
@@ -63,10 +55,10 @@ namespace EVTAVIA.Controllers
                 DateTime fromTime = DateTime.Parse(txt_CusName);
                 DateTime toTime = DateTime.Parse(txt_shxdTime);
                 TimeSpan costTimeSpan = toTime.Subtract(fromTime);
-                int costHour = costTimeSpan.Hours + 1;
+                int costHour = (int)costTimeSpan.TotalHours + 1;
                 if (customerPlanDataset.Rows.Count > 0)
                 {
-                    sb.Append($@"Insert into xx_CusDayPlan(Guid,XH,InfoTitle,InfoContent,CusId,CusType,cusHour,planGuid,Eid,Did,Topid,EdState,AddTime,AddEmid) Values(newid(),1,{costHour},'{lodeId}','{cusID}','{txt_CusName}','{txt_shxdTime}','{pid}')");
+                    sb.Append($@"Insert into xx_CusDayPlan(Guid,XH,cusHour,Did,CusId,InfoTitle,InfoContent,planGuid) Values(newid(),1,{costHour},'{lodeId}','{cusID}','{txt_CusName}','{txt_shxdTime}','{pid}')");
 
                     //是否拜访市场量表
                     if (ds != null)
@@ -78,7 +70,7 @@ namespace EVTAVIA.Controllers
                                 emnewlcusbaseid++;
                                 sb.Append($@"
                                            Insert into XX_CusDayPlanMarket(Guid,XH,InfoTitle,Eid,Did,Topid,EdState,AddTime,AddEmid)
-                                           values(newid(),{emnewlcusbaseid},'{ds.Rows[o]["EvalueTypeName"].ToString()}','{pid}','{ds.Rows[o]["Did"].ToString()}','{ds.Rows[o]["Topid"].ToString()}','未稽核','{DateTime.Now.ToString("yyyy-MM-dd")}')");
+                                           values(newid(),{emnewlcusbaseid},'{ds.Rows[o]["EvalueTypeName"].ToString()}','{pid}','{ds.Rows[o]["Did"].ToString()}','{ds.Rows[o]["Topid"].ToString()}','未稽核','{DateTime.Now.ToString("yyyy-MM-dd")}','{LoginId}')");
                             }
                         }
                     }
@@ -88,7 +80,7 @@ namespace EVTAVIA.Controllers
                 {
                     pid = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GenerateId();
                     Session["planGuid"] = pid;
-                    sb.Append($@"Insert into xx_CusDayPlan(Guid,XH,InfoTitle,InfoContent,CusId,CusType,cusHour,planGuid,Eid,Did,Topid,EdState,AddTime,AddEmid) Values(newid(),1,'{pid}',{costHour},'{lodeId}','{cusID}','{txt_CusName}','{txt_shxdTime}','{LoginId}','{DateTime.Now.ToString("yyyy-MM-dd")}')");
+                    sb.Append($@"Insert into xx_CusDayPlan(Guid,XH,planGuid,cusHour,Did,CusId,InfoTitle,InfoContent,AddEmid,AddTime) Values(newid(),1,'{pid}',{costHour},'{lodeId}','{cusID}','{txt_CusName}','{txt_shxdTime}','{LoginId}','{DateTime.Now.ToString("yyyy-MM-dd")}')");
                     if (ds != null)
                     {
                         if (ds.Rows.Count > 0)
@@ -96,7 +88,7 @@ namespace EVTAVIA.Controllers
                             for (int o = 0; o < ds.Rows.Count; o++)
                             {
                                 emnewlcusbaseid++;
-                                sb.Append($@"Insert into XX_CusDayPlanMarket(Guid,XH,InfoTitle,Eid,Did,Topid,EdState,AddTime,AddEmid) values(newid(),{emnewlcusbaseid},'{ds.Rows[o]["EvalueTypeName"].ToString()}','{pid}','{ds.Rows[o]["Did"].ToString()}','{ds.Rows[o]["Topid"].ToString()}','未稽核','{DateTime.Now.ToString("yyyy-MM-dd")}')");
+                                sb.Append($@"Insert into XX_CusDayPlanMarket(Guid,XH,InfoTitle,Eid,Did,Topid,EdState,AddTime,AddEmid) values(newid(),{emnewlcusbaseid},'{ds.Rows[o]["EvalueTypeName"].ToString()}','{pid}','{ds.Rows[o]["Did"].ToString()}','{ds.Rows[o]["Topid"].ToString()}','未稽核','{DateTime.Now.ToString("yyyy-MM-dd")}','{LoginId}')");
                             }
                         }
                     }

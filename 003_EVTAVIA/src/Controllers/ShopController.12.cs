@@ -18,7 +18,7 @@ using ClassLibraryMD;
 namespace EVTAVIA.Controllers
 {
     //销售相关
-    public class ShopController : BaseController
+    public partial class ShopController : BaseController
     {
         public ActionResult SaveCustomersSelect()
         {
@@ -84,7 +84,7 @@ namespace EVTAVIA.Controllers
                
                 if (!string.IsNullOrEmpty(strSql.ToString()))
                 {
-                    if (DBManager.SQLDBManger.getDbHelper(DBName).ExcueNoQuery(strSql.ToString()) > 0)
+                    if (global::DBUtility.DBManager.SQLDBManger.getDbHelper(DBName).ExcueNoQuery(strSql.ToString()) > 0)
                     {
                         return Directjson("true");
                     }

@@ -24,7 +24,7 @@ namespace EVTAVIA.Controllers
                 {
                     string BillCode = Request["BillCode"].ToString();
 
-                    if (WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).DelNoSaveSimpleCallPlanning(BillCode, Request["PARAM2"], DBName) > 0)
+                    if (global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).DelNoSaveSimpleCallPlanning(BillCode, Request["PARAM2"], DBName) > 0)
                     {
                         return Content("1");
                     }
@@ -46,7 +46,7 @@ namespace EVTAVIA.Controllers
         }
         public ActionResult GetSimpleCustomeres()
         {
-            DataTable dt = WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetSimpleCustomeres(Request["USERNAME"], DBName);
+            DataTable dt = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetSimpleCustomeres(Request["USERNAME"], DBName);
 
             return Content(DataToJson.ToJson(dt));
         }

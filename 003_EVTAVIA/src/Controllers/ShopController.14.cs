@@ -1,11 +1,9 @@
 using DBUtility;
 using DBUtility.DBManager;
-using DBUtility.ShoppingCart;
 using DBUtility.WEBEditionName;
 using ICSharpCode.SharpZipLib.Zip;
 using Model;
 using Model.CallManage;
-using Model.ShoppingCart;
 using System;
 using System.Linq;
 using System.Text;
@@ -14,15 +12,9 @@ using System.Web.Security;
 using System.Web.Mvc;
 using EVTAVIA.Common;
 using EVTAVIA.Models;
-using EVTAVIA.SignalIR;
 using Newtonsoft.Json;
-using DBUtility.SBAKManage;
 using BLL;
-using Model.SBAKManage;
 using System.Data.SqlClient;
-using EVTAVIA.DAO;
-using DBUtility.Data;
-using Model.Log;
 
 namespace EVTAVIA.Controllers
 {
@@ -50,7 +42,7 @@ namespace EVTAVIA.Controllers
                     DateTime start = DateTime.Parse(startTime);
                     DateTime end = DateTime.Parse(endTime);
                     TimeSpan tsend = end.Subtract(start);
-                    int minutes = tsend.Minutes + CommonDefine.PlanningTime;
+                    int minutes = (int)tsend.TotalMinutes + CommonDefine.PlanningTime;
                     var callList = callPhone.Split(CommonDefine.dotChart);
                     StringBuilder strsql = new StringBuilder();
                     strsql.AppendFormat("update t_Call_Planning set LCNumber={0},Contract='{1}',Telephone='{2}',StartTime='{3}',EndTime='{4}' where UserID='{5}';",
@@ -87,7 +79,7 @@ namespace EVTAVIA.Controllers
                     DateTime start = DateTime.Parse(startTime);
                     DateTime end = DateTime.Parse(endTime);
                     TimeSpan tsend = end.Subtract(start);
-                    int minutes = tsend.Minutes + CommonDefine.PlanningTime;
+                    int minutes = (int)tsend.TotalMinutes + CommonDefine.PlanningTime;
                     var callList = callPhone.Split(CommonDefine.dotChart);
                     StringBuilder strsql = new StringBuilder();
                     strsql.AppendFormat("insert into t_Call_Planning(UserID,LCNumber,Contract,Telephone,StartTime,EndTime,LoginID,HanderTime) values('{0}',{1},'{2}','{3}','{4}','{5}','{6}','{7}');",

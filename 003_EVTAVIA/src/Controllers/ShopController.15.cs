@@ -2,15 +2,10 @@
 using System;
 using System.Data;
 using System.Web.Mvc;
-using BLL.CommonClass;
-using ClassLibraryMD.Common.CommonClass;
 using DBUtility.WEBEditionName;
 using Model;
-using Model.PowerLogin;
 using Newtonsoft.Json;
 using EVTAVIA.Common;
-using EVTAVIA.CommonClass;
-using LoginUserInfo = EVTAVIA.CommonClass.LoginUserInfo;
 #endregion
 
 namespace EVTAVIA.Controllers

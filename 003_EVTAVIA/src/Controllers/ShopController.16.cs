@@ -13,7 +13,6 @@ using ClassLibraryMD;
 using System.Web.Security;
 using System.Web.Routing;
 using Model.CustomManage;
-using BLL.DropDownList;
 using System.IO;
 using BLL.ExcelToOther;
 using NPOI.HSSF.UserModel;
@@ -44,7 +43,7 @@ namespace EVTAVIA.Controllers
                 if (!string.IsNullOrEmpty(billdate) && !string.IsNullOrEmpty(enddate))
                 {
                     int totalCount = Convert.ToInt32(ClassLibraryMD.Enum_Ajax.CommonTotal.AjaxTotal);           //总条数
-                    DataTable result = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetVisitDetailList(page, pagesize, ref totalCount, state, billid, billdate, enddate, DBName);
+                    DataTable result = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetVisitDetailList(page, pagesize, out totalCount, state, billid, billdate, enddate, DBName);
                     AjaxTableResult<object> table = new AjaxTableResult<object>();
                     HSSFWorkbook workbook = ExportListExcel.InitializeWorkbook();
                     ISheet sheet = ExportListExcel.CreateSheet(workbook, "拜访详情" + DateTime.Now.ToString("yyyyMMdd"));  //添加sheet

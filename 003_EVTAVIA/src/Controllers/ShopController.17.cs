@@ -4,9 +4,7 @@ using System.Web;
 using System.Web.Mvc;
 using System.Data;
 using EVTAVIA.Codes;
-using DBUtility.Tool;
 using DBUtility.WEBEditionName;
-using Model.ToModel;
 using Support;
 // ReSharper disable All
 namespace EVTAVIA.Controllers

@@ -7,7 +7,6 @@ using Model;
 using EVTAVIA.Common;
 using Newtonsoft.Json.Linq;
 using DBUtility.WEBEditionName;
-using PhoneInterface;
 
 namespace EVTAVIA.Controllers
 {    

@@ -6,12 +6,11 @@ using System.Web.Mvc;
 using BLL;
 using Model;
 using System.Data;
-using BLL.Print.Preview;
 using DBUtility.WEBEditionName;
 
 namespace EVTAVIA.Controllers
 {
-    public class ShopController : BaseController
+    public partial class ShopController : BaseController
     {
         public ActionResult NewOrUpdateOperation()
         {

@@ -1,6 +1,5 @@
 using BLL.PhoneVersion;
 using DBUtility;
-using Model.Log;
 using System;
 using System.Data;
 using System.Web;
@@ -8,7 +7,6 @@ using System.Web.Mvc;
 using System.Web.Script.Serialization;
 using System.Web.Security;
 using EVTAVIA.Models;
-using WLZX.Shop;
 
 namespace EVTAVIA.Controllers
 {
@@ -16,7 +14,7 @@ namespace EVTAVIA.Controllers
     /// Serves the call-planning page and its two paged JSON tables; the edition chosen via
     /// EditionName decides which ICallPlanning implementation answers.
     /// </summary>
-    public class ShopController : BaseController
+    public partial class ShopController : BaseController
     {
         public ActionResult V_CallPlanningDetail()
         {
@@ -34,7 +32,7 @@ namespace EVTAVIA.Controllers
             {
                 int total = 0;
                 string empsys = base.SysEmpsysid;               
-                BLL.PhoneVersion.ICallPlanning call = WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName);                
+                BLL.PhoneVersion.ICallPlanning call = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName);                
                 DataTable _Table = call.GetCallPlanningList(page, pagesize,ref total, empsys,date,endDate,DBName);
                 var obj = new AjaxTableResult<Object>();
                 obj.dTable = _Table;
@@ -61,7 +59,7 @@ namespace EVTAVIA.Controllers
                     string empsys = Session["UserNameClaims"].ToString();
                     string userName =Session["userName"].ToString();
                     
-                    BLL.PhoneVersion.ICallPlanning call = WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName);
+                    BLL.PhoneVersion.ICallPlanning call = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName);
                     // total is filled by reference with the full row count, so the client can page
                     // while the table holds only one page.
                     DataTable _Table = call.GetCallPlanningDetailList(page, pagesize, ref total, empsys, userName,DBName);

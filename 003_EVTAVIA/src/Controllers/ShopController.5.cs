@@ -11,7 +11,7 @@ namespace EVTAVIA.Controllers
     {
         public ActionResult V_NewCallPlanning()
         {
-            var EmployyTable = DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetLoginUserList(DBName);
+            var EmployyTable = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetLoginUserList(DBName);
             string StartDate = Request["StartDate"];
             string EndDate = Request["EndDate"];
             string FlagEmplyid = Request["ID"];
@@ -19,7 +19,7 @@ namespace EVTAVIA.Controllers
             ViewData["StartDate"] = StartDate;
             ViewData["EndDate"] = EndDate;
             ViewData["ID"] = FlagEmplyid;
-            DataTable dt = DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetAllCallPlanningList(DBName);
+            DataTable dt = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetAllCallPlanningList(DBName);
             string Emplyids = "";
             string Emplynames = "";
             for(int i = 0; i < dt.Rows.Count; i++)
@@ -56,7 +56,7 @@ namespace EVTAVIA.Controllers
 
                 string StartDate = Request["StartDate"];
                 string EndDate = Request["EndDate"];
-                DataTable dt = DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetNewCallPlanningList(FlagEmplyid, ref StartDate, ref EndDate, DBName);
+                DataTable dt = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetNewCallPlanningList(FlagEmplyid, ref StartDate, ref EndDate, DBName);
                 var table = new AjaxTableResult<object> { Result = true, dTable = dt, Total = dt.Rows.Count };
                 return Json(table);
             }
@@ -71,7 +71,7 @@ namespace EVTAVIA.Controllers
             {
                 if (!string.IsNullOrEmpty(Request["ID"]))
                 {
-                    if (DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).DelCallPlanning(Request["ID"], DBName) > 0)
+                    if (global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).DelCallPlanning(Request["ID"], DBName) > 0)
                     {
                         return Json("删除成功！");
                     }

@@ -1,7 +1,5 @@
 using DBUtility;
 using DBUtility.WEBEditionName;
-using BLL.NewCall;
-using Model.NewCall;
 using System;
 using System.Web.Mvc;
 using System.Web.Security;

@@ -10,7 +10,7 @@ using EVTAVIA.DBUtility;
 
 namespace EVTAVIA.Controllers
 {
-    public class ShopController : BaseController
+    public partial class ShopController : BaseController
     {
         JsonHelper DataToJson = new JsonHelper();
 

@@ -4,29 +4,17 @@ using System.Web;
 using System.Text;
 using System.Web.Mvc;
 using DBUtility;
-using BLL.Custom;
 using Model;
 using Newtonsoft.Json.Linq;
 using BLL;
-using UpdateSqlQuery;
 using System.Text;
 using System.Data.SqlClient;
-using Commons;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;
 using System.Web.Services;
 using System.Transactions;
-using UpdateSqlQuery.BLL.Version;
-using UpdateSqlQuery.Model;
 using ClassLibraryMD;
-using RALMEVELBaseServersC;
-using UpdateSqlQuery.BLL;
-using UpdateSqlQuery.BLL.Custom;
 using DBUtility.WEBEditionName;
-using UpdateSqlQuery.BLL.Component.Control.Base;
-using UpdateSqlQuery.BLL.Component.SqlQuery;
-using UpdateSqlQuery.BLL.Component.Phone;
-using UpdateSqlQuery.BLL.Component.CustomForm.Object;
 
 #endregion
 
@@ -45,8 +33,8 @@ namespace EVTAVIA.Controllers
                     var id = Request["id"];
                     var starttime = Request["startTime"];
                     var endtime = Request["endTime"];
-                    DateTime t1 = Convert.ToDateTime(starttime);
-                    DateTime t2 = Convert.ToDateTime(endtime);
+                    DateTime t1 = Convert.ToDateTime(dateStart);
+                    DateTime t2 = Convert.ToDateTime(dateEnd);
                     TimeSpan span = t2.Subtract(t1);
                     int timeint = span.Days + 1;
                     var userid = Request["empidAll"];
@@ -79,8 +67,8 @@ namespace EVTAVIA.Controllers
 
 
 
-                    DateTime t1 = Convert.ToDateTime(startTime);
-                    DateTime t2 = Convert.ToDateTime(endTime);
+                    DateTime t1 = Convert.ToDateTime(dateStart);
+                    DateTime t2 = Convert.ToDateTime(dateEnd);
                     TimeSpan span = t2.Subtract(t1);
                     int timeint = span.Days + 1;
 
@@ -89,7 +77,7 @@ namespace EVTAVIA.Controllers
                     var datesportion = userid.Split('|');
                     StringBuilder sqlUpdateUnit = new StringBuilder();
                     sqlUpdateUnit.AppendFormat(@"INSERT INTO PhoneCallPlanning(ID,CallPlanningWorkLimitDay,StartDate,EndDate,StartTime,EndTime,Manager,CreateTime) VALUES 
-                    ('{0}',{1},'{2}','{3}','{4}','{5}',{6},'{7}') ", id, timeint, EscapeSqlValue(dateStart), EscapeSqlValue(dateEnd), EscapeSqlValue(startTime), EscapeSqlValue(endTime), LoginId, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                    ('{0}',{1},'{2}','{3}','{4}','{5}','{6}','{7}') ", id, timeint, EscapeSqlValue(dateStart), EscapeSqlValue(dateEnd), EscapeSqlValue(startTime), EscapeSqlValue(endTime), LoginId, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
 
 
 
