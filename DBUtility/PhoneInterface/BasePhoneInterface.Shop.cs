@@ -161,8 +161,8 @@ namespace DBUtility.PhoneInterface
         public bool SavePromoHttpPtpype(string billNid, string DbName)
         {
             return Db(DbName).ExcueNoQuery("INSERT INTO Belrator_HttpPromoPtype (BillId, BTypeid, PTypeid, httpprice, httpqty, comment)"
-                + " SELECT l.BillId, h.BTypeid, l.PTypeid, l.httpprice, l.httpqty, l.comment FROM Belrator_HttpBillindex_list l"
-                + " JOIN Belrator_HttpBillindex h ON h.BillId = l.BillId WHERE l.BillId = @bill"
+                + " SELECT l.BillId, (SELECT MAX(h.BTypeid) FROM Belrator_HttpBillindex h WHERE h.BillId = l.BillId), l.PTypeid, l.httpprice, l.httpqty, l.comment"
+                + " FROM Belrator_HttpBillindex_list l WHERE l.BillId = @bill"
                 + " AND NOT EXISTS (SELECT 1 FROM Belrator_HttpPromoPtype t WHERE t.BillId = @bill)", ShopParam("@bill", billNid)) >= 0;
         }
 

@@ -1,0 +1,9 @@
+-- Belrator_UserRight: the rights of a user.
+CREATE TABLE [Belrator_UserRight] (
+    [Num] INT NOT NULL AUTO_INCREMENT,
+    [LoginID] VARCHAR(100) NULL,
+    [RightID] VARCHAR(1000) NULL,
+    [xiwamaxtime] VARCHAR(1000) NULL,
+    PRIMARY KEY ([Num])
+);
+
