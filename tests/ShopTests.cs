@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DBUtility.DBManager;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -60,7 +61,11 @@ namespace Tests
                 Assert.Equal("-100", site.Post("Shop/NewOrUpdateOperation", "STR_5614", "STR_15518", "LodeName", name, "DBName", "A02", "LoadeType", "00002"));
                 Assert.Equal("-104", site.Post("Shop/NewOrUpdateOperation", "STR_5614", "STR_15518", "LodeName", name, "DBName", "A02", "LoadeType", "00002"));
                 Assert.Equal("-21", site.Post("Shop/NewOrUpdateOperation", "LodeName", name));
-                Assert.Contains(Rows(site.Get("Shop/GetBtypeLodeList?pagesize=100&page=1")), r => (string)r["LodeName"] == name && (string)r["LoadeTypeName"] == "张三");
+                var route = Rows(site.Get("Shop/GetBtypeLodeList?pagesize=100&page=1")).First(r => (string)r["LodeName"] == name);
+                Assert.Equal("张三", (string)route["LoadeTypeName"]);
+                Assert.Equal("-100", site.Post("Shop/NewOrUpdateOperation", "STR_5614", "STR_15604", "STR_5790", (string)route["Num"], "EntryKey", name,
+                    "LodeName", name, "DBName", "A01", "LoadeType", "00001"));
+                Assert.Contains(Rows(site.Get("Shop/GetBtypeLodeList?pagesize=100&page=1")), r => (string)r["LodeName"] == name && (string)r["DBName"] == "A01");
                 Assert.Contains("<option value=\"A02\">西区</option>", site.Get("Shop/V_NewOrUpdateBtypeLode"));
                 Assert.Equal("-100", site.Post("Shop/DelOperation", "UpdateLodeName", name));
                 Assert.Equal("-109", site.Post("Shop/DelOperation", "UpdateLodeName", name));
