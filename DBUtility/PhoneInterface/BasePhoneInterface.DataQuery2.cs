@@ -23,11 +23,6 @@ namespace DBUtility.PhoneInterface
             return Table(DbName, sql + " LIMIT " + Math.Max(page, 0) + ", " + Math.Max(pageSize, 0), Copy(parms));
         }
 
-        private static MySqlParameter[] Copy(MySqlParameter[] parms)
-        {
-            return Array.ConvertAll(parms, p => new MySqlParameter(p.ParameterName, p.Value));
-        }
-
         /// <summary>A check box sent by a form: set unless empty, "0" or "false".</summary>
         private static bool Checked(string value)
         {

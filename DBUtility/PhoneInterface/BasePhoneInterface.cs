@@ -28,6 +28,12 @@ namespace DBUtility.PhoneInterface
             return Db(DbName).Query(sql, parms).Tables[0];
         }
 
+        /// <summary>New parameters of the same names and values, for a second command (a parameter belongs to one command).</summary>
+        protected static MySqlParameter[] Copy(MySqlParameter[] parms)
+        {
+            return System.Array.ConvertAll(parms, p => new MySqlParameter(p.ParameterName, p.Value));
+        }
+
         /// <summary>The account-set user whose name and password match, with columns userid and systype; no rows when none does.</summary>
         public DataTable Login(string UserName, string PassWord, string DbName)
         {

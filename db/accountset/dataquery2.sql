@@ -159,39 +159,6 @@ CREATE TABLE [Belrator_CusStock_List] (
     PRIMARY KEY ([Num])
 );
 
--- Service visits: VisitType 签收返款, 上门领款, 电话领款, 其他全返 or 退货; obligate = days until the refund came
--- (empty while it has not), obligate1 = 1 when the money was handed in, obligate2 = the GPS accuracy in metres.
-CREATE TABLE [Belrator_DispatchVisit] (
-    [Num] INT NOT NULL AUTO_INCREMENT,
-    [VisitType] VARCHAR(100) NULL,
-    [VisitDateTime] VARCHAR(100) NULL,
-    [CusTypeID] VARCHAR(100) NULL,
-    [CusName] VARCHAR(160) NULL,
-    [EmpTypeID] VARCHAR(100) NULL,
-    [EmpName] VARCHAR(160) NULL,
-    [DeviceID] VARCHAR(100) NULL,
-    [DeviceName] VARCHAR(160) NULL,
-    [Deleted] INT NULL,
-    [GPS] VARCHAR(200) NULL,
-    [ImgIn] VARCHAR(200) NULL,
-    [Explain] VARCHAR(200) NULL,
-    [Comment] VARCHAR(200) NULL,
-    [obligate] VARCHAR(200) NULL,
-    [obligate1] VARCHAR(200) NULL,
-    [obligate2] VARCHAR(200) NULL,
-    [obligate3] VARCHAR(200) NULL,
-    [obligate4] VARCHAR(200) NULL,
-    [obligate5] VARCHAR(200) NULL,
-    [obligate6] VARCHAR(200) NULL,
-    [obligate7] VARCHAR(200) NULL,
-    [obligate8] VARCHAR(200) NULL,
-    [obligate9] VARCHAR(200) NULL,
-    [obligate10] VARCHAR(200) NULL,
-    [obligate11] VARCHAR(200) NULL,
-    [obligate12] VARCHAR(200) NULL,
-    PRIMARY KEY ([Num])
-);
-
 -- Product alarm settings: one bill a customer (InsertBillindex(billnumberid, cusid)), per product four rows,
 -- AlarmType 1 to 4 (4 = 提货箱数, pickup boxes), each with an upper and a lower value.
 CREATE TABLE [Belrator_ALarmSeting] (
