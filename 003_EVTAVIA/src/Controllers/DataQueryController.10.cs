@@ -6,7 +6,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using NPOI.HSSF.UserModel;
-using Model.Common;
 using System.Security.Cryptography;
 using NPOI.SS.UserModel;
 
@@ -25,10 +24,10 @@ namespace EVTAVIA.Controllers
                 DateTime nowtime1 = DateTime.Now;
                 nowtimeend = nowtime1.ToString("yyyy-MM-dd");
                 string nowtimestart = nowtimeend.ToString();
-                string[] nowtimebuzhou = nowtimestart.Split(':');
-                int nowtimesum = DBUtility.StringHelper.ToInt(nowtimebuzhou[0]);
+                string[] nowtimebuzhou = nowtimestart.Split('-');
+                int nowtimesum = global::DBUtility.StringHelper.ToInt(nowtimebuzhou[0]);
                 string strnowday = nowtimebuzhou[1];
-                int daysum = System.Threading.Thread.CurrentThread.CurrentCulture.Calendar.GetDaysInMonth(nowtimesum, DBUtility.StringHelper.ToInt(strnowday));
+                int daysum = System.Threading.Thread.CurrentThread.CurrentCulture.Calendar.GetDaysInMonth(nowtimesum, global::DBUtility.StringHelper.ToInt(strnowday));
                 for (int i = 1; i <= daysum; i = i + 7)
                 {
 
@@ -41,7 +40,7 @@ namespace EVTAVIA.Controllers
                         }
                         else
                         {
-                            jiaxiudate = nowtimesum + "#@#" + strnowday + "#@#" + i;
+                            jiaxiudate = nowtimesum + "-" + strnowday + "-" + i;
                         }
                         string datediao = GetWeekdayName(jiaxiudate);
                         
@@ -134,7 +133,7 @@ namespace EVTAVIA.Controllers
             string strwhereare = "";
             if (btypeid.IsNot())
             {
-                strwhereare = "charindex('" + btypeid.Replace("'", "''") + "',ts.lxname)>0";
+                strwhereare = " and charindex('" + btypeid.Replace("'", "''") + "',ts.lxname)>0";
             }
             if (loginid.IsNot())
             {
@@ -163,7 +162,7 @@ namespace EVTAVIA.Controllers
             string strwhereare = "";
             if (btypeid.IsNot())
             {
-                strwhereare = "charindex('" + btypeid.Replace("'", "''") + "',ts.lxname)>0";
+                strwhereare = " and charindex('" + btypeid.Replace("'", "''") + "',ts.lxname)>0";
             }
             if (loginid.IsNot())
             {
@@ -199,7 +198,7 @@ namespace EVTAVIA.Controllers
             DataRow[] dd = rs1.Select();
 
             int cc = rs1.Columns.Count;
-            int m = 1;
+            int m = 0;
             foreach (DataRow drow in dd)
             {
                 m = m + 1;
@@ -207,7 +206,7 @@ namespace EVTAVIA.Controllers
                 row1.CreateCell(0).SetCellValue(m);
                 for (int j = 0; j < cc; j++)
                 {
-                    row1.CreateCell(j + 5).SetCellValue(drow[j].ToString());
+                    row1.CreateCell(j).SetCellValue(drow[j].ToString());
                 }
             }
 

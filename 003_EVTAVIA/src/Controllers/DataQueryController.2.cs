@@ -15,8 +15,8 @@ namespace EVTAVIA.Controllers
         public ActionResult PhotoSummary()
         {
             
-            var result = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetLoginUserList(DBName);
-            var te= global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetImgType(DBName);
+            ViewBag.UserList = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetLoginUserList(DBName);
+            ViewBag.ImgType = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetImgType(DBName);
             return View();
         }
         [HttpPost]
@@ -25,11 +25,11 @@ namespace EVTAVIA.Controllers
             var htmlstr = "";
             var j = 0;
             var pagecount = Convert.ToInt32(pagesize);//每页数据
-            var start = pagecount * 1;
+            var start = pagecount * 2;
             var end = dt.Rows.Count;
             var startxh = 1;//行号起始
             var endxh = 0;//行号结束
-            startxh = (pagecount - 1) * 1;
+            startxh = (pagecount - 1) * 2;
             endxh = start > end ? end : start;
             for (var e = startxh; e < endxh; e++)
             {

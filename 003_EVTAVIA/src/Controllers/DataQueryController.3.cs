@@ -25,6 +25,10 @@ namespace EVTAVIA.Controllers
             {
                 for (int i = 0; i < dtlist.Count; i++)
                 {
+                    if (i > 0)
+                    {
+                        jsonstr += ",";
+                    }
                     jsonstr += "{"
                             + "\"" + "text" + "\"" + ":" + "\"" + dtlist[i].viewName + "\"" + ","
                             + "\"nodes\"" + ":" + "[{";
@@ -34,39 +38,46 @@ namespace EVTAVIA.Controllers
                     {
                         for (int j = 0; j < dtlist[i].Lupimage.Count; j = j + 1)
                         {
+                            // imgnum starts at 5, so the first node group closes after 7 images
+                            // and every later group after 12. For example, 20 images give groups
+                            // of 7, 12 and 1. A full group closes the view and the images go on
+                            // in a new view of the same name.
+                            if (imgnum == 12)
+                            {
+                                if (j > 0)
+                                {
+                                    jsonstr += "}"
+                             + "]"
+                             + "}"
+                             + ","
+                             + "{"
+                             + "\"" + "text" + "\"" + ":" + "\"" + dtlist[i].viewName + "\"" + ","
+                             + "\"nodes\"" + ":" + "[{";
+                                }
+                                imgnum = 0;
+                            }
+                            else if (j > 0)
+                            {
+                                jsonstr += "},{";
+                            }
                             // The date is the seventh '/'-separated segment of ImgIn, so an ImgIn
                             // with fewer than seven segments throws IndexOutOfRangeException here.
                             timestr = dtlist[i].Lupimage[j].ImgIn.Split(new char[] { '/' })[6];
                             jsonstr += "\"" + "text" + "\"" + ":" + "\"" + dtlist[i].Lupimage[j].ImgIn + "\"" + ","
                             + "\"previewImage\"" + ":" + "\"" + dtlist[i].Lupimage[j].ImgIn + "\"" + ","
                             + "\"date\"" + ":" + "\"" + timestr + "\"";
-                            // imgnum starts at 5, so the first node group closes after 7 images
-                            // and every later group after 12. For example, 20 images give groups
-                            // of 7, 12 and 1.
                             imgnum = imgnum + 1;
-                            if (imgnum == 12)
-                            {
-                                // This closes the current node object and its nodes array, then
-                                // opens a new view-level object that the following images are
-                                // appended to.
-                                jsonstr += "}"
-                         + "]"
-                         + "}"
-                         + ","
-                         + "{";
-                                imgnum = 0;
-                            }
                         }
                     }
 
+                    // This closes the view's last node object, its nodes array and the view.
+                    jsonstr += "}]"
+                         + "}";
                 }
             }
 
-            // This closes whichever group is still open. With a null or empty list the result is
-            // {"View":[}]}]}.
-            jsonstr += "}]"
-                 + "}"
-                 + "]"
+            // With a null or empty list the result is {"View":[]}.
+            jsonstr += "]"
                  + "}";
 
             return jsonstr;

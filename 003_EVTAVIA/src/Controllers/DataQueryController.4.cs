@@ -8,30 +8,21 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data;
 using System.IO;
-using ClassLibraryMD;
 using EVTAVIA.DBUtility;
 using System.Data.SqlClient;
-using BLL.Login;
-using Model.login;
 using DBUtility.WEBEditionName;
 using System.Web.Mvc;
 using Model;
 using NPOI.HSSF.UserModel;
 using NPOI.HSSF.Util;
-using Model.Menu;
-using BLL.Menu;
 using BLL;
 using System.Web.Services;
-using BLL.ClassificationManagement;
-using Model.ClassificationManagement;
-using BLL.SortJurisdiction;
 using System.Web.Script.Serialization;
 
 namespace EVTAVIA.Controllers
 {
-    public class DataQueryController : BaseController
+    public partial class DataQueryController : BaseController
     {
-        JsonHelper DataToJson = new JsonHelper();
 
         private static string JsonString(object value)
         {
@@ -54,7 +45,7 @@ namespace EVTAVIA.Controllers
 
             }
 
-            return Content(json);
+            return Content(json.TrimEnd(',') + "]}");
         }
 
         //所属行业选择
@@ -72,7 +63,7 @@ namespace EVTAVIA.Controllers
 
             }
 
-            return Content(json);
+            return Content(json.TrimEnd(',') + "]}");
         }
 
         //分配人员选择
@@ -90,7 +81,7 @@ namespace EVTAVIA.Controllers
 
             }
 
-            return Content(json);
+            return Content(json.TrimEnd(',') + "]}");
         }
 
         /// <summary>
@@ -162,7 +153,7 @@ namespace EVTAVIA.Controllers
             MemoryStream ms = new MemoryStream();
             workbook.Write(ms);
             ms.Seek(0, SeekOrigin.Begin);
-            return File(ms, "application/vnd.ms-excel", "合同金额信息.xlsx");
+            return File(ms, "application/vnd.ms-excel", "合同金额信息.xls");
         }
         /// <summary>
         /// 修改商机跟踪明细界面

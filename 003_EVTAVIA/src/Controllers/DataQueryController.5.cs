@@ -15,7 +15,7 @@ namespace EVTAVIA.Controllers
     {
         public ActionResult AttendanceStatistics()
         {
-            WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetUserDataTable(DBName);
+            ViewBag.UserTable = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetUserDataTable(DBName);
             return View();
         }
         /// <summary>
@@ -58,10 +58,10 @@ namespace EVTAVIA.Controllers
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 IRow row = sheet.CreateRow(i + 1);
-                row.CreateCell(0).SetCellValue(i + 1);
+                row.CreateCell(0).SetCellValue(dt.Rows[i]["EmployeeID"].ToString());
                 row.CreateCell(1).SetCellValue(dt.Rows[i]["employeeName"].ToString());
-                row.CreateCell(2).SetCellValue(dt.Rows[i]["EmployeeID"].ToString());
-                row.CreateCell(3).SetCellValue(dt.Rows[i]["NormalCount"].ToString());
+                row.CreateCell(2).SetCellValue(dt.Rows[i]["NormalCount"].ToString());
+                row.CreateCell(3).SetCellValue(dt.Rows[i]["LateCount"].ToString());
             }
             MemoryStream ms = new MemoryStream();
             workbook.Write(ms);

@@ -18,7 +18,7 @@ namespace EVTAVIA.Controllers
         {
             string pot = string.Empty;
             string f = string.Empty;
-            DataTable dt = DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(this.EditionName).GetAttendanceStatLat(employeeid, time, this.DBName);
+            DataTable dt = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(this.EditionName).GetAttendanceStatLat(employeeid, time, this.DBName);
             int length = dt.Rows.Count;
             int i, s;
             // Twelve rows or fewer give a single point from row 0. With no rows, Rows[0] throws.
@@ -30,7 +30,7 @@ namespace EVTAVIA.Controllers
                 arr[1] = ",";
                 arr[2] = dt.Rows[0]["Lat"].ToString();
                 arr[3] = ",";
-                arr[4] = Convert.ToDateTime(dt.Rows[0]["CollectTime"]).ToString("HH:mm");
+                arr[4] = Convert.ToDateTime(dt.Rows[0]["CollectTime"]).ToString("HH:mm") + "|";
                 arr[5] = dt.Rows[0]["LocationDesc"].ToString();
                 arr[6] = "|";
                 arr[7] = pot;
@@ -86,8 +86,8 @@ namespace EVTAVIA.Controllers
                         ic[2] = ",";
                         ic[3] = dt.Rows[i]["Lat"].ToString();
                         ic[4] = ",";
-                        ic[5] = Convert.ToDateTime(dt.Rows[length - 1]["CollectTime"]).ToString("HH:mm");
-                        ic[6] = dt.Rows[length - 1]["LocationDesc"].ToString();
+                        ic[5] = Convert.ToDateTime(dt.Rows[i]["CollectTime"]).ToString("HH:mm");
+                        ic[6] = dt.Rows[i]["LocationDesc"].ToString();
                         ic[7] = "|";
                         ic[8] = length;
                         ic[9] = ";";

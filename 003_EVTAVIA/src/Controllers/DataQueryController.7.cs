@@ -7,7 +7,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using BLL;
 using DBUtility;
-using DBUtility.Common;
 using System.IO;
 using NPOI;
 using NPOI.HSSF;
@@ -20,7 +19,6 @@ using NPOI.HPSF;
 using NPOI.POIFS;
 using NPOI.Util;
 using System.Data.OleDb;
-using ClassLibraryMD;
 
 namespace EVTAVIA.Controllers
 {

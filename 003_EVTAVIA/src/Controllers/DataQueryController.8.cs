@@ -16,30 +16,11 @@ using NPOI.SS.UserModel;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.Util;
 
-using BLL.WeChat;
 using Model;
-using Model.WechatT;
-using BLL.Util;
-using BLL.OfficeAutomation;
-using Model.OfficeAutomation.CustomPageTemplate.Fields;
-using Model.OfficeAutomation.CustomPageTemplate.ControllerField;
-using BLL.OfficeAutomation.CustomPageTemplate;
-using BLL.OfficeAutomation.SystemLog;
-using Model.OfficeAutomation.rtxAutomationField;
-using BLL.Project;
-using Model.ProcessFlow;
-using BLL.ProcessFlow;
 
-using ClassLibraryMD;
-using BLL.ApiInterface.GetFPGZJH;
-using BLL.ApiInterface;
-using BLL.ProcessFlow.Schedule;
 
-using BLL.MobileApp.RYSBRoute;
-using BLL.RYTJ;
 
 using System.Security.Cryptography;
-using Model.CompanyNews;
 using ICSharpCode.SharpZipLib.Zip;
 using DBUtility.WEBEditionName;
 
@@ -49,7 +30,7 @@ namespace EVTAVIA.Controllers
     /// Back-office controller for the attendance map; actions read the edition and database from
     /// BaseController.
     /// </summary>
-    public class DataQueryController : BaseController
+    public partial class DataQueryController : BaseController
     {
         //显示签到的点，以及路线
         public ActionResult ShowSignDetailMap(string employeeid, string time)
@@ -108,8 +89,8 @@ namespace EVTAVIA.Controllers
                 dates = dates + "<sep4>" + dtLatLonger.Rows[count - 1]["latitude"].ToString().Trim() + "," + dtLatLonger.Rows[count - 1]["longitude"].ToString().Trim() + ","
                     + endTime.ToString("yyyy-MM-dd") + "<sep2>" + dtLatLonger.Rows[count - 1]["<detail>"].ToString().Trim() + "<sep2>" + count + "<sep9>"
                     + dtLatLonger.Rows[count - 1]["<label>"].ToString().Trim();
-                ViewBag.Points = dates;
             }
+            ViewBag.Points = dates;
 
             return View();
         }

@@ -7,7 +7,6 @@ using DBUtility;
 using DBUtility.WEBEditionName;
 using Newtonsoft.Json;
 using System.IO;
-using Commons;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 
@@ -92,9 +91,7 @@ namespace EVTAVIA.Controllers
                     {
                         DataRow dr = dt.NewRow();
 
-                        // This column holds the row number, not a name, and is written again as i
-                        // + 1 in the sheet.
-                        dr["员工名"] = (i + 1);
+                        dr["员工名"] = sale.Rows[i]["EmployeeName"].ToString();
                         dr["本月实际考勤天数(天)"] = sale.Rows[i]["initDay"].ToString();
                         dr["应考勤天数(天)"] = GetWorkDay();
                         dr["早退分钟(分钟)"] = sale.Rows[i]["TimelyEnough"].ToString();
@@ -119,7 +116,7 @@ namespace EVTAVIA.Controllers
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 IRow row = sheet.CreateRow(i + 1);
-                row.CreateCell(0).SetCellValue(i + 1);
+                row.CreateCell(0).SetCellValue(dt.Rows[i]["员工名"].ToString());
                 row.CreateCell(1).SetCellValue(dt.Rows[i]["本月实际考勤天数(天)"].ToString());
                 row.CreateCell(2).SetCellValue(dt.Rows[i]["应考勤天数(天)"].ToString());
                 row.CreateCell(3).SetCellValue(dt.Rows[i]["早退分钟(分钟)"].ToString());

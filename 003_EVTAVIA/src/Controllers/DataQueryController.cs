@@ -10,7 +10,7 @@ namespace EVTAVIA.Controllers
     /// <summary>
     /// 描述：数据分类查询
     /// </summary>
-    public class DataQueryController : BaseController
+    public partial class DataQueryController : BaseController
     {
 
         public DataTable BindDdl;
@@ -155,7 +155,7 @@ namespace EVTAVIA.Controllers
 
             // Runs only after every delete in the loop has been issued, so the photo data read
             // here does not include the rows removed above.
-            return Content(SetTabSetings(GetPhotoData("", "", "", "", "", ""), ""));
+            return Content(SetTabSetings(GetPhotoData("", "", "", "", "", ""), "1"));
 
         }
 
