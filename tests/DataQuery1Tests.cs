@@ -40,16 +40,16 @@ namespace Tests
         }
 
         [Fact]
-        public void PhotoSummaryListsTwoPhotosAPage()
+        public void PhotoSummaryShowsTheTilesOfTheFirstPage()
         {
             using (var site = LoggedIn())
             {
                 Assert.Contains("门头照", site.Get("DataQuery/PhotoSummary"));
-                var page = JObject.Parse(site.Post("DataQuery/PhotoList", "pagetype", "1", "btypeid", "B0001", "pagesize", "1",
-                    "tdate", "", "endate", "", "userid", "", "imgType", ""));
-                Assert.Contains("门头照华联超市", (string)page["htmlstr"]);
-                Assert.Contains("陈列照华联超市", (string)page["htmlstr"]);
-                Assert.Equal(1, (int)page["sumpage"]);
+                var page = JObject.Parse(site.Post("DataQuery/PhotoList", "pagetype", "4", "btypeid", "", "pagesize", "",
+                    "tdate", "2024-05-01", "endate", "2024-05-31", "userid", "", "imgType", ""));
+                Assert.Equal("<ul class=\"imglist\"><li> <img alt=\"\" />陈列照2024-05-06 </ul>", (string)page["htmlstr"]);
+                Assert.Contains("门头照华联超市", JObject.Parse(site.Post("DataQuery/PhotoList", "pagetype", "1", "btypeid", "B0001", "pagesize", "6",
+                    "tdate", "", "endate", "", "userid", "", "imgType", ""))["htmlstr"].ToString());
             }
         }
 

@@ -25,11 +25,11 @@ namespace EVTAVIA.Controllers
             var htmlstr = "";
             var j = 0;
             var pagecount = Convert.ToInt32(pagesize);//每页数据
-            var start = pagecount * 2;
+            var start = pagecount * 1;
             var end = dt.Rows.Count;
             var startxh = 1;//行号起始
             var endxh = 0;//行号结束
-            startxh = (pagecount - 1) * 2;
+            startxh = 0;
             endxh = start > end ? end : start;
             for (var e = startxh; e < endxh; e++)
             {

@@ -155,7 +155,7 @@ namespace EVTAVIA.Controllers
 
             // Runs only after every delete in the loop has been issued, so the photo data read
             // here does not include the rows removed above.
-            return Content(SetTabSetings(GetPhotoData("", "", "", "", "", ""), "1"));
+            return Content(SetTabSetings(GetPhotoData("", "", "", "", "", ""), "6"));
 
         }
 
