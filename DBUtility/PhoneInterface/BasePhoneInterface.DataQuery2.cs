@@ -29,24 +29,6 @@ namespace DBUtility.PhoneInterface
             return !string.IsNullOrEmpty(value) && value != "0" && !value.Equals("false", StringComparison.OrdinalIgnoreCase);
         }
 
-        #region Users
-
-        /// <summary>The account set's active users: Nub (login id), Name.</summary>
-        public DataTable GetLoginUserList(string DbName)
-        {
-            return Table(DbName, "SELECT LoginID AS Nub, FullName AS Name FROM Belrator_User"
-                + " WHERE COALESCE(IsStop, 0) = 0 AND COALESCE(Deleted, 0) = 0 ORDER BY Num");
-        }
-
-        /// <summary>The account set's active users: nUserID (login id), sNativeName.</summary>
-        public DataTable GetUserDataTable(string DbName)
-        {
-            return Table(DbName, "SELECT LoginID AS nUserID, FullName AS sNativeName FROM Belrator_User"
-                + " WHERE COALESCE(IsStop, 0) = 0 AND COALESCE(Deleted, 0) = 0 ORDER BY Num");
-        }
-
-        #endregion
-
         #region Punch records (Belrator_UserKaoQin: SignType 0 上班, 1 下班; Comment the day's flag 上班/病假/事假/其他)
 
         /// <summary>The table that holds the punch records.</summary>
@@ -104,16 +86,6 @@ namespace DBUtility.PhoneInterface
         private const string CardWhere = " WHERE (@b = '' OR LEFT(k.[date], 10) >= @b) AND (@e = '' OR LEFT(k.[date], 10) <= @e)"
             + " AND (@btypeid = '' OR k.Btypeid = @btypeid) AND (@loginid = '' OR k.loginid = @loginid)";
 
-        /// <summary>The customer cards in a date range, of a customer and of a salesman (each filter skipped when empty).</summary>
-        public DataTable GetCustomerCard(string begindate, string enddate, string btypeid, string loginid, int pageSize, int page,
-            ref int recordCount, string DbName)
-        {
-            return PageOf(DbName, "SELECT k.Billnumberid, k.Btypeid, c.FullName AS btypename, k.[date] AS billdate, k.loginid,"
-                + " k.loginname, k.comment FROM Belrator_BtypeCardBillindex k LEFT JOIN Belrator_Customer c ON c.TypeID_ = k.Btypeid"
-                + CardWhere + " ORDER BY k.[date] DESC, k.Num DESC", pageSize, page, out recordCount,
-                P("@b", begindate), P("@e", enddate), P("@btypeid", btypeid), P("@loginid", loginid));
-        }
-
         /// <summary>The goods on the same cards as <see cref="GetCustomerCard"/>, with their series, brand and property.</summary>
         public DataTable GetExcelCustomerCard(string begindate, string enddate, string btypeid, string loginid, string DbName)
         {
@@ -132,41 +104,6 @@ namespace DBUtility.PhoneInterface
             return PageOf(DbName, "SELECT l.Num, l.ptypeid, l.ptypename, p.Standard, l.qty, l.unitid, l.comment"
                 + " FROM Belrator_BtypeCardBillindex_list l LEFT JOIN ptype p ON p.typeId = l.ptypeid"
                 + " WHERE l.Billnumberid = @bill ORDER BY l.Num", pageSize, page, out count, P("@bill", billnumberid));
-        }
-
-        /// <summary>
-        /// One row per customer card matching <paramref name="strWhere"/> (clauses " and …" on ts.lxname = customer
-        /// class, ts.name = salesman, ksy.begindrq = card date): 单号, 单号日期, 客户分类, 客户名称, 业务员, then the
-        /// quantity of each product that <paramref name="headers"/> lists (column name).
-        /// </summary>
-        public DataTable GetCustomerCardStat(string strWhere, ref DataTable headers, string DbName)
-        {
-            const string from = " FROM (SELECT Num, Billnumberid, Btypeid, [date] AS begindrq FROM Belrator_BtypeCardBillindex) ksy"
-                + " JOIN (SELECT k.Billnumberid, c.FullName AS btypename, cc.FullName AS lxname, k.loginname AS name"
-                + " FROM Belrator_BtypeCardBillindex k LEFT JOIN Belrator_Customer c ON c.TypeID_ = k.Btypeid"
-                + " LEFT JOIN Belrator_Customer cc ON cc.TypeID_ = c.ParID) ts ON ts.Billnumberid = ksy.Billnumberid"
-                + " JOIN Belrator_BtypeCardBillindex_list l ON l.Billnumberid = ksy.Billnumberid";
-            string where = " WHERE 1 = 1 " + strWhere;
-            headers = Table(DbName, "SELECT l.ptypeid, MAX(l.ptypename) AS name" + from + where + " GROUP BY l.ptypeid ORDER BY l.ptypeid");
-            var sql = new StringBuilder("SELECT ksy.Billnumberid AS [单号], MAX(ksy.begindrq) AS [单号日期], MAX(ts.lxname) AS [客户分类],"
-                + " MAX(ts.btypename) AS [客户名称], MAX(ts.name) AS [业务员]");
-            var parms = new MySqlParameter[headers.Rows.Count];
-            for (int i = 0; i < headers.Rows.Count; i++)
-            {
-                sql.Append(", SUM(CASE WHEN l.ptypeid = @p" + i + " THEN l.qty END) AS [q" + i + "]");
-                parms[i] = P("@p" + i, headers.Rows[i]["ptypeid"]);
-            }
-            sql.Append(from + where + " GROUP BY ksy.Billnumberid ORDER BY MAX(ksy.begindrq), MAX(ksy.Num)");
-            DataTable dt = Table(DbName, sql.ToString(), parms);
-            for (int i = 0; i < headers.Rows.Count; i++)
-            {
-                string name = headers.Rows[i]["name"].ToString();
-                if (name != "" && !dt.Columns.Contains(name))
-                {
-                    dt.Columns["q" + i].ColumnName = name;
-                }
-            }
-            return dt;
         }
 
         #endregion

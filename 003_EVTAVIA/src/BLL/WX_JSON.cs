@@ -1,8 +1,10 @@
 using Newtonsoft.Json;
 
-namespace Model
+namespace BLL
 {
-    /// <summary>JSON text of an object.</summary>
+    /// <summary>
+    /// Writes objects as JSON text for the pages.
+    /// </summary>
     public static class WX_JSON
     {
         public static string JsonSerializer(object obj)
