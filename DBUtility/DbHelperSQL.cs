@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Text.RegularExpressions;
 using MySqlConnector;
 
 namespace DBUtility
@@ -54,9 +55,19 @@ namespace DBUtility
             return connection;
         }
 
+        /// <summary>
+        /// The T-SQL date functions that MariaDB lacks, in its words: GETDATE() is NOW(), DATEADD(unit, n, date) is
+        /// TIMESTAMPADD(unit, n, date).
+        /// </summary>
+        private static string ToMariaDb(string SQLString)
+        {
+            SQLString = Regex.Replace(SQLString, @"\bGETDATE\s*\(\s*\)", "NOW()", RegexOptions.IgnoreCase);
+            return Regex.Replace(SQLString, @"\bDATEADD\s*\(", "TIMESTAMPADD(", RegexOptions.IgnoreCase);
+        }
+
         private static MySqlCommand Command(MySqlConnection connection, string SQLString, MySqlParameter[] cmdParms)
         {
-            var cmd = new MySqlCommand(SQLString, connection);
+            var cmd = new MySqlCommand(ToMariaDb(SQLString), connection);
             if (cmdParms != null)
             {
                 cmd.Parameters.AddRange(cmdParms);

@@ -19,3 +19,6 @@ INSERT INTO NETERP_AUTHORITY.BELRATOR_VIRTUAL ([Name], [Code], [zt], [ztcode], [
 VALUES (N'DEMO', N'DEMO', N'Default', N'DEMO', N'ERP_DEMO');
 INSERT INTO NETERP_MINI.BELRATOR_VIRTUAL ([Name], [Code], [zt], [ztcode], [dbname])
 VALUES (N'DEMO', N'DEMO', N'Default', N'DEMO', N'ERP_DEMO');
+-- An account set of the self-operated edition ("ZY") on the demo database, for its user maintenance.
+INSERT INTO NETERP_AUTHORITY.BELRATOR_VIRTUAL ([Name], [Code], [zt], [ztcode], [dbname])
+VALUES (N'DEMOZY', N'DEMOZY', N'ZY', N'DEMOZY', N'ERP_DEMO');

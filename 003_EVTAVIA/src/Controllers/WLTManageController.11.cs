@@ -1,15 +1,9 @@
-using BLL.Organization;
-using LitJson;
 using Model;
 using System;
 using System.Data;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Script.Serialization;
-using LanteTix.Model;
-using BLL.MobileSchoolAttendance;
-using EVTAVIA.Common.ExamService;
-using LanteTix.Business.Cloud;
 
 namespace EVTAVIA.Controllers
 {
@@ -21,7 +15,7 @@ namespace EVTAVIA.Controllers
             // Reads the attendance settings for the current edition and database. Only the first
             // row is used; when the table has no rows, every switch is off and no AttendanceValue
             // entries are set, so the view must cope with them being absent.
-            DataTable attendanceSettingTable = DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetAttendanceSetting(DBName);
+            DataTable attendanceSettingTable = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetAttendanceSetting(DBName);
             if(attendanceSettingTable.Rows.Count > 0) {
                 // AttendanceColumn1 is scanned character by character. Each digit 0 to 6 turns on
                 // one switch, and order and repeats don't matter: "310" and "013" give the same

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Text;
 
 using DBUtility;
-using Common;
 using ICSharpCode.SharpZipLib.Zip;
 using DBUtility.WEBEditionName;
 
@@ -70,7 +69,7 @@ namespace EVTAVIA.Controllers
                     {
                         if (Request["EPTagsName"] != "")
                         {
-                            if (Request["GALMEVEX_Administrator"] == Request["EMPLOYEE"])
+                            if ("GALMEVEX_Administrator" == Request["EMPLOYEE"])
                             {
                                 if (WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateTags("proc_UpdateTags", DataConvert.ToString(Request["EPTagsName"]), Request["EMPLOYEE"], Request["SaveTags"], DBName) > 0)
                                 {
@@ -155,18 +154,18 @@ namespace EVTAVIA.Controllers
                     string[] sTgasId = DataConvert.ToString(Request["tgasID"]).Split(charSplit);
 
                     // 处理添加关系
-                    for (int i = 0; i < sShopsId.Length; i += 50)
+                    for (int i = 0; i < sShopsId.Length; i++)
                     {
-                        for (int j = 0; j < sTgasId.Length; j += 50)
+                        for (int j = 0; j < sTgasId.Length; j++)
                         {
                             WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).DeleteRelationship(sShopsId[i], DBName);
                         }
                     }
 
                     int total = 0;
-                    for (int i = 0; i < sShopsId.Length; i += 50)
+                    for (int i = 0; i < sShopsId.Length; i++)
                     {
-                        for (int j = 0; j < sTgasId.Length; j += 50)
+                        for (int j = 0; j < sTgasId.Length; j++)
                         {
 
                             if (WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).ExistsRelationship(sShopsId[i], sTgasId[j], DBName) <= 0)

@@ -1,19 +1,15 @@
 using System;
 using System.Web;
 using System.Web.Mvc;
-using Maticsoft.Model.WLT;
 using System.Data;
 using System.Web.UI.WebControls;
 using System.Web.UI;
-using Maticsoft.BLL.WZX;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Drawing.Imaging;
-using Maticsoft.BLL.WLT;
 using DBUtility.WEBEditionName;
-using Maticsoft.BLL.WZX.WAP;
-using WZXCommon;
 using System.Data.SqlClient;
 using DBUtility;
+using JsonHelper = EVTAVIA.DBUtility.JsonHelper;
 
 namespace EVTAVIA.Controllers
 {
@@ -29,7 +25,7 @@ namespace EVTAVIA.Controllers
             string strWhere = JsonHelper.getJsonValueWithAllMsg(Request.QueryString.ToString(), "strWhere");
             if (!String.IsNullOrEmpty(strWhere))
             {
-                System.Data.DataTable dt = DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateBtypeModify(strWhere, DBName);
+                System.Data.DataTable dt = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateBtypeModify(strWhere, DBName);
                 if (dt != null && dt.Rows.Count > int.Parse("0"))
                 {
                     return Json(new

@@ -9,8 +9,6 @@ using System.Web.Security;
 using System.Net.Mail;
 using System.Web.Services;
 using BLL;
-using BLL.WTGHWL;
-using BLL.PhoneInterfaceVersion;
 using System.Security.Cryptography;
 using System.Web.Mvc;
 using Newtonsoft.Json;

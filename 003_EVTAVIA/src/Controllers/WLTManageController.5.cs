@@ -21,7 +21,7 @@ namespace EVTAVIA.Controllers
                 String UserName = Request.Form["UserName"];
                 String LoginType = Request.Form["LoginType"];
                 String UserState = Request.Form["UserState"];
-                if (EditionNameConstant.EditionNameZY.Equals(UserID))
+                if (EditionNameConstant.EditionNameZY.Equals(EditionName))
                 {
                     if (global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).RepeatLoginID(LoginID, DBName) > 0)
                     {
@@ -33,7 +33,7 @@ namespace EVTAVIA.Controllers
                     }
                     return errorWLT(null, "操作失败");
                 }
-                else if (EditionNameConstant.EditionNameQY.Equals(UserID))
+                else if (EditionNameConstant.EditionNameQY.Equals(EditionName))
                 {
                     if (global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).NewOrUpdateUser(UserID, 0, LoginID, UserName, LoginType, UserState, "0", Branch, DBName) > 0)
                     {

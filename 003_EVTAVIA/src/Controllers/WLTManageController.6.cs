@@ -1,19 +1,17 @@
 using DBUtility;
+using JsonHelper = EVTAVIA.DBUtility.JsonHelper;
 using DBUtility.WEBEditionName;
 using Newtonsoft.Json;
 using System;
 using System.Text;
 using System.Web;
 using System.Web.Mvc;
-using Common.Log4Net;
 using Model;
-using Model.Other;
 using System.Data;
-using EVTAVIA.Common;
 
 namespace EVTAVIA.Controllers
 {
-    public class WLTManageController : BaseController
+    public partial class WLTManageController : BaseController
     {
         //权限配置
         public ActionResult WLTRightsSetting()
@@ -38,9 +36,9 @@ namespace EVTAVIA.Controllers
                     strModName = strModName + Modbllist.Rows[i]["ModuleName"].ToString() + "|";
                 }
             }
-            for (int m = 0; m < Servlist.Rows.Count; m+=2)
+            for (int m = 0; m < Servlist.Rows.Count; m++)
             {
-                if (m == Servlist.Rows.Count-2)
+                if (m == Servlist.Rows.Count-1)
                 {
                     strSrvID = strSrvID + Servlist.Rows[m]["ID"].ToString();
                     strSrvName = strSrvName + Servlist.Rows[m]["Name"].ToString();

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using DBUtility.WEBEditionName;
-using Model.ViewModel;
 
 namespace EVTAVIA.Controllers
 {
@@ -18,9 +17,7 @@ namespace EVTAVIA.Controllers
         {
             ViewBag.FzLimit = IsFzLimit(); //判断个性化属性,分装标记显示 
             ViewBag.UserName = Session["UserName"];
-            // The value matched here is DBName, even though the parameter is called EditionName,
-            // so the case labels must hold database names.
-            ViewBag.ClothingLimit = IsClothing(DBName); //服装款式行业的特例调整 
+            ViewBag.ClothingLimit = IsClothing(EditionName); //服装款式行业的特例调整 
             ViewBag.DistributionLimit = IsDistribution(EditionName); //个性化的修改 
             // The version object is chosen from EditionName, while the commodities are read from
             // DBName.

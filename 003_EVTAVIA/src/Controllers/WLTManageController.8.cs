@@ -5,6 +5,7 @@ using System.Web.Mvc;
 using System.Data;
 using BLL;
 using DBUtility;
+using WEBEditionName = DBUtility.WEBEditionName;
 using NPOI.HSSF.UserModel;
 using NPOI.HPSF;
 using NPOI.POIFS.FileSystem;

@@ -4,7 +4,6 @@ using System.Web.Mvc;
 using DBUtility.WEBEditionName;
 using Model.PMS;
 using Newtonsoft.Json;
-using OMS.Models.WTGJ.PMS;
 namespace EVTAVIA.Controllers
 {
     /// <summary>

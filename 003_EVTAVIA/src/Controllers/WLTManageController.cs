@@ -50,9 +50,9 @@ namespace EVTAVIA.Controllers
                         // Deletes the tenant's earlier file only when it has the same extension as
                         // the upload; a file left by an earlier upload with a different extension
                         // stays in Upload.
-                        if (File.Exists(Server.MapPath("Upload/" + DBName + Name)))
+                        if (System.IO.File.Exists(Server.MapPath("Upload/" + DBName + Name)))
                         {
-                            File.Delete(Server.MapPath("Upload/" + DBName + Name));
+                            System.IO.File.Delete(Server.MapPath("Upload/" + DBName + Name));
                         }
 
                         // Only .aah, .jpg, .png and .ico keep their own extension, compared
@@ -138,9 +138,9 @@ namespace EVTAVIA.Controllers
                         }
 
                         string Name = photoimgs.FileName.Substring(photoimgs.FileName.LastIndexOf("."));
-                        if (File.Exists(Server.MapPath("Upload/" + DBName + Name)))
+                        if (System.IO.File.Exists(Server.MapPath("Upload/" + DBName + Name)))
                         {
-                            File.Delete(Server.MapPath("Upload/" + DBName + Name));
+                            System.IO.File.Delete(Server.MapPath("Upload/" + DBName + Name));
                         }
 
                         if (Name.ToLower() != ".aah")

@@ -1,0 +1,12 @@
+-- Pictures of the customers (BTypeID).
+CREATE TABLE [BType_Picture] (
+    [BTypeID] VARCHAR(50) NOT NULL,
+    [Name] VARCHAR(50) NOT NULL,
+    [OrderID] DECIMAL(10,0) NOT NULL AUTO_INCREMENT,
+    [ImgURL] VARCHAR(200) NOT NULL,
+    [pic] LONGBLOB NULL,
+    [length] INT NULL,
+    [filename] VARCHAR(200) NULL,
+    [type] VARCHAR(50) NULL,
+    PRIMARY KEY ([OrderID])
+);
