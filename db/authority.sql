@@ -63,3 +63,7 @@ CREATE TABLE NETERP_AUTHORITY.Belrator_Register (
     [Registerip] VARCHAR(100) NULL,
     PRIMARY KEY ([Num])
 );
+
+-- An account set of the self-operated edition ("ZY") on the demo database, for its user maintenance.
+INSERT INTO NETERP_AUTHORITY.BELRATOR_VIRTUAL ([Name], [Code], [zt], [ztcode], [dbname])
+VALUES (N'DEMOZY', N'DEMOZY', N'ZY', N'DEMOZY', N'ERP_DEMO');
