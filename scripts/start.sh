@@ -38,8 +38,7 @@ if [ -n "$NEW" ]; then
     done
 fi
 
-# /licence: the stand-in of the licence and date servers (stubs/LicenceServer), which Web.config points at
-fastcgi-mono-server4 /applications=/:"$ROOT/003_EVTAVIA/",/licence:"$ROOT/stubs/LicenceServer/" /socket=tcp:127.0.0.1:$FCGI_PORT \
+fastcgi-mono-server4 /applications=/:"$ROOT/003_EVTAVIA/" /socket=tcp:127.0.0.1:$FCGI_PORT \
     > "$DATA/fastcgi.log" 2>&1 &
 echo $! > "$DATA/fastcgi.pid"
 

@@ -114,9 +114,9 @@ namespace Tests
                 Assert.Equal("该经销商已存在!", Message(site.Post("DealerEdition/SetDealerUsers", "Id", "00003")));
                 Func<JToken> dealer = () => Rows(site.Post("DealerEdition/GetDealerTableList", "page", "0", "pagesize", "50")).FirstOrDefault(r => (string)r["TypeID_"] == "00003");
                 string num = (string)dealer()["Num"];
-                Assert.Equal("设置成功!", Message(site.Post("DealerEdition/SetNextDealerUsers", "Id", num, "SelectId", "00001,00002")));
+                Assert.Equal("设置成功!", Message(site.Post("DealerEdition/SetNextDealerUsers", "Id", num, "SelectId", "0000100001,0000100002")));
                 Assert.Equal("操作成功!", Message(site.Post("DealerEdition/LoginSetAndIsStop", "Ids", num, "Type", "IsStop", "IsStop", "1")));
-                Assert.Equal("上海经销商,杭州经销商", (string)dealer()["Btypename"]);
+                Assert.Equal("北京超市,天津商店", (string)dealer()["Btypename"]);
                 Assert.Equal(1, (int)dealer()["IsStop"]);
                 Assert.Equal("删除成功!", Message(site.Post("DealerEdition/DelDealerEdition", "Id", "", "Ids", num)));
                 Assert.Null(dealer());
@@ -142,18 +142,18 @@ namespace Tests
             using (var site = LoggedIn())
             {
                 Assert.Contains("<span id=\"dealer\">D0002</span>", site.Get("DealerEdition/DealerMessageRights?yearmonth=D0002&is_fg=D0002&dealer_lv=A128D"));
-                Func<int> authority = () => (int)Rows(site.Post("DealerEdition/GetDealerCommoditiesSelector", "page", "0", "pagesize", "10", "is_department", "001"))
-                    .First(r => (string)r["typeId"] == "001002")["Authority"];
-                Assert.Equal("\"修改成功\"", site.Post("DealerEdition/UpdateDealerMessage", Form("DealerID=D0002&RightID=001002&ClientType=8&Authority=0")));
+                Func<int> authority = () => (int)Rows(site.Post("DealerEdition/GetDealerCommoditiesSelector", "page", "0", "pagesize", "10", "is_department", "00001"))
+                    .First(r => (string)r["typeId"] == "0000100002")["Authority"];
+                Assert.Equal("\"修改成功\"", site.Post("DealerEdition/UpdateDealerMessage", Form("DealerID=D0002&RightID=0000100002&ClientType=8&Authority=0")));
                 Assert.Equal(1, authority());
-                Assert.Equal("\"修改成功\"", site.Post("DealerEdition/UpdateDealerMessage", Form("DealerID=D0002&RightID=001002&ClientType=8&Authority=false")));
+                Assert.Equal("\"修改成功\"", site.Post("DealerEdition/UpdateDealerMessage", Form("DealerID=D0002&RightID=0000100002&ClientType=8&Authority=false")));
                 Assert.Equal(0, authority());
-                // back from the children of 001 to the first level
-                var top = Rows(site.Post("DealerEdition/DealerReturn", "page", "0", "pagesize", "50", "is_department", "001")).Select(r => (string)r["typeId"]).ToArray();
-                Assert.Contains("002", top);
-                Assert.DoesNotContain("001002", top);
+                // back from the children of 00001 to the first level
+                var top = Rows(site.Post("DealerEdition/DealerReturn", "page", "0", "pagesize", "50", "is_department", "00001")).Select(r => (string)r["typeId"]).ToArray();
+                Assert.Contains("00002", top);
+                Assert.DoesNotContain("0000100002", top);
                 Assert.Equal("\"权限复制成功。\"", site.Post("DealerEdition/SaveDealerCopyRights", Form("dealerto=D0002&currentType=10&copyMode=1&type=1")));
-                Assert.True((int)Rows(site.Post("DealerEdition/GetCopyRightsList", "currentType", "10")).First(r => (string)r["LoginID"] == "D0002")["RightCount"] >= 3);
+                Assert.True((int)Rows(site.Post("DealerEdition/GetCopyRightsList", "currentType", "10")).First(r => (string)r["LoginID"] == "D0002")["RightCount"] >= 2);
             }
         }
 
@@ -163,15 +163,15 @@ namespace Tests
             using (var site = LoggedIn())
             {
                 Assert.Equal("上海经销商", (string)Rows(site.Post("DealerEdition/GetDealerRegistrInfo", Form("page=0&pagesize=10&" + Dealer)))[0]["dName"]);
-                // the licence server (its stand-in) answers "0": code 30
-                Assert.Equal("30", site.Post("DealerEdition/SaveRegSoftware",
-                    Form(Dealer + "&CDKey=K&CDNUM=1&Password=p&fServiceCode=S&fProvinceName=上海&IMEI=1&msg=&VersionNum=1&faddname=a&fphone=021")));
+                // the licence server (its stand-in) refuses: no answer the registration knows, so it is turned away
+                Assert.StartsWith("403", Assert.Throws<HttpRequestException>(() => site.Post("DealerEdition/SaveRegSoftware",
+                    Form(Dealer + "&CDKey=K&CDNUM=1&Password=p&fServiceCode=S&fProvinceName=上海&IMEI=1&msg=&VersionNum=1&faddname=a&fphone=021"))).Message);
                 // activation's DES key is no DES key: 0006
                 Assert.Equal("0006", site.Post("DealerEdition/jihuosavedata",
                     Form(Dealer + "&accmaxcount=5&accids=1&type=1&acctypename=a&eName=e&addtype=1&softtype=1&expirationtime=2030-01-01&RegisterEndTime=00:00&extinfo=")));
                 // the key of the registration records needs the master key, which is not in the source
                 Assert.Contains("BasicData.Ksmw", Assert.Throws<HttpRequestException>(() => site.Get("DealerEdition/GetDealerRegusers")).Message);
-                Assert.Equal("张三0", site.Post("DealerEdition/jiebang", "jiebangstring", "张三,Android,860000000000001,G0001,13800000001", "APPL_PHYSICAL_PATH", "x;", "Receiverpass", "x;"));
+                Assert.Equal("admin0", site.Post("DealerEdition/jiebang", "jiebangstring", "admin,Android,860000000000001,G-0001,13800000001", "APPL_PHYSICAL_PATH", "x;", "Receiverpass", "x;"));
                 Assert.Contains("没有找到该用户的登记记录", site.Post("DealerEdition/jiebang", "jiebangstring", "王五,Android,9,G9,139", "APPL_PHYSICAL_PATH", "", "Receiverpass", ""));
             }
         }

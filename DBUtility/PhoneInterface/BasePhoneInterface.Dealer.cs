@@ -14,9 +14,6 @@ namespace DBUtility.PhoneInterface
     /// </summary>
     public partial class BasePhoneInterface
     {
-        /// <summary>The registry of account sets, which also keeps the dealers' registration records.</summary>
-        private const string RegistryDb = "NETERP_AUTHORITY";
-
         /// <summary>"@id0,@id1,…" for the comma-separated values, which go into parms.</summary>
         private static string InList(string csv, List<MySqlParameter> parms)
         {
@@ -56,14 +53,6 @@ namespace DBUtility.PhoneInterface
         public string IsDealerUserPower(string DbName)
         {
             return Convert.ToString(Db(DbName).GetSingle("SELECT TypeValues FROM Belrator_DealersSysdata WHERE TypeName = 'UserPower'"));
-        }
-
-        /// <summary>"True" or "False": whether the user holds the right to manage dealers; no row when it is not set.</summary>
-        public DataTable IsUserLimit(string LoginId, string DbName)
-        {
-            return Table(DbName, "SELECT CASE WHEN LimitValue = 1 THEN 'True' ELSE 'False' END AS IsLimit FROM Belrator_UserLimit"
-                + " WHERE TypeID_ = @id AND LimitType = 'DealerUserRights' AND COALESCE(Deleted, 0) = 0",
-                new MySqlParameter("@id", LoginId));
         }
 
         /// <summary>The "IsOrStopBranch" setting of the first account set of the edition: "True" when dealers get branch rights.</summary>
@@ -145,10 +134,10 @@ namespace DBUtility.PhoneInterface
             return Db(DbName).ExcueNoQuery("UPDATE Belrator_DealersUser SET Deleted = 1 WHERE Num = @one OR Num IN (" + InList(ids, parms) + ")", parms.ToArray());
         }
 
-        /// <summary>The customer (btype) of that typeId.</summary>
+        /// <summary>The customer (Belrator_Customer) of that id.</summary>
         public DataTable GetCustomerById(string id, string DbName)
         {
-            return Table(DbName, "SELECT typeId, UserCode, FullName, Name FROM btype WHERE typeId = @id AND deleted = 0", new MySqlParameter("@id", id));
+            return Table(DbName, "SELECT TypeID_ AS typeId, UserCode, FullName FROM Belrator_Customer WHERE TypeID_ = @id", new MySqlParameter("@id", id));
         }
 
         /// <summary>Makes dealer users of the customers (rows of GetCustomerById) that are not dealers yet; the number made.</summary>
@@ -170,7 +159,7 @@ namespace DBUtility.PhoneInterface
         public int SetNextDealerUsers(string id, string selectId, string DbName)
         {
             var parms = new List<MySqlParameter> { new MySqlParameter("@num", id), new MySqlParameter("@sel", selectId) };
-            return Db(DbName).ExcueNoQuery("UPDATE Belrator_DealersUser SET Btypeid = @sel, Btypename = (SELECT GROUP_CONCAT(FullName) FROM btype WHERE typeId IN ("
+            return Db(DbName).ExcueNoQuery("UPDATE Belrator_DealersUser SET Btypeid = @sel, Btypename = (SELECT GROUP_CONCAT(FullName) FROM Belrator_Customer WHERE TypeID_ IN ("
                 + InList(selectId, parms) + ")) WHERE Num = @num", parms.ToArray());
         }
 
@@ -489,32 +478,6 @@ namespace DBUtility.PhoneInterface
         {
             return Table(DbName, "SELECT NoticeID_, NoticeTitle, Content, NoticeTime, [Time], Priority, obligate AS BlockOne FROM Belrator_ManageNotice WHERE NoticeID_ = @id",
                 new MySqlParameter("@id", id));
-        }
-
-        public string GenerateId()
-        {
-            return Guid.NewGuid().ToString("N");
-        }
-
-        /// <summary>A new notice: id, title, content, picture, time written, time published, author, author's photo.</summary>
-        public int NewNotice(string id, string title, string content, string imgPath, string time, string publishTime, string loginId, string photo, string DbName)
-        {
-            return Db(DbName).ExcueNoQuery("INSERT INTO Belrator_ManageNotice (NoticeID_, NoticeTitle, Content, obligate, [Time], NoticeTime, EmployeeID, EmployeeName, obligate1)"
-                + " VALUES (@id, @title, @content, @img, @time, @publish, @user, (SELECT MAX(LoginName) FROM Belrator_User WHERE LoginID = @user), @photo)",
-                new MySqlParameter("@id", id), new MySqlParameter("@title", title), new MySqlParameter("@content", content), new MySqlParameter("@img", imgPath),
-                new MySqlParameter("@time", time), new MySqlParameter("@publish", publishTime), new MySqlParameter("@user", loginId), new MySqlParameter("@photo", photo));
-        }
-
-        /// <summary>
-        /// Rewrites a notice with its picture: the first argument is what the caller hides (its value is not in
-        /// the source), then id, title, content, picture, time published, author, author's photo.
-        /// </summary>
-        public int UpdateNotice(string hidden, string id, string title, string content, string imgPath, string publishTime, string loginId, string photo, string DbName)
-        {
-            return Db(DbName).ExcueNoQuery("UPDATE Belrator_ManageNotice SET NoticeTitle = @title, Content = @content, obligate = @img, NoticeTime = @publish, EmployeeID = @user,"
-                + " obligate1 = @photo WHERE NoticeID_ = @id",
-                new MySqlParameter("@title", title), new MySqlParameter("@content", content), new MySqlParameter("@img", imgPath), new MySqlParameter("@publish", publishTime),
-                new MySqlParameter("@user", loginId), new MySqlParameter("@photo", photo), new MySqlParameter("@id", id));
         }
 
         /// <summary>Rewrites the text of a notice and leaves its picture.</summary>

@@ -1,4 +1,4 @@
--- The dealer edition: settings, carousel images and logo, dealer users, their rights and data rights, registered phones, notices.
+-- The dealer edition: settings, carousel images and logo, dealer users, their rights and data rights (its registered phones and notices are in base_Belrator_DealersRegisterUser.sql and base_Belrator_ManageNotice.sql).
 CREATE TABLE [Belrator_DealersSysdata] (
     [SysID] INT NOT NULL AUTO_INCREMENT,
     [TypeClass] VARCHAR(120) NULL,
@@ -100,46 +100,6 @@ CREATE TABLE [Belrator_DealersSRight] (
     [RightID] VARCHAR(150) NULL,
     [xiwamaxtime] VARCHAR(100) NULL,
     [RState] VARCHAR(100) NULL
-);
-
-CREATE TABLE [Belrator_DealersRegisterUser] (
-    [Num] INT NOT NULL AUTO_INCREMENT,
-    [Guid] VARCHAR(100) NULL,
-    [Loginid] VARCHAR(500) NULL,
-    [UserName] VARCHAR(500) NULL,
-    [UsePeople] VARCHAR(500) NULL,
-    [Imie] VARCHAR(1000) NULL,
-    [PhoneType] VARCHAR(1000) NULL,
-    [UniqueNum] VARCHAR(1000) NULL,
-    [PhoneTel] VARCHAR(1000) NULL,
-    [IsStop] LONGTEXT NULL,
-    [Virtual] VARCHAR(1000) NULL,
-    [UpID] VARCHAR(100) NULL,
-    [Deleted] VARCHAR(100) NULL,
-    [logindate] VARCHAR(400) NULL,
-    PRIMARY KEY ([Num])
-);
-
-CREATE TABLE [Belrator_ManageNotice] (
-    [Num] INT NOT NULL AUTO_INCREMENT,
-    [NoticeID_] VARCHAR(100) NULL,
-    [NoticeTitle] VARCHAR(160) NULL,
-    [Content] LONGTEXT NULL,
-    [NoticeTime] VARCHAR(100) NULL,
-    [Time] VARCHAR(100) NULL,
-    [EmployeeID] VARCHAR(100) NULL,
-    [EmployeeName] VARCHAR(100) NULL,
-    [Priority] VARCHAR(100) NULL,
-    [DBTimesTamp] VARBINARY(8) NULL,
-    [Comment] VARCHAR(200) NULL,
-    [obligate] VARCHAR(200) NULL,
-    [obligate1] VARCHAR(200) NULL,
-    [obligate2] VARCHAR(200) NULL,
-    [obligate3] VARCHAR(200) NULL,
-    [obligate4] VARCHAR(200) NULL,
-    [ReciveName] LONGTEXT NULL,
-    [ReciveID] LONGTEXT NULL,
-    PRIMARY KEY ([Num])
 );
 
 CREATE TABLE [CompanyImage] (

@@ -51,15 +51,10 @@ namespace EVTAVIA.Controllers
             return new HttpStatusCodeResult(403);
         }
 
-        /// <summary>A new id in hexadecimal.</summary>
+        /// <summary>A new id: the edition interface's.</summary>
         protected string GenerateId()
         {
-            long i = 1;
-            foreach (byte b in Guid.NewGuid().ToByteArray())
-            {
-                i *= ((int)b + 1);
-            }
-            return string.Format("{0:x}", i - DateTime.Now.Ticks);
+            return global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GenerateId();
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using Newtonsoft.Json;
 using DBUtility.WEBEditionName;
 using System.Data;
-using Utility;
 using Model;
 
 namespace EVTAVIA.Controllers

@@ -54,7 +54,7 @@ namespace EVTAVIA.Controllers
                 DataTable dt = WEBEditionNameManger.getPhoneInterfaceVersion(this.EditionName).IsUserLimit(LoginId, DBName);
                 if (dt.Rows.Count > "0".ToInt())
                 {
-                    if (dt.Rows[0][0].ToString() == "True")
+                    if (dt.Rows[0][0].ToString() == "1")
                     {
                         result = "True";
                     }

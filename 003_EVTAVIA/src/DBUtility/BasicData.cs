@@ -2,19 +2,18 @@ using System;
 
 namespace EVTAVIA.DBUtility
 {
-    /// <summary>The product's own secrets, which are not in the source: none is made here, so reading one throws.</summary>
+    /// <summary>
+    /// Fixed data of the licence check.
+    /// </summary>
     public static class BasicData
     {
-        /// <summary>The encrypted master key (万能密钥) of the registration checks.</summary>
+        /// <summary>
+        /// The cipher text of the licence's master key, which readataVirual decrypts. The key belongs to the
+        /// licence and is not in the source, so the check cannot compute its key here: this says so.
+        /// </summary>
         public static string Ksmw()
         {
-            throw new NotSupportedException("BasicData.Ksmw: the master key of the registration checks is not in the source.");
-        }
-
-        /// <summary>The key DESEncrypt decrypts with.</summary>
-        public static string DesKey()
-        {
-            throw new NotSupportedException("BasicData.DesKey: the key of DESEncrypt is not in the source.");
+            throw new NotSupportedException("BasicData.Ksmw: the licence's master key is not in the source.");
         }
     }
 }

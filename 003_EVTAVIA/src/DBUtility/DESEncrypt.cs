@@ -5,30 +5,34 @@ using System.Text;
 
 namespace EVTAVIA.DBUtility
 {
+    /// <summary>
+    /// DES decryption of the licence's texts: hex digits, two per byte, with the licence's DES key as key and IV.
+    /// </summary>
     public static class DESEncrypt
     {
-        /// <summary>DES-decrypts a hexadecimal text with the product's key (BasicData.DesKey).</summary>
-        public static string Decrypt(string Text)
+        /// <summary>The licence's DES key: it is not in the source.</summary>
+        private static string Key
         {
-            return Decrypt(Text, BasicData.DesKey());
+            get { throw new NotSupportedException("DESEncrypt: the licence's DES key is not in the source."); }
         }
 
-        /// <summary>DES-decrypts a hexadecimal text; key and IV are the key's text.</summary>
-        public static string Decrypt(string Text, string sKey)
+        public static string Decrypt(string Text)
         {
-            var des = new DESCryptoServiceProvider();
+            byte[] key = Encoding.ASCII.GetBytes(Key);
             byte[] input = new byte[Text.Length / 2];
-            for (int x = 0; x < input.Length; x++)
+            for (int i = 0; i < input.Length; i++)
             {
-                input[x] = Convert.ToByte(Text.Substring(x * 2, 2), 16);
+                input[i] = Convert.ToByte(Text.Substring(i * 2, 2), 16);
             }
-            des.Key = Encoding.ASCII.GetBytes(sKey);
-            des.IV = Encoding.ASCII.GetBytes(sKey);
-            var ms = new MemoryStream();
-            var cs = new CryptoStream(ms, des.CreateDecryptor(), CryptoStreamMode.Write);
-            cs.Write(input, 0, input.Length);
-            cs.FlushFinalBlock();
-            return Encoding.Default.GetString(ms.ToArray());
+            using (var des = new DESCryptoServiceProvider { Key = key, IV = key })
+            using (var ms = new MemoryStream())
+            {
+                using (var cs = new CryptoStream(ms, des.CreateDecryptor(), CryptoStreamMode.Write))
+                {
+                    cs.Write(input, 0, input.Length);
+                }
+                return Encoding.UTF8.GetString(ms.ToArray());
+            }
         }
     }
 }

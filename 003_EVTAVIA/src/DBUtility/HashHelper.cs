@@ -5,18 +5,18 @@ namespace EVTAVIA.DBUtility
 {
     public static class HashHelper
     {
-        /// <summary>The SHA-256 hash of the text's UTF-8 bytes, in upper-case hexadecimal.</summary>
+        /// <summary>The SHA-256 hash of the text's UTF-8 bytes, as lower-case hex digits.</summary>
         public static string HashString(string text)
         {
-            var sb = new StringBuilder();
             using (var sha = SHA256.Create())
             {
+                var hex = new StringBuilder();
                 foreach (byte b in sha.ComputeHash(Encoding.UTF8.GetBytes(text)))
                 {
-                    sb.Append(b.ToString("X2"));
+                    hex.Append(b.ToString("x2"));
                 }
+                return hex.ToString();
             }
-            return sb.ToString();
         }
     }
 }
