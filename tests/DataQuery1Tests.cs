@@ -118,7 +118,7 @@ namespace Tests
             {
                 Assert.Contains("管理员", site.Get("DataQuery/AttendanceList"));
                 var list = JObject.Parse((string)JToken.Parse(site.Post("DataQuery/GetAttendanceList", "stardate", "2024/05/01", "enddate", "2024/05/31",
-                    "employeeId", "", "zt", "1", "pagesize", "1", "page", "1")));
+                    "employeeId", "00001", "zt", "1", "pagesize", "1", "page", "1")));
                 Assert.Equal(2, (int)list["total"]);
                 Assert.Equal("销售一组", (string)list["rows"][0]["Ctitle"]);
                 Assert.Equal("08:55:00", (string)list["rows"][0]["AttendanceInTimeStr"]);

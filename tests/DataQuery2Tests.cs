@@ -49,7 +49,7 @@ namespace Tests
                 Assert.True((bool)page["result"]);
                 Assert.Equal(4, (int)page["total"]);
                 Assert.Equal(3, page["rows"].Count());
-                Assert.Contains("\"src\":\"kaoqin/00002-0506-in.jpg\"", site.Get("DataQuery/InOutImg?loginID=00002&aQDate=2024-05-06&aFlag=0"));
+                Assert.Contains("\"src\":\"kaoqin/00002-0506-in.jpg\"", site.Get("DataQuery/InOutImg?loginID=00002&aQDate=2024-05-06&aFlag=1"));
             }
         }
 

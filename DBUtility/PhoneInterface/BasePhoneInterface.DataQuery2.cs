@@ -29,7 +29,7 @@ namespace DBUtility.PhoneInterface
             return !string.IsNullOrEmpty(value) && value != "0" && !value.Equals("false", StringComparison.OrdinalIgnoreCase);
         }
 
-        #region Punch records (Belrator_UserKaoQin: SignType 0 上班, 1 下班; Comment the day's flag 上班/病假/事假/其他)
+        #region Punch records (Belrator_UserKaoQin: SignType 1 上班, 2 下班; Comment the day's flag 上班/病假/事假/其他)
 
         /// <summary>The table that holds the punch records.</summary>
         public string TableQTGOODSCARD()
@@ -45,7 +45,7 @@ namespace DBUtility.PhoneInterface
             out int total, string mark, string DbName)
         {
             return PageOf(DbName, "SELECT k.Num, k.LoginID, u.FullName AS LoginName, k.[Date], k.Week, k.SignTimer,"
-                + " CASE k.SignType WHEN 0 THEN N'上班' ELSE N'下班' END AS SignType, k.[Comment] AS SignFlag, k.Address,"
+                + " CASE k.SignType WHEN 1 THEN N'上班' ELSE N'下班' END AS SignType, k.[Comment] AS SignFlag, k.Address,"
                 + " k.Distance, k.Say, k.Image1, k.Image2, k.Image3, @mark AS Mark"
                 + " FROM " + table + " k LEFT JOIN Belrator_User u ON u.LoginID = k.LoginID"
                 + " WHERE (@login = '' OR k.LoginID = @login) AND (@s = '' OR k.[Date] >= @s) AND (@e = '' OR k.[Date] <= @e)"
@@ -66,12 +66,12 @@ namespace DBUtility.PhoneInterface
                 + " LEFT JOIN Belrator_UserKaoQin o ON o.LoginID = i.LoginID AND o.[Date] = i.[Date] AND o.SignType <> i.SignType"
                 + " LEFT JOIN Belrator_User u ON u.LoginID = i.LoginID"
                 + " LEFT JOIN Belrator_Employee e ON e.TypeID_ = u.ETypeID_ LEFT JOIN Belrator_Employee d ON d.TypeID_ = e.ParID"
-                + " WHERE CASE i.SignType WHEN 0 THEN N'上班' ELSE N'下班' END = @flag AND (@login = '' OR i.LoginID = @login)"
+                + " WHERE CASE i.SignType WHEN 1 THEN N'上班' ELSE N'下班' END = @flag AND (@login = '' OR i.LoginID = @login)"
                 + " AND (@s = '' OR i.[Date] >= @s) AND (@e = '' OR i.[Date] <= @e) ORDER BY " + sort + ", i.[Date]",
                 P("@flag", flag), P("@login", loginid), P("@s", strDate), P("@e", endDate));
         }
 
-        /// <summary>The photos of a user's punch on a day; <paramref name="flag"/> is the punch's SignType (0 上班, 1 下班).</summary>
+        /// <summary>The photos of a user's punch on a day; <paramref name="flag"/> is the punch's SignType (1 上班, 2 下班).</summary>
         public DataTable GetInOutImg(string loginID, string date, string flag, string DbName)
         {
             return Table(DbName, "SELECT Image1, Image2, Image3 FROM Belrator_UserKaoQin"

@@ -2,13 +2,12 @@
 INSERT INTO [Belrator_User] ([SysType], [STypeID_], [LoginID], [LoginName], [PassWord], [FullName], [ETypeID_], [EFullName], [IsStop], [Deleted])
 VALUES (3, N'00000', N'00002', N'zhangsan', N'123456', N'张三', N'0000200001', N'张三', 0, 0);
 
--- Punches: 张三 on 6 and 7 May 2024 (sick in the morning of the 6th), the admin's clock-in on the 6th.
+-- Punches (SignType 1 上班, 2 下班): 张三 on 6 and 7 May 2024 (sick in the morning of the 6th).
 INSERT INTO [Belrator_UserKaoQin] ([LoginID], [Date], [Week], [SignType], [SignTimer], [State], [Address], [Distance], [Image1], [Image2], [Comment])
-VALUES (N'00002', N'2024-05-06', N'星期一', 0, N'08:55:00', 0, N'北京市朝阳区建国路1号', 20, N'kaoqin/00002-0506-in.jpg', N'kaoqin/00002-0506-in2.jpg', N'上班'),
-       (N'00002', N'2024-05-06', N'星期一', 1, N'18:05:00', 0, N'北京市朝阳区建国路1号', 35, N'kaoqin/00002-0506-out.jpg', NULL, N'病假'),
-       (N'00002', N'2024-05-07', N'星期二', 0, N'09:10:00', 1, N'天津市和平区南京路2号', 15, NULL, NULL, NULL),
-       (N'00002', N'2024-05-07', N'星期二', 1, N'17:30:00', 0, N'天津市和平区南京路2号', 10, NULL, NULL, NULL),
-       (N'00001', N'2024-05-06', N'星期一', 0, N'08:30:00', 0, N'公司', 0, NULL, NULL, NULL);
+VALUES (N'00002', N'2024-05-06', N'星期一', 1, N'08:55:00', 0, N'北京市朝阳区建国路1号', 20, N'kaoqin/00002-0506-in.jpg', N'kaoqin/00002-0506-in2.jpg', N'上班'),
+       (N'00002', N'2024-05-06', N'星期一', 2, N'18:05:00', 0, N'北京市朝阳区建国路1号', 35, N'kaoqin/00002-0506-out.jpg', NULL, N'病假'),
+       (N'00002', N'2024-05-07', N'星期二', 1, N'09:10:00', 1, N'天津市和平区南京路2号', 15, NULL, NULL, NULL),
+       (N'00002', N'2024-05-07', N'星期二', 2, N'17:30:00', 0, N'天津市和平区南京路2号', 10, NULL, NULL, NULL);
 
 -- Customer cards.
 INSERT INTO [Belrator_BtypeCardBillindex] ([Billnumberid], [Btypeid], [etypeid], [date], [loginid], [loginname], [comment])
