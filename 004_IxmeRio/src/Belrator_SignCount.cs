@@ -146,7 +146,7 @@ namespace IxmeRio
 					}
 					if(dt.Rows[n]["EmployeeID"]!=null && dt.Rows[n]["EmployeeID"].ToString()!="")
 					{
-						model.EmployeeID=int.Parse(dt.Rows[n]["EmployeeID"].ToString());
+						model.EmployeeID=dt.Rows[n]["EmployeeID"].ToString();
 					}
 					if(dt.Rows[n]["EmployeeName"]!=null && dt.Rows[n]["EmployeeName"].ToString()!="")
 					{
@@ -154,17 +154,15 @@ namespace IxmeRio
 					}
 					if(dt.Rows[n]["DepartmentID"]!=null && dt.Rows[n]["DepartmentID"].ToString()!="")
 					{
-						model.DepartmentID=int.Parse(dt.Rows[n]["DepartmentID"].ToString());
+						model.DepartmentID=dt.Rows[n]["DepartmentID"].ToString();
 					}
 					if(dt.Rows[n]["DepartmentName"]!=null && dt.Rows[n]["DepartmentName"].ToString()!="")
 					{
 						model.DepartmentName=dt.Rows[n]["DepartmentName"].ToString();
 					}
-					// DateTime.Parse reads the text with the current culture, so the same cell can
-					// parse differently, or fail, on machines with different date settings.
 					if(dt.Rows[n]["Time"]!=null && dt.Rows[n]["Time"].ToString()!="")
 					{
-						model.Time=DateTime.Parse(dt.Rows[n]["Time"].ToString());
+						model.Time=dt.Rows[n]["Time"].ToString();
 					}
 					if(dt.Rows[n]["Comment"]!=null && dt.Rows[n]["Comment"].ToString()!="")
 					{

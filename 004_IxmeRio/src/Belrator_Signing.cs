@@ -146,36 +146,36 @@ namespace IxmeRio
 					}
 					if(dt.Rows[n]["EmployeeID"].ToString()!="")
 					{
-						model.EmployeeID=int.Parse(dt.Rows[n]["EmployeeID"].ToString());
+						model.EmployeeID=dt.Rows[n]["EmployeeID"].ToString();
 					}
 					if(dt.Rows[n]["EmployeeName"].ToString()!="")
 					{
-						model.EmployeeName=int.Parse(dt.Rows[n]["EmployeeName"].ToString());
+						model.EmployeeName=dt.Rows[n]["EmployeeName"].ToString();
 					}
 					if(dt.Rows[n]["DepartmentID"].ToString()!="")
 					{
-						model.DepartmentID=int.Parse(dt.Rows[n]["DepartmentID"].ToString());
+						model.DepartmentID=dt.Rows[n]["DepartmentID"].ToString();
 					}
 					if(dt.Rows[n]["DepartmentName"].ToString()!="")
 					{
-						model.DepartmentName=int.Parse(dt.Rows[n]["DepartmentName"].ToString());
+						model.DepartmentName=dt.Rows[n]["DepartmentName"].ToString();
 					}
 					if(dt.Rows[n]["Time"].ToString()!="")
 					{
-						model.Time=DateTime.Parse(dt.Rows[n]["Time"].ToString());
+						model.Time=dt.Rows[n]["Time"].ToString();
 					}
 					if(dt.Rows[n]["longitude"].ToString()!="")
 					{
-						model.longitude=decimal.Parse(dt.Rows[n]["longitude"].ToString());
+						model.longitude=dt.Rows[n]["longitude"].ToString();
 					}
 					if(dt.Rows[n]["latitude"].ToString()!="")
 					{
-						model.latitude=decimal.Parse(dt.Rows[n]["latitude"].ToString());
+						model.latitude=dt.Rows[n]["latitude"].ToString();
 					}
 					model.Address=dt.Rows[n]["Address"].ToString();
 					if(dt.Rows[n]["Accuracy"].ToString()!="")
 					{
-						model.Accuracy=Convert.ToDouble(dt.Rows[n]["Accuracy"].ToString());
+						model.Accuracy=dt.Rows[n]["Accuracy"].ToString();
 					}
 					if(dt.Rows[n]["SignTimeCount"].ToString()!="")
 					{
