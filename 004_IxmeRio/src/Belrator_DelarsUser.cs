@@ -157,11 +157,7 @@ namespace IxmeRio
             {
                 return false;
             }
-            // The statement begins with a fragment ending in two closing parentheses, and the
-            // update that follows also ends with a stray closing parenthesis. The data layer
-            // receives this text exactly as built here.
-            string setstr = "[Belrator_FromSysSaleTrun].[Id]=" + _LoginID + "))";
-            string sqlstr = setstr + @" Update [Belrator_FromSysSaleTrun] set [Belrator_FromSysSaleTrun].[FromLoginId] = " + _LoginID + " where [Belrator_FromSysSaleTrun].[Id]=" + FromID + ")";
+            string sqlstr = @"Update [Belrator_FromSysSaleTrun] set [Belrator_FromSysSaleTrun].[FromLoginId] = " + _LoginID + " where [Belrator_FromSysSaleTrun].[Id]=" + FromID;
             return dal.DeleteandUpdate(sqlstr);
         }
 

@@ -98,6 +98,7 @@ namespace IxmeRio
             }
             //获取用户表、组别表和组人员表
             PubReturnExTable._InfoData = Sentinel29.ToDataTable(dal.GetLoginUserSqlStr(Buildngsql));
+            PubReturnExTable.Success = true;
             return PubReturnExTable;
         }
 

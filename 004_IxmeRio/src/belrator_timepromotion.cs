@@ -414,7 +414,7 @@ namespace IxmeRio
         public DataTable GetAllPromoInfo()
         {
             DataTable tb_thisbutton = BLLCommon.Tools.GetUserLimitOne();
-            return tb_thisbutton;
+            return dal.GetAllPromoInfo();
         }
         public DataTable GetPrmnotionData(string comment, string cusid, string eid, string sid, string pid, string ludanstartdate, string ludanenddate, string starttime, string endtime)
         {
