@@ -1,0 +1,33 @@
+-- Base table Belrator_Employee (from its mapping class).
+CREATE TABLE [Belrator_Employee] (
+    [Num] INT NOT NULL AUTO_INCREMENT,
+    [TypeID_] VARCHAR(100) NOT NULL,
+    [ParID] VARCHAR(100) NOT NULL,
+    [Leveal] DECIMAL(5,0) NULL,
+    [Sonnum] DECIMAL(5,0) NULL,
+    [Soncount] DECIMAL(5,0) NULL,
+    [UserCode] VARCHAR(100) NULL,
+    [FullName] VARCHAR(160) NULL,
+    [NamePy] VARCHAR(100) NULL,
+    [Rec] VARCHAR(20) NULL,
+    [ParRec] VARCHAR(20) NULL,
+    [IsUsed] INT NULL,
+    [Address] VARCHAR(200) NULL,
+    [Tel] VARCHAR(100) NULL,
+    [MoPhone] VARCHAR(100) NULL,
+    [Explain] VARCHAR(200) NULL,
+    [DBTimesTamp] VARBINARY(8) NULL,
+    [Comment] VARCHAR(200) NULL,
+    [obligate] VARCHAR(200) NULL,
+    [obligate1] VARCHAR(200) NULL,
+    [obligate2] VARCHAR(200) NULL,
+    [obligate3] VARCHAR(200) NULL,
+    [obligate4] VARCHAR(200) NULL,
+    [obligate5] VARCHAR(200) NULL,
+    [obligate6] VARCHAR(200) NULL,
+    [obligate7] VARCHAR(200) NULL,
+    [obligate8] VARCHAR(200) NULL,
+    [obligate9] VARCHAR(200) NULL,
+    PRIMARY KEY ([Num])
+);
+

@@ -1,0 +1,27 @@
+-- Base table Belrator_PType: the product tree of the phones (TypeID_ = parent's TypeID_ + 5 digits under the root 00000).
+CREATE TABLE [Belrator_PType] (
+    [Num] INT NOT NULL AUTO_INCREMENT,
+    [STypeID_] VARCHAR(100) NULL,
+    [TypeID_] VARCHAR(100) NULL,
+    [ParID] VARCHAR(100) NULL,
+    [Leveal] VARCHAR(20) NULL,
+    [Sonnum] VARCHAR(20) NULL,
+    [Soncount] VARCHAR(20) NULL,
+    [UserCode] VARCHAR(100) NULL,
+    [FullName] VARCHAR(200) NULL,
+    [BarCode] VARCHAR(100) NULL,
+    [Standard] VARCHAR(200) NULL,
+    [Type] VARCHAR(200) NULL,
+    [Area] VARCHAR(200) NULL,
+    [NamePy] VARCHAR(200) NULL,
+    [Unit1] VARCHAR(50) NULL,
+    [ColorIdList] VARCHAR(500) NULL,
+    [SizeIdList] VARCHAR(500) NULL,
+    [UseLifeDay] VARCHAR(20) NULL,
+    [PerMitNo] VARCHAR(100) NULL,
+    [Comment] VARCHAR(250) NULL,
+    [obligate] VARCHAR(200) NULL,
+    [obligate1] VARCHAR(200) NULL,
+    [obligate2] VARCHAR(200) NULL,
+    PRIMARY KEY ([Num])
+);

@@ -1,0 +1,19 @@
+using System;
+using System.Data;
+
+// The 004_IxmeRio library used as a caller uses it, on the demo account set: one job of each of its two parts.
+class Program
+{
+    static void Main()
+    {
+        // Registration: the demo holds only a trial record, so the check answers "not registered".
+        var registration = new IxmeRio.Belrator_Data();
+        Console.WriteLine("Registered: " + registration.GetRegister() + ", trial ends " + registration.GetShiyong().Rows[0]["RegisterEndTime"]);
+
+        // Attendance: first and last sign-in per day of March 2024 for salesman 0000100001.
+        foreach (DataRow day in new IxmeRio.Belrator_SignCount().GetNewAttendanceData("2024-03", "0000100001").Rows)
+        {
+            Console.WriteLine(((DateTime)day["Day"]).ToString("yyyy-MM-dd") + "  " + ((DateTime)day["FirstTime"]).ToString("HH:mm") + " - " + ((DateTime)day["LastTime"]).ToString("HH:mm") + "  (" + day["Times"] + " sign-ins)");
+        }
+    }
+}

@@ -1,0 +1,157 @@
+using System;
+using System.Data;
+using System.Linq;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The 004_IxmeRio library, called as a caller would, on the demo account set ERP_DEMO.</summary>
+    public class IxmeRioTests
+    {
+        private const string Db = "ERP_DEMO";
+
+        private static string[] Column(DataTable dt, string name)
+        {
+            return dt.Rows.Cast<DataRow>().Select(r => r[name].ToString()).ToArray();
+        }
+
+        [Fact]
+        public void RegistrationRefusesTheTrialAndKeepsTheDevices()
+        {
+            var data = new IxmeRio.Belrator_Data();
+            Assert.False(data.GetRegister());
+            Assert.False(data.IfRegister());
+            Assert.Equal("2024-01-31", data.GetShiyong().Rows[0]["RegisterEndTime"]);
+            Assert.True(data.UpdateOnelizhi("860000000000001"));
+            Assert.Equal("1", data.GetCountBylizhi());
+            Assert.True(data.UpdateOne("860000000000001"));
+            Assert.Equal("0", data.GetCountBylizhi());
+            Assert.False(new IxmeRio.Belrator_DelarsRegister().GetRegister());
+        }
+
+        [Fact]
+        public void NetworkTimeComesFromTheTimeServer()
+        {
+            using (new Stubs.NistTimeServer(1313))
+            {
+                Assert.InRange(new IxmeRio.NistTime().GetTime(), DateTime.Now.AddSeconds(-5), DateTime.Now.AddSeconds(5));
+            }
+        }
+
+        [Fact]
+        public void InstallKeepsTheAccountSetRegistry()
+        {
+            var install = new IxmeRio.Install();
+            Assert.Equal(Db, install.GetDataDeal());
+            Assert.False(install.IsNew());
+            var zt = new IxmeRio.SetIntercalate();
+            Assert.True(zt.AddZTinfo("T9", "测试账套", "M", "Default", "Default", "ERP_T9"));
+            Assert.True(zt.UifZTinfo("测试账套"));
+            Assert.True(zt.DELZTinfo("T9"));
+            Assert.False(zt.GetezistList("测试账套"));
+            Assert.Throws<Support.HiddenDataMissingException>(() => zt.GetLoginUserSqlStr("M"));
+        }
+
+        [Fact]
+        public void UsersAndTheirMenus()
+        {
+            var users = new IxmeRio.Belrator_User();
+            Assert.Contains("00001", Column(users.GetMohuBelratorUser("LoginName", "admin"), "LoginID"));
+            Assert.Equal(new[] { "0101", "0102" }, Column(users.Belrator_UserLimitBysortone("00001", "01", Db), "LimitType"));
+            Assert.Equal(new[] { "01" }, Column(users.Belrator_UserLimitTypeByQiantaione(), "Sort"));
+            var dealers = new IxmeRio.Belrator_DelarsUser();
+            Assert.False(dealers.DeleteandUpdate("x", "1"));
+            Assert.True(dealers.DeleteandUpdate("7", "1"));
+            Assert.True(dealers.DeleteandUpdate("1", "1"));
+        }
+
+        [Fact]
+        public void RightsAndSystemParameters()
+        {
+            var powers = new IxmeRio.Belrator_Powers();
+            Assert.True(powers.UpdatePtype(Db, "0000100002", "0", "00002"));
+            Assert.Equal(new[] { "0000100002" }, Column(powers.GetPtypeList(Db, "00001", "00002", "0"), "TypeID_"));
+            Assert.Equal(new[] { "0000100001" }, Column(powers.GetPtypeList(Db, "00001", "00002", "1"), "TypeID_"));
+            Assert.Equal("1", new IxmeRio.Belrator_SysdataType().GeyQianDao());
+            Assert.Equal("P1", new IxmeRio.Belrator_UserPower().GetDefPriceID(Db).Rows[0]["PriceTypeID"]);
+        }
+
+        [Fact]
+        public void WeChatBindingAndBillsToAudit()
+        {
+            var wx = new IxmeRio.Belrator_UserWeChat();
+            Assert.True(wx.savedata("2", "wx-test", "00001", "13900000000", "admin", ""));
+            Assert.Equal(1, wx.getdatatable("WeChatID='wx-test'").Rows.Count);
+            Assert.True(wx.deletedata("wx-test"));
+            Assert.Equal(new[] { "B0001" }, Column(new IxmeRio.Pigeon().GetShenHe(Db, "1"), "BillNumberID"));
+        }
+
+        [Fact]
+        public void AttendanceFromTheSignIns()
+        {
+            var count = new IxmeRio.Belrator_SignCount();
+            Assert.Equal(2, count.GetNewAttendanceData("2024-03", "0000100001").Rows.Count);
+            Assert.Equal(new[] { "2024-03-02" }, count.GetYCAttendanceData("2024-03", "0000100001").Rows.Cast<DataRow>().Select(r => ((DateTime)r["Day"]).ToString("yyyy-MM-dd")));
+            Assert.Equal("张三", new IxmeRio.Belrator_Signing().GetModelList("QianType='下班签到'").Single().EmployeeName);
+            Assert.Equal("签到", count.GetModelList("EmployeeID='0000100001'").Single().obligate);
+            var calendar = new IxmeRio.Belrator_UserKaoQin();
+            Assert.True(calendar.ifdate("2024-03-08"));
+            Assert.False(calendar.ifdatejiaban("2024-03-08"));
+        }
+
+        [Fact]
+        public void CustomersOnTheirRoute()
+        {
+            var customers = new IxmeRio.Belrator_Customer();
+            Assert.Equal(new[] { "0000100001", "0000100002", "00002" }, Column(customers.GetCustomersd(Db, "L1"), "TypeID_"));
+            Assert.True(customers.UpdateSort("00002", "0000100001", "L1"));
+            Assert.Equal(new[] { "00002", "0000100001", "0000100002" }, Column(customers.GetCustomersd(Db, "L1"), "TypeID_"));
+            Assert.True(customers.UpdateDoenSort("00002", "0000100002", "L1"));
+            Assert.Equal(new[] { "0000100001", "0000100002", "00002" }, Column(customers.GetCustomersd(Db, "L1"), "TypeID_"));
+            Assert.Equal(new[] { "0000100001", "0000100002" }, Column(customers.GetdiCustomer(Db, "00001"), "TypeID_"));
+            var uploads = new IxmeRio.Belrator_UpdateCustomer();
+            Assert.True(uploads.updateoneshehe("00001", "0000100002"));
+            Assert.True(uploads.UpdateBtype(Db, "00002"));
+            Assert.Equal("南方商店(淮海店)", customers.GetCustomerbyusercode(Db, "0102").Rows[0]["FullName"]);
+        }
+
+        [Fact]
+        public void ProductsAndImageTypes()
+        {
+            var products = new IxmeRio.Belrator_PType();
+            Assert.Equal(new[] { "0000100003" }, Column(products.GetInsertData(Db), "typeId"));
+            Assert.Equal("可乐", products.GetModel("0000100001").FullName);
+            var images = new IxmeRio.Belrator_Imagetype();
+            string flag = "";
+            Assert.Equal(0, images.Add("I2", "01", "陈列照", "", ref flag));
+            Assert.Equal("1", flag);
+            Assert.Equal(1, images.Add("I2", "02", "陈列照", "", ref flag));
+            Assert.Equal("0", flag);
+        }
+
+        [Fact]
+        public void PricesPromotionsAndAgreements()
+        {
+            Assert.Equal(new[] { "可乐买十送一" }, Column(new IxmeRio.belrator_timepromotion().GetAllPromoInfo(), "BillName"));
+            Assert.Single(new IxmeRio.Belrator_TakeGiftPromotion().GetPrmnotionData("", "0000100001", "", "", "", "", "", "2024-06-01", "2024-06-30").Rows);
+            Assert.Empty(new IxmeRio.Belrator_TakeGiftPromotion().GetPrmnotionData("", "00002", "", "", "", "", "", "", "").Rows);
+            Assert.Equal("2.3", new IxmeRio.Belrator_PtypeAgreement().IfExistPtypeHttp("0000100001", "0000100001", "2024-06-01", "2024-06-30").Rows[0]["httpprice"]);
+            var prices = new IxmeRio.Belrator_PricetypeSet();
+            Assert.False(prices.IfExists("00002", "P2"));
+            Assert.Equal("1", prices.InsertPriceType("00002", "P2", "进价"));
+            Assert.True(prices.IfExists("00002", "P2"));
+        }
+
+        [Fact]
+        public void NoticesAndPlans()
+        {
+            var notice = new ProductTypeBLL.Belrator_ManageNotice().GetModelList("NoticeID_='N1'").Single();
+            Assert.Equal("全员", notice.Comment);
+            var plans = new ProductTypeBLL.Belrator_Plan();
+            int nub = plans.Add(new Model.Plan { EmployeeID = "0000100002", EmployeeName = "李四", Theme = "回访", Time = "2024-03-05 10:00:00", CustomerID = "00002" });
+            Assert.Equal("回访", plans.GetModel(nub).Theme);
+            Assert.True(plans.Delete(nub));
+            Assert.False(plans.Exists(nub));
+        }
+    }
+}
