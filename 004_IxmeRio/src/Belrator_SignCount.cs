@@ -136,7 +136,7 @@ namespace IxmeRio
 				{
 					model = new Model.Belrator_SignCount();
 					// A column that is DBNull or holds an empty string is left unset, so the model
-					// keeps its default for it; int.Parse and DateTime.Parse would throw on an
+					// keeps its default for it; int.Parse would throw on an
 					// empty string.
 					if(dt.Rows[n]["Nub"]!=null && dt.Rows[n]["Nub"].ToString()!="")
 					{
