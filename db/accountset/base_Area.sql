@@ -1,4 +1,4 @@
--- Base table Area (from its mapping class).
+-- Area: the regions (districts).
 CREATE TABLE [Area] (
     [typeid] INT NOT NULL AUTO_INCREMENT,
     [usercode] VARCHAR(10) NULL,

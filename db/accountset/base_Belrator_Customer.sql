@@ -1,4 +1,4 @@
--- Base table Belrator_Customer (from its mapping class).
+-- Customers of an account set (a tree: ParID is the parent's TypeID_).
 CREATE TABLE [Belrator_Customer] (
     [Num] INT NOT NULL AUTO_INCREMENT,
     [TypeID_] VARCHAR(100) NOT NULL,
@@ -35,4 +35,3 @@ CREATE TABLE [Belrator_Customer] (
     [RowIndex] INT NULL,
     PRIMARY KEY ([Num])
 );
-

@@ -1,4 +1,4 @@
--- Base table Belrator_Employee (from its mapping class).
+-- Employees of an account set (a tree: ParID is the parent's TypeID_).
 CREATE TABLE [Belrator_Employee] (
     [Num] INT NOT NULL AUTO_INCREMENT,
     [TypeID_] VARCHAR(100) NOT NULL,
@@ -30,4 +30,3 @@ CREATE TABLE [Belrator_Employee] (
     [obligate9] VARCHAR(200) NULL,
     PRIMARY KEY ([Num])
 );
-

@@ -1,4 +1,4 @@
--- Base table SType (from its mapping class).
+-- Branches of an account set (a tree: parid is the parent's TypeId).
 CREATE TABLE [SType] (
     [TypeId] VARCHAR(50) NULL,
     [parid] VARCHAR(50) NULL,
@@ -34,4 +34,3 @@ CREATE TABLE [SType] (
     [Sid] INT NOT NULL AUTO_INCREMENT,
     PRIMARY KEY ([Sid])
 );
-

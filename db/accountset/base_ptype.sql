@@ -1,4 +1,4 @@
--- Base table ptype (from its mapping class).
+-- Commodities of an account set (a tree: ParId is the parent's typeId).
 CREATE TABLE [ptype] (
     [typeId] VARCHAR(50) NULL,
     [ParId] VARCHAR(50) NULL,
@@ -73,4 +73,3 @@ CREATE TABLE [ptype] (
     [ScaleWeightType] INT NOT NULL,
     PRIMARY KEY ([Pid])
 );
-

@@ -1,2 +1,1 @@
--- Demo area.
-INSERT INTO [Area] ([usercode], [Fullname], [Comment], [deleted]) VALUES (N'01', N'华东区', N'', 0);
+INSERT INTO [Area] ([usercode], [Fullname], [Comment], [deleted]) VALUES (N'A01', N'东区', NULL, 0), (N'A02', N'西区', NULL, 0);

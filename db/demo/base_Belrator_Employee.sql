@@ -1,5 +1,5 @@
--- Demo employees: the sales department with two salesmen.
-INSERT INTO [Belrator_Employee] ([TypeID_], [ParID], [Leveal], [Sonnum], [Soncount], [UserCode], [FullName], [NamePy], [Tel], [MoPhone]) VALUES
-(N'00001', N'00000', 1, 2, 2, N'01', N'销售部', N'xsb', NULL, NULL),
-(N'0000100001', N'00001', 2, 0, 0, N'0101', N'张三', N'zs', N'021-1000001', N'13800000001'),
-(N'0000100002', N'00001', 2, 0, 0, N'0102', N'李四', N'ls', N'021-1000002', N'13800000002');
+-- Demo employees: 管理员 at the top, 张三 in department 销售部.
+INSERT INTO [Belrator_Employee] ([TypeID_], [ParID], [Leveal], [Sonnum], [Soncount], [UserCode], [FullName], [Tel], [MoPhone], [IsUsed])
+VALUES (N'00001', N'00000', 1, 0, 0, N'E001', N'管理员', N'010-88886666', N'13800000001', 1),
+       (N'00002', N'00000', 1, 1, 1, N'XS', N'销售部', NULL, NULL, 1),
+       (N'0000200001', N'00002', 2, 0, 0, N'E002', N'张三', N'010-88886667', N'13800000002', 1);

@@ -10,8 +10,8 @@ class Program
         var registration = new IxmeRio.Belrator_Data();
         Console.WriteLine("Registered: " + registration.GetRegister() + ", trial ends " + registration.GetShiyong().Rows[0]["RegisterEndTime"]);
 
-        // Attendance: first and last sign-in per day of March 2024 for salesman 0000100001.
-        foreach (DataRow day in new IxmeRio.Belrator_SignCount().GetNewAttendanceData("2024-03", "0000100001").Rows)
+        // Attendance: first and last sign-in per day of March 2024 for salesman zhangsan (login id 00002).
+        foreach (DataRow day in new IxmeRio.Belrator_SignCount().GetNewAttendanceData("2024-03", "00002").Rows)
         {
             Console.WriteLine(((DateTime)day["Day"]).ToString("yyyy-MM-dd") + "  " + ((DateTime)day["FirstTime"]).ToString("HH:mm") + " - " + ((DateTime)day["LastTime"]).ToString("HH:mm") + "  (" + day["Times"] + " sign-ins)");
         }

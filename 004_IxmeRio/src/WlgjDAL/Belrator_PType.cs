@@ -162,10 +162,10 @@ namespace WlgjDAL
             return TableIn(editionname, "select * from ptype p where coalesce(p.deleted,0)=0 and p.sonnum='0' and p.typeId not in (select TypeID_ from Belrator_PType) order by p.typeId");
         }
 
-        /// <summary>The warehouses (stock) of the account set.</summary>
+        /// <summary>The warehouses (ktype) of the account set.</summary>
         public DataTable GetInsertStockData(string editionname)
         {
-            return TableIn(editionname, "select * from stock where coalesce(deleted,0)=0 order by typeId");
+            return TableIn(editionname, "select * from ktype where coalesce(deleted,0)=0 order by typeId");
         }
 
         /// <summary>Gives every product of Belrator_PType an empty stock row in each warehouse of dt (column typeId); the number of rows added, as text.</summary>
@@ -250,7 +250,7 @@ namespace WlgjDAL
         /// <summary>Gives product ptypeid an empty stock row in each warehouse where it has none; true when it has stock rows.</summary>
         public bool InsertStock(string editionname, string ptypeid)
         {
-            ExecIn(editionname, "insert into Ptype_Stock (PTypeID_, KTypeID_, AuxQty) select @p, k.typeId, 0 from stock k"
+            ExecIn(editionname, "insert into Ptype_Stock (PTypeID_, KTypeID_, AuxQty) select @p, k.typeId, 0 from ktype k"
                 + " where coalesce(k.deleted,0)=0 and not exists (select 1 from Ptype_Stock s where s.PTypeID_=@p and s.KTypeID_=k.typeId)", P("@p", ptypeid));
             return ExistsIn(editionname, "select count(*) from Ptype_Stock where PTypeID_=@p", P("@p", ptypeid));
         }

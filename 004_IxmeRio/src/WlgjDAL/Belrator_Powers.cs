@@ -12,7 +12,7 @@ namespace WlgjDAL
         private const string Employees = "select TypeID_ as [key], TypeID_, ParID, Sonnum, UserCode, FullName from Belrator_Employee where ParID=@parid";
         private const string Products = "select TypeID_ as [key], TypeID_, ParID, Sonnum, UserCode, FullName from Belrator_PType where ParID=@parid";
         private const string Customers = "select TypeID_ as [key], TypeID_, ParID, Sonnum, UserCode, FullName from Belrator_Customer where ParID=@parid";
-        private const string Stocks = "select typeId as [key], typeId, ParId, sonnum, UserCode, FullName from stock where ParId=@parid";
+        private const string Stocks = "select typeId as [key], typeId, ParId, sonnum, UserCode, FullName from ktype where ParId=@parid";
         private const string Subjects = "select typeId as [key], typeId, ParId, sonnum, UserCode, FullName from atype where ParId=@parid and typeId like concat(@id,'%')";
         private const string Branches = "select TypeId as [key], TypeId, parid, sonnum, UserCode, FullName from SType where parid=@parid";
 
@@ -38,7 +38,7 @@ namespace WlgjDAL
             Rights.GrantAll(EditionName, "Belrator_User", string.Format(all, "TypeID_", "Belrator_Employee"), "Belrator_ERight");
             Rights.GrantAll(EditionName, "Belrator_User", string.Format(all, "TypeID_", "Belrator_PType"), "Belrator_PRight");
             Rights.GrantAll(EditionName, "Belrator_User", string.Format(all, "TypeID_", "Belrator_Customer"), "Belrator_BRight");
-            Rights.GrantAll(EditionName, "Belrator_User", string.Format(all, "typeId", "stock"), "Belrator_KRight");
+            Rights.GrantAll(EditionName, "Belrator_User", string.Format(all, "typeId", "ktype"), "Belrator_KRight");
             Rights.GrantAll(EditionName, "Belrator_User", string.Format(all, "typeId", "atype"), "Belrator_ARight");
             Rights.GrantAll(EditionName, "Belrator_User", string.Format(all, "TypeId", "SType"), "Belrator_SRight");
         }

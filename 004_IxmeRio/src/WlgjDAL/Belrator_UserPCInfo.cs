@@ -29,7 +29,7 @@ namespace WlgjDAL
 
         public DataTable GetRegisterID()
         {
-            return Table("select Num, Pcid, Uniqueid, Cusercode, Company from Belrator_Register order by Num");
+            return Table("select Num, Pcid, Uniqueid, Cusercode, UserCompany from Belrator_Register order by Num");
         }
     }
 }

@@ -117,8 +117,8 @@ namespace WlgjDAL
 
         public bool UpdateGetRegisterID(string Cusercode, string Company, string Sheng, string Shi, string RegisterType, string Person, string Tel, string Usercount, string Payfor, string banben, string id)
         {
-            return Done("update " + Reg + " set Cusercode=@Cusercode, Company=@Company, Sheng=@Sheng, Shi=@Shi, RegisterType=@RegisterType, Person=@Person,"
-                + " Tel=@Tel, Usercount=@Usercount, Payfor=@Payfor, banben=@banben where Num=@id",
+            return Done("update " + Reg + " set Cusercode=@Cusercode, UserCompany=@Company, Sheng=@Sheng, Shi=@Shi, RegisterType=@RegisterType, Lianxiren=@Person,"
+                + " Phone=@Tel, Usercount=@Usercount, Payfor=@Payfor, banben=@banben where Num=@id",
                 P("@Cusercode", Cusercode), P("@Company", Company), P("@Sheng", Sheng), P("@Shi", Shi), P("@RegisterType", RegisterType), P("@Person", Person),
                 P("@Tel", Tel), P("@Usercount", Usercount), P("@Payfor", Payfor), P("@banben", banben), P("@id", id));
         }
@@ -148,7 +148,7 @@ namespace WlgjDAL
 
         public bool Updatep(string type, string uniqueid, string pcid, string Cusercode, string Company, string Sheng, string Shi, string Person, string Tel, string Usercount, string PayFor, string banben)
         {
-            return Done("update " + Reg + " set RegisterType=@type, Cusercode=@Cusercode, Company=@Company, Sheng=@Sheng, Shi=@Shi, Person=@Person, Tel=@Tel,"
+            return Done("update " + Reg + " set RegisterType=@type, Cusercode=@Cusercode, UserCompany=@Company, Sheng=@Sheng, Shi=@Shi, Lianxiren=@Person, Phone=@Tel,"
                 + " Usercount=@Usercount, Payfor=@Payfor, banben=@banben, Tijiao='1' where Pcid=@Pcid and Uniqueid=@Uniqueid",
                 P("@type", type), P("@Cusercode", Cusercode), P("@Company", Company), P("@Sheng", Sheng), P("@Shi", Shi), P("@Person", Person), P("@Tel", Tel),
                 P("@Usercount", Usercount), P("@Payfor", PayFor), P("@banben", banben), P("@Pcid", pcid), P("@Uniqueid", uniqueid));
