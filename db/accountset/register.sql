@@ -1,5 +1,5 @@
 -- Registration and system rights (RegisterController, RALMEVELManageController).
--- Limit groups ("权限组") and their limits; the catalogue of limits; the price types a user may see.
+-- Limit groups ("权限组") and their limits (the catalogue is base_Belrator_UserLimitType.sql).
 CREATE TABLE [Belrator_LimitGroup] (
     [Num] INT NOT NULL AUTO_INCREMENT,
     [Id] VARCHAR(100) NULL,
@@ -24,32 +24,6 @@ CREATE TABLE [Belrator_LimitGroupSet] (
     [xiwamaxtime] VARCHAR(1000) NULL,
     PRIMARY KEY ([Num])
 );
-
-CREATE TABLE [Belrator_UserLimitType] (
-    [Num] BIGINT NOT NULL AUTO_INCREMENT,
-    [Sort] VARCHAR(120) NULL,
-    [SortName] VARCHAR(120) NULL,
-    [LimitType] VARCHAR(120) NULL,
-    [LimitName] VARCHAR(120) NULL,
-    [LimitValue] INT NULL,
-    [IsUsed] INT NULL,
-    [Deleted] INT NULL,
-    [Comment] VARCHAR(150) NULL,
-    [Feld1] VARCHAR(120) NULL,
-    [Feld2] VARCHAR(120) NULL,
-    [Feld3] VARCHAR(120) NULL,
-    [Feld4] VARCHAR(120) NULL,
-    [Feld5] VARCHAR(120) NULL,
-    PRIMARY KEY ([Num])
-);
-
-CREATE TABLE [Belrator_UserPriceLimit] (
-    [loginid] VARCHAR(150) NULL,
-    [PriceType] VARCHAR(150) NULL,
-    [xiwamaxtime] VARCHAR(100) NULL,
-    [FullName] VARCHAR(100) NULL
-);
-
 
 -- The organisation tree the rights pages pick users from: Parent is the Code of the parent (0 for the top).
 CREATE TABLE [BelratorUserOrgan] (

@@ -1,11 +1,4 @@
 -- WLT management of an account set.
--- The contract seals: row 1 the supplier seal, row 2 the special one (the image's bytes).
-CREATE TABLE [Belrator_Seal] (
-    [Nub] INT NOT NULL AUTO_INCREMENT,
-    [ImagesAddress] LONGBLOB NULL,
-    PRIMARY KEY ([Nub])
-);
-
 -- The price sources, tried in the order of PRIORITY.
 CREATE TABLE [PriceTypeConfig] (
     [PriceType] VARCHAR(30) NULL,
@@ -163,18 +156,3 @@ CREATE PROCEDURE proc_UpdateTags(IN p_id VARCHAR(100), IN p_employee VARCHAR(100
     INSERT INTO WLTTags (TagsID, TagsName, Employee, IsHot, CreateDate) VALUES (p_id, p_name, p_employee, 0, NOW())
     ON DUPLICATE KEY UPDATE TagsName = p_name, Employee = p_employee;
 
--- Modifications of customers sent from the phones: sent by UploadLoginID, reviewed (ShenHeZT '1') by CheckLoginID.
-CREATE TABLE [Belrator_UpdateCustomer] (
-    [ID] INT NOT NULL AUTO_INCREMENT,
-    [BtypeID] VARCHAR(100) NULL,
-    [FullName] VARCHAR(200) NULL,
-    [Person] VARCHAR(100) NULL,
-    [Tel] VARCHAR(100) NULL,
-    [Address] VARCHAR(200) NULL,
-    [UploadLoginID] VARCHAR(100) NULL,
-    [UploadTime] DATETIME NULL,
-    [UploadZT] VARCHAR(10) NULL,
-    [ShenHeZT] VARCHAR(10) NULL,
-    [CheckLoginID] VARCHAR(100) NULL,
-    PRIMARY KEY ([ID])
-);
