@@ -22,6 +22,9 @@ VALUES (N'DEMO', N'DEMO', N'Default', N'DEMO', N'ERP_DEMO');
 
 -- The licence registration of each edition (RegisterController; BLL.RegUserBLL): the registration form, the web
 -- licence and what the licence server gave. Rows come only from the licence server's answers: none ships.
+-- The 004 library keeps a table of these columns in each account set (Belrator_Register, Belrator_DealersRegister:
+-- the install's trial record, FirstStartTime to RegisterEndTime, its PC Pcid/Uniqueid, the last login LastTime and the
+-- form Cusercode, UserCompany, Sheng, Shi, RegisterType, Lianxiren, Phone, Usercount, Payfor, banben).
 CREATE TABLE NETERP_AUTHORITY.Belrator_Register (
     [Num] INT NOT NULL AUTO_INCREMENT,
     [zt] VARCHAR(100) NULL,
@@ -61,6 +64,17 @@ CREATE TABLE NETERP_AUTHORITY.Belrator_Register (
     [Systeminfoe] VARCHAR(500) NULL,
     [Registerline] VARCHAR(100) NULL,
     [Registerip] VARCHAR(100) NULL,
+    [FirstStartTime] VARCHAR(100) NULL,
+    [LastTime] VARCHAR(100) NULL,
+    [Pcid] VARCHAR(200) NULL,
+    [Uniqueid] VARCHAR(200) NULL,
+    [Cusercode] VARCHAR(200) NULL,
+    [Sheng] VARCHAR(100) NULL,
+    [Shi] VARCHAR(100) NULL,
+    [RegisterType] VARCHAR(100) NULL,
+    [Usercount] VARCHAR(100) NULL,
+    [Payfor] VARCHAR(100) NULL,
+    [banben] VARCHAR(100) NULL,
     PRIMARY KEY ([Num])
 );
 

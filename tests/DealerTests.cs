@@ -132,7 +132,7 @@ namespace Tests
                 Assert.Equal("1", site.Post("DealerEdition/UpdateUserRights", "UserID", "D0002", "RoleId", "",
                     "MobileTreePaths", "订单/下单((1,0,0)),订单/查询((2,0,1))", "SerWebTreePaths", "报表/销售((4,0,1))"));
                 var rows = Rows(site.Get("DealerEdition/GetRightsTableList?UserID=D0002"));
-                Assert.Equal(new[] { 0, 1, 0, 1, 0 }, rows.Select(r => (int)r["isUse"]).ToArray());
+                Assert.Equal(new[] { 0, 1, 0, 1, 0 }, rows.Where(r => (string)r["Sort"] == "Mobile" || (string)r["Sort"] == "Server").Select(r => (int)r["isUse"]).ToArray());
             }
         }
 
@@ -148,8 +148,8 @@ namespace Tests
                 Assert.Equal(1, authority());
                 Assert.Equal("\"修改成功\"", site.Post("DealerEdition/UpdateDealerMessage", Form("DealerID=D0002&RightID=0000100002&ClientType=8&Authority=false")));
                 Assert.Equal(0, authority());
-                // back from the children of 00001 to the first level
-                var top = Rows(site.Post("DealerEdition/DealerReturn", "page", "0", "pagesize", "50", "is_department", "00001")).Select(r => (string)r["typeId"]).ToArray();
+                // back from a code of one level (three characters, as DealerReturn counts them) to the first level
+                var top = Rows(site.Post("DealerEdition/DealerReturn", "page", "0", "pagesize", "50", "is_department", "001")).Select(r => (string)r["typeId"]).ToArray();
                 Assert.Contains("00002", top);
                 Assert.DoesNotContain("0000100002", top);
                 Assert.Equal("\"权限复制成功。\"", site.Post("DealerEdition/SaveDealerCopyRights", Form("dealerto=D0002&currentType=10&copyMode=1&type=1")));

@@ -1,14 +1,14 @@
--- Accounts, among them the bank accounts (a base table every area shares; no mapping class describes it).
+-- Base table atype: the tree of accounting subjects (typeId = parent's typeId + 5 digits under the root 00000).
 CREATE TABLE [atype] (
-    [typeId] VARCHAR(50) NULL,
+    [typeId] VARCHAR(50) NOT NULL,
     [ParId] VARCHAR(50) NULL,
-    [leveal] SMALLINT NOT NULL DEFAULT 1,
-    [sonnum] INT NOT NULL DEFAULT 0,
-    [soncount] INT NOT NULL DEFAULT 0,
-    [UserCode] VARCHAR(50) NULL,
-    [FullName] VARCHAR(100) NOT NULL,
-    [Name] VARCHAR(50) NULL,
-    [deleted] TINYINT(1) NOT NULL DEFAULT 0,
-    [Aid] INT NOT NULL AUTO_INCREMENT,
-    PRIMARY KEY ([Aid])
+    [leveal] SMALLINT NULL,
+    [sonnum] INT NULL,
+    [soncount] INT NULL,
+    [UserCode] VARCHAR(200) NULL,
+    [FullName] VARCHAR(200) NULL,
+    [Name] VARCHAR(200) NULL,
+    [Comment] VARCHAR(250) NULL,
+    [deleted] TINYINT(1) NULL,
+    PRIMARY KEY ([typeId])
 );

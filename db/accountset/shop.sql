@@ -1,45 +1,6 @@
 -- Shop: micro-activity bills, customer routes and regions, telesales call plans, simple visit plans,
 -- store visits and the users' tree rights.
 
--- Micro-activity bills (a promotion of one merchant: its goods at a price and quantity) and their goods.
-CREATE TABLE [Belrator_HttpBillindex] (
-    [Num] INT NOT NULL AUTO_INCREMENT,
-    [BillId] VARCHAR(150) NULL,
-    [Billhttpname] VARCHAR(150) NULL,
-    [BTypeid] VARCHAR(150) NULL,
-    [BillDate] VARCHAR(150) NULL,
-    [BillArriveDate] VARCHAR(150) NULL,
-    [Etypeid] VARCHAR(150) NULL,
-    [comment] VARCHAR(150) NULL,
-    [deleted] VARCHAR(150) NULL,
-    [isstop] VARCHAR(150) NULL,
-    [obgate1] VARCHAR(150) NULL,
-    [obgate2] VARCHAR(150) NULL,
-    [obgate3] VARCHAR(150) NULL,
-    [obgate4] VARCHAR(150) NULL,
-    [obgate5] VARCHAR(150) NULL,
-    [xiwamaxtime] VARCHAR(1000) NULL,
-    PRIMARY KEY ([Num])
-);
-
-CREATE TABLE [Belrator_HttpBillindex_list] (
-    [Num] INT NOT NULL AUTO_INCREMENT,
-    [BillId] VARCHAR(150) NULL,
-    [PTypeid] VARCHAR(150) NULL,
-    [httpprice] VARCHAR(150) NULL,
-    [httpqty] VARCHAR(150) NULL,
-    [comment] VARCHAR(150) NULL,
-    [deleted] VARCHAR(150) NULL,
-    [isstop] VARCHAR(150) NULL,
-    [obgate1] VARCHAR(150) NULL,
-    [obgate2] VARCHAR(150) NULL,
-    [obgate3] VARCHAR(150) NULL,
-    [obgate4] VARCHAR(150) NULL,
-    [obgate5] VARCHAR(150) NULL,
-    [xiwamaxtime] VARCHAR(1000) NULL,
-    PRIMARY KEY ([Num])
-);
-
 -- The goods lines of the micro-activity bills being edited, until the bill is saved.
 CREATE TABLE [Belrator_HttpPromoPtype] (
     [Num] INT NOT NULL AUTO_INCREMENT,
@@ -67,18 +28,6 @@ CREATE TABLE [Belrator_BtypeLode] (
     [obligate6] VARCHAR(100) NULL,
     [Date] VARCHAR(150) NULL,
     [xiwamaxtime] VARCHAR(1000) NULL,
-    PRIMARY KEY ([Num])
-);
-
-CREATE TABLE [Belrator_BtypeCusLode] (
-    [Num] INT NOT NULL AUTO_INCREMENT,
-    [Btypeid] VARCHAR(100) NULL,
-    [Lodeid] VARCHAR(500) NULL,
-    [loginid] VARCHAR(500) NULL,
-    [MonSignNum] VARCHAR(500) NULL,
-    [Deleted] VARCHAR(400) NULL,
-    [xiwamaxtime] VARCHAR(1000) NULL,
-    [Sort] INT NULL,
     PRIMARY KEY ([Num])
 );
 

@@ -10,10 +10,9 @@ VALUES (N'UserConfiguration', N'store', N'默认仓库', N'00001', 0),
        (N'UserConfiguration', N'IsDefaultPrice', N'使用默认价格', N'1', 0),
        (N'Branch', N'IsOrStopBranch', N'经销商分支机构权限', N'True', 0);
 
--- Two dealer users, made from the customers 0000200001 and 0000200002.
+-- A second dealer user (D0001 is in ixmerio.sql), made from the customer 0000200002.
 INSERT INTO [Belrator_DealersUser] ([SysType], [LoginID], [LoginName], [TypeID_], [PassWord], [FullName], [IsStop], [Deleted], [loginset])
-VALUES (0, N'D0001', N'C0101', N'0000200001', N'', N'上海百货商店', 0, 0, N'1'),
-       (0, N'D0002', N'C0102', N'0000200002', N'', N'杭州超市', 0, 0, N'1');
+VALUES (0, N'D0002', N'C0102', N'0000200002', N'', N'杭州超市', 0, 0, N'1');
 
 -- The rights tree of dealer users: the phone (Mobile) and the web (Server).
 INSERT INTO [Belrator_DealersUserLimitType] ([Sort], [SortName], [LimitType], [LimitName], [LimitValue], [IsUsed], [Deleted])
@@ -25,9 +24,9 @@ VALUES (N'Mobile', N'订单/下单', N'OrderAdd', N'下单', 1, 1, 0),
 INSERT INTO [Belrator_DealersUserLimit] ([TypeID_], [Sort], [SortName], [LimitType], [LimitName], [LimitValue], [Deleted], [Feld1])
 VALUES (N'D0001', N'Mobile', N'订单/下单', N'1', N'下单', 1, 0, N'');
 
--- Data rights of dealer D0001: commodity 0000100001 and bank account 001.
+-- Data rights of dealer D0001: commodity 0000100001 and account 0000100001.
 INSERT INTO [Belrator_DealersPRight] ([Etypeid], [RightID], [RState]) VALUES (N'D0001', N'0000100001', N'');
-INSERT INTO [Belrator_DealersARight] ([Etypeid], [RightID], [RState]) VALUES (N'D0001', N'001', N'');
+INSERT INTO [Belrator_DealersARight] ([Etypeid], [RightID], [RState]) VALUES (N'D0001', N'0000100001', N'');
 
 -- Notices (Priority: 1 物管贴士, 2 系统公告, 3 版本公告).
 INSERT INTO [Belrator_ManageNotice] ([NoticeID_], [NoticeTitle], [Content], [NoticeTime], [Time], [EmployeeID], [EmployeeName], [Priority])
