@@ -5,7 +5,7 @@ namespace DBUtility
     /// <summary>
     /// Connection settings of the database server, read from the appSettings of Web.config (or of the calling program's .config).
     /// </summary>
-    public class PubConstant
+    public partial class PubConstant
     {
         private static string Setting(string key, string defaultValue)
         {

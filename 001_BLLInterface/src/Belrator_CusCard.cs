@@ -31,7 +31,7 @@ namespace BLL.Interface
         /// <summary>
         /// 增加一条数据
         /// </summary>
-        public int Add(string DbName, Belrator_BillIndex model)
+        public int Add(string DbName, Model.Belrator_BillIndex model)
         {
             return dal.Add(DbName, model);
         }

@@ -8,7 +8,7 @@ namespace BLL.Interface
     /// GetApproved.NoApproved and so on. Every member is a string, so dates, totals and status
     /// codes pass through as text, and empty or null values are never checked or converted here.
     /// </summary>
-    public class GetApproved
+    public partial class GetApproved
     {
 
         #region 未审核单据

@@ -1,3 +1,4 @@
+using BLL.Interface.Security;
 namespace BLL.Interface
 {
     using DBUtility.PhoneInterface;

@@ -1,4 +1,4 @@
-using BLL.Model;
+
 using Support;
 using System;
 using System.Collections.Generic;

@@ -222,11 +222,11 @@ namespace BLL.Interface
             public string BillName { set; get; }
             public string Comment { set; get; }
             public string BtypeId { set; get; }
-            public string Addtotal { set; get; }
-            public string Naddtotal { set; get; }
-            public string Rectotal { set; get; }
-            public string Nystotal { set; get; }
-            public string BeforeData { set; get; }
+            public object Addtotal { set; get; }
+            public object Naddtotal { set; get; }
+            public object Rectotal { set; get; }
+            public object Nystotal { set; get; }
+            public object BeforeData { set; get; }
             public string Rate { set; get; }
             public string RedWord { set; get; }
             public string Cfullname { set; get; }
@@ -250,12 +250,12 @@ namespace BLL.Interface
         /// </summary>
         public class GetSaleTotalReports
         {
-            public string SaleCount { set; get; }
-            public string SaleQty { set; get; }
-            public string SaleTotal { set; get; }
-            public string CollectionTotal { set; get; }
-            public string PayTotal { set; get; }
-            public string SaleProfit { set; get; }
+            public decimal SaleCount { set; get; }
+            public decimal SaleQty { set; get; }
+            public decimal SaleTotal { set; get; }
+            public decimal CollectionTotal { set; get; }
+            public decimal PayTotal { set; get; }
+            public decimal SaleProfit { set; get; }
         }
 
         /// <summary>

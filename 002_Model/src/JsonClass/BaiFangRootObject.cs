@@ -1,0 +1,17 @@
+using System;
+
+namespace Model.JsonClass
+{
+    /// <summary>
+    /// What the phone sends to the web method that reads BaiFangRootObject (JSON).
+    /// </summary>
+    public class BaiFangRootObject : JsonRootObject
+    {
+        public string BTypeID_ { get; set; }
+        public string BeginDate { get; set; }
+        public string CodeWord { get; set; }
+        public string DbName { get; set; }
+        public string EditionName { get; set; }
+        public string EndDate { get; set; }
+    }
+}

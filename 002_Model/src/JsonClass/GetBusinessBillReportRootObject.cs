@@ -1,0 +1,17 @@
+using System;
+
+namespace Model.JsonClass
+{
+    /// <summary>
+    /// What the phone sends to the web method that reads GetBusinessBillReportRootObject (JSON).
+    /// </summary>
+    public class GetBusinessBillReportRootObject
+    {
+        public string BillNumberID { get; set; }
+        public string BillTypeID { get; set; }
+        public string DbName { get; set; }
+        public string EditionName { get; set; }
+        public string IsBusiness { get; set; }
+        public string SortID { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+
+namespace Model.JsonClass
+{
+    /// <summary>
+    /// What the phone sends to the web method that reads GetEmployeeSaleReportRootObject (JSON).
+    /// </summary>
+    public class GetEmployeeSaleReportRootObject
+    {
+        public string BTypeID_ { get; set; }
+        public string BeginDate { get; set; }
+        public string CodeWord { get; set; }
+        public string CountNub { get; set; }
+        public string DbName { get; set; }
+        public string ETypeID_ { get; set; }
+        public string EditionName { get; set; }
+        public string EndDate { get; set; }
+        public string KTypeID_ { get; set; }
+        public string LoginID { get; set; }
+        public string PTypeID_ { get; set; }
+        public string STypeID_ { get; set; }
+        public string SortID { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace Model.JsonClass
+{
+    /// <summary>
+    /// What the phone sends to the web method that reads GetPTypeInfoListObject (JSON).
+    /// </summary>
+    public class GetPTypeInfoListObject
+    {
+        public string CodeWord { get; set; }
+        public string Condition { get; set; }
+        public string CountNub { get; set; }
+        public string DbName { get; set; }
+        public string EditionName { get; set; }
+        public string KTypeID { get; set; }
+        public string LoginID { get; set; }
+        public string ParID { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace Model.JsonClass
+{
+    /// <summary>
+    /// What the phone sends to the web method that reads GetTodaySaleInfoRootObject (JSON).
+    /// </summary>
+    public class GetTodaySaleInfoRootObject
+    {
+        public string Cmode { get; set; }
+        public string DbName { get; set; }
+        public string ETypeID_ { get; set; }
+        public string EditionName { get; set; }
+        public string STypeID_ { get; set; }
+    }
+}

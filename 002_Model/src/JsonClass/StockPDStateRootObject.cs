@@ -1,0 +1,16 @@
+using System;
+
+namespace Model.JsonClass
+{
+    /// <summary>
+    /// What the phone sends to the web method that reads StockPDStateRootObject (JSON).
+    /// </summary>
+    public class StockPDStateRootObject
+    {
+        public string CodeWord { get; set; }
+        public string DbName { get; set; }
+        public string EditionName { get; set; }
+        public string KTypeID_ { get; set; }
+        public string Time { get; set; }
+    }
+}

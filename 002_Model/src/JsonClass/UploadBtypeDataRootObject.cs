@@ -1,0 +1,30 @@
+using System;
+
+namespace Model.JsonClass
+{
+    /// <summary>
+    /// What the phone sends to the web method that reads UploadBtypeDataRootObject (JSON).
+    /// </summary>
+    public class UploadBtypeDataRootObject
+    {
+        public string BTypeID_ { get; set; }
+        public string BTypeName { get; set; }
+        public string DbName { get; set; }
+        public string Distance { get; set; }
+        public string Image1 { get; set; }
+        public string Image2 { get; set; }
+        public string Image3 { get; set; }
+        public string Latitude { get; set; }
+        public string LineID { get; set; }
+        public string LoginID { get; set; }
+        public string Longitude { get; set; }
+        public string Mobile { get; set; }
+        public string NewAddress { get; set; }
+        public string OldAddress { get; set; }
+        public string Person { get; set; }
+        public string Phone { get; set; }
+        public string UpdateReason { get; set; }
+        public string oldPriceType { get; set; }
+        public string priceType { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+
+namespace Model.JsonClass
+{
+    /// <summary>
+    /// What the phone sends to the web method that reads VipCardConsumptionObject (JSON).
+    /// </summary>
+    public class VipCardConsumptionObject
+    {
+        public string CardNO { get; set; }
+        public string CardType { get; set; }
+        public string CountNub { get; set; }
+        public string DbName { get; set; }
+        public string EditionName { get; set; }
+        public string EndDate { get; set; }
+        public string LoginId { get; set; }
+        public string StartDate { get; set; }
+        public string VipCardName { get; set; }
+        public string VipCardPhone { get; set; }
+    }
+}

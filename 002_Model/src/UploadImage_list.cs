@@ -1,0 +1,18 @@
+using System;
+
+namespace Model
+{
+    /// <summary>
+    /// One photo of an upload (table Belrator_UpLoadImage_list).
+    /// </summary>
+    [Serializable]
+    public class UploadImage_list
+    {
+        public string BillID { get; set; }
+        public string ImgIn { get; set; }
+        public string Detailrowid { get; set; }
+        public string ImageTypeid { get; set; }
+        public string Times { get; set; }
+        public string Comment { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace Model.WeChatModel
+{
+    /// <summary>
+    /// The account-set user bound to a WeChat id.
+    /// </summary>
+    [Serializable]
+    public class GetUserData
+    {
+        public string Comment { get; set; }
+        public string LoginID { get; set; }
+        public string Mobile { get; set; }
+        public string Person { get; set; }
+        public string State { get; set; }
+        public string SysID { get; set; }
+        public string WeChatID { get; set; }
+    }
+}
