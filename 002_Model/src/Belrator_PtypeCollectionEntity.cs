@@ -8,7 +8,7 @@ namespace Model
     [Serializable]
     public class Belrator_PtypeCollectionEntity
     {
-        public int Nub { get; set; }
+        public string Nub { get; set; }
         public string Ptypeid_ { get; set; }
         public string LoginId { get; set; }
         public DateTime Createdate { get; set; }

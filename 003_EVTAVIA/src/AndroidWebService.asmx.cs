@@ -29,7 +29,7 @@ namespace EVTAVIA
                 BLL.Interface.Belrator_BillIndex_List belrator_billindex_list = new BLL.Interface.Belrator_BillIndex_List();
                 if (yanhuorootobject.EditionName == "ZLAndroid1.1" || yanhuorootobject.EditionName == "ZLAndroid1.2" || yanhuorootobject.EditionName == "ZLAndroid1.3" || yanhuorootobject.EditionName == "ZLAndroid1.4" || yanhuorootobject.EditionName == "ZLAndroid2.0")
                 {
-                    if (aCcptance_Enurin_Bill.Ifyanhuobyvchcode(yanhuorootobject.DbName, yanhuorootobject.Billndex.OrderCode))
+                    if (aCcptance_Enurin_Bill.VoucherCodeExists(yanhuorootobject.DbName, yanhuorootobject.Billndex.OrderCode))
                     {
                         ReturnValue = "3";
                         returnVlaue.Add(new ReturnValue { ReturnValues = ReturnValue });

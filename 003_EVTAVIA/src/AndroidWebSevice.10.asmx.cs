@@ -118,7 +118,7 @@ namespace EVTAVIA
                 }
                 #endregion
 
-                Belrator_UserKaoQin bll = new Belrator_UserKaoQin();
+                BLL.Interface.Belrator_UserKaoQin bll = new BLL.Interface.Belrator_UserKaoQin();
                 return CommonHelper.ToJson(bll.SubmitUserKaoQin(m.DbName, m.EditionName, m.LoginID, m.SignType, m.Longitude, m.Latitude, m.Address, m.Distance, ImgPath1, ImgPath2, ImgPath3, m.Say, m.PhoneNum));
             }
             catch (Exception ex)
@@ -137,7 +137,7 @@ namespace EVTAVIA
         {
             GetUserKaoQinState m = JsonHelper.ParseFormByJson<GetUserKaoQinState>(BelratorValue);
 
-            Belrator_UserKaoQin bll = new Belrator_UserKaoQin();
+            BLL.Interface.Belrator_UserKaoQin bll = new BLL.Interface.Belrator_UserKaoQin();
             return CommonHelper.ToJson(bll.GetUserKaoQinState(m.DbName, m.LoginID));
         }
 
@@ -150,7 +150,7 @@ namespace EVTAVIA
         {
             SubmitKaoQinSay m = JsonHelper.ParseFormByJson<SubmitKaoQinSay>(BelratorValue);
 
-            Belrator_UserKaoQin bll = new Belrator_UserKaoQin();
+            BLL.Interface.Belrator_UserKaoQin bll = new BLL.Interface.Belrator_UserKaoQin();
             return CommonHelper.ToJson(bll.SubmitKaoQinSay(m.DbName, m.LoginID, m.SignType, m.SignID, m.Say, m.Date));
         }
 
@@ -163,7 +163,7 @@ namespace EVTAVIA
         {
             GetUserKaoQinList m = JsonHelper.ParseFormByJson<GetUserKaoQinList>(BelratorValue);
 
-            Belrator_UserKaoQin bll = new Belrator_UserKaoQin();
+            BLL.Interface.Belrator_UserKaoQin bll = new BLL.Interface.Belrator_UserKaoQin();
             return CommonHelper.ToJson(bll.GetUserKaoQinList(m.DbName, m.LoginID, m.BeginDate, m.EndDate, m.OneSelf, m.UseID, m.State));
         }
 

@@ -127,14 +127,14 @@ namespace EVTAVIA
                 return "error".ToJson();
             }
 
-            string vid = DBUtility.DefaultKeyPairs.Get("2DCODEURL").Trim();
+            string vid = global::DBUtility.DefaultKeyPairs.Get("2DCODEURL").Trim();
             string vidtest, str2;
             int randomnum, randomnum2;
 
             randomnum = vid.IndexOf("ED");
             vidtest = vid.Substring(randomnum + 2);
 
-            str2 = DBUtility.DefaultKeyPairs.Get("2DCODEURL").Trim();
+            str2 = global::DBUtility.DefaultKeyPairs.Get("2DCODEURL").Trim();
 
             randomnum2 = str2.IndexOf("ED");
 
@@ -164,14 +164,14 @@ namespace EVTAVIA
         public bool TestZT(string ZTCode, string DbName)
         {
             BLL.Interface.TestZT bll = new BLL.Interface.TestZT();
-            string vid = DBUtility.DefaultKeyPairs.Get("2DCODEURL").Trim();
+            string vid = global::DBUtility.DefaultKeyPairs.Get("2DCODEURL").Trim();
             string vidtest, str2;
             int randomnum, randomnum2;
 
             randomnum = vid.IndexOf("ED");
             vidtest = vid.Substring(randomnum + 2);
 
-            str2 = DBUtility.DefaultKeyPairs.Get("2DCODEURL").Trim();
+            str2 = global::DBUtility.DefaultKeyPairs.Get("2DCODEURL").Trim();
 
             randomnum2 = str2.IndexOf("ED");
 
@@ -212,7 +212,7 @@ namespace EVTAVIA
                     return "error";
                 }
 
-                string vid = DBUtility.DefaultKeyPairs.Get("2DCODEURL").Trim();
+                string vid = global::DBUtility.DefaultKeyPairs.Get("2DCODEURL").Trim();
                 string vidtest, str2;
                 int randomnum, randomnum2;
 
@@ -221,7 +221,7 @@ namespace EVTAVIA
                 randomnum = vid.IndexOf("ED");
                 vidtest = vid.Substring(randomnum + 2);
 
-                str2 = DBUtility.DefaultKeyPairs.Get("2DCODEURL").Trim();
+                str2 = global::DBUtility.DefaultKeyPairs.Get("2DCODEURL").Trim();
 
                 randomnum2 = str2.IndexOf("ED");
 

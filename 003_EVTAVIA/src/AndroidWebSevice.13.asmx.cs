@@ -218,7 +218,7 @@ namespace EVTAVIA
         [System.Web.Script.Services.ScriptMethod(ResponseFormat = System.Web.Script.Services.ResponseFormat.Json)]
         public String GetPtypeImages(string BelratorValue)
         {
-            string tmp = "";
+            object tmp = "";
             try
             {
                 GetPtypeImagesRootObject obj = (GetPtypeImagesRootObject)JSONHelper.JSONStringToObject(BelratorValue, typeof(GetPtypeImagesRootObject));

@@ -28,8 +28,8 @@ namespace EVTAVIA
             else
             {
                 BLL.Interface.GetBusinessBillListReport Interface = new BLL.Interface.GetBusinessBillListReport();
-                return Interface.GetProcurementDetailStat(GetProcurementDetailObjectM.EditionName, GetProcurementDetailObjectM.DbName, GetProcurementDetailObjectM.SortID, GetProcurementDetailObjectM.STypeID_, GetProcurementDetailObjectM.BeginDate, GetProcurementDetailObjectM.EndDate,
-                    GetProcurementDetailObjectM.KTypeID_, GetProcurementDetailObjectM.PTypeID_, GetProcurementDetailObjectM.ETypeID_, GetProcurementDetailObjectM.BTypeID_, GetProcurementDetailObjectM.CountNub, GetProcurementDetailObjectM.LoginID);
+                return SystemObjectFn.ControllerWoolFn(Interface.GetProcurementDetailStat(GetProcurementDetailObjectM.EditionName, GetProcurementDetailObjectM.DbName, GetProcurementDetailObjectM.SortID, GetProcurementDetailObjectM.STypeID_, GetProcurementDetailObjectM.BeginDate, GetProcurementDetailObjectM.EndDate,
+                    GetProcurementDetailObjectM.KTypeID_, GetProcurementDetailObjectM.PTypeID_, GetProcurementDetailObjectM.ETypeID_, GetProcurementDetailObjectM.BTypeID_, GetProcurementDetailObjectM.CountNub, GetProcurementDetailObjectM.LoginID));
             }
         }
         [WebMethod(Description = "手机端查看业务员拍照情况，时间、业务员、客户、类型过滤，照片展示以类型，时间，客户")]
@@ -39,7 +39,7 @@ namespace EVTAVIA
             BLL.Interface.UploadImage Interface = new BLL.Interface.UploadImage();
             if (Cjection.CheckIdentityA65(GetPhotoListObjectM.CodeWord, 1676) == "")
             { return SystemObjectFn.ControllerWoolGoFn("非法的访问地址"); }
-            return Interface.GetPhotoList(GetPhotoListObjectM.EditionName, GetPhotoListObjectM.DbName, GetPhotoListObjectM.BeginDate, GetPhotoListObjectM.EndDate, GetPhotoListObjectM.ImageTypeID, GetPhotoListObjectM.UserID, GetPhotoListObjectM.BTypeID_, GetPhotoListObjectM.SortID, GetPhotoListObjectM.CountNub);
+            return SystemObjectFn.ControllerWoolFn(Interface.GetPhotoList(GetPhotoListObjectM.EditionName, GetPhotoListObjectM.DbName, GetPhotoListObjectM.BeginDate, GetPhotoListObjectM.EndDate, GetPhotoListObjectM.ImageTypeID, GetPhotoListObjectM.UserID, GetPhotoListObjectM.BTypeID_, GetPhotoListObjectM.SortID, GetPhotoListObjectM.CountNub));
         }
 
 
@@ -50,7 +50,7 @@ namespace EVTAVIA
             BLL.Interface.Belrator_Signing Interface = new BLL.Interface.Belrator_Signing();
             if (Cjection.CheckIdentityA65(GetSignTotalDatObjectM.CodeWord, 1676) == "")
             { return SystemObjectFn.ControllerWoolGoFn("非法的访问地址"); }
-            return Interface.GetSignTotalDatadal(GetSignTotalDatObjectM.DbName, GetSignTotalDatObjectM.EditionName, GetSignTotalDatObjectM.BeginDate, GetSignTotalDatObjectM.EndDate, GetSignTotalDatObjectM.LoginID, GetSignTotalDatObjectM.UserID);
+            return SystemObjectFn.ControllerWoolFn(Interface.GetSignTotalDatadal(GetSignTotalDatObjectM.DbName, GetSignTotalDatObjectM.EditionName, GetSignTotalDatObjectM.BeginDate, GetSignTotalDatObjectM.EndDate, GetSignTotalDatObjectM.LoginID, GetSignTotalDatObjectM.UserID));
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace EVTAVIA
             }
             else
             {
-                DBUtility.PhoneInterface.Belrator_DealersNotice Interface = new DBUtility.PhoneInterface.Belrator_DealersNotice();
+                global::DBUtility.PhoneInterface.Belrator_DealersNotice Interface = new global::DBUtility.PhoneInterface.Belrator_DealersNotice();
                 return Interface.GetDealersNotice(
                     GetDealersNoticeObjectM.LoginID_, GetDealersNoticeObjectM.BeginDate, GetDealersNoticeObjectM.EndDate, GetDealersNoticeObjectM.DbName);
             }
@@ -87,9 +87,9 @@ namespace EVTAVIA
             else
             {
                 BLL.Interface.GetProductionBill Interface = new BLL.Interface.GetProductionBill();
-                return Interface.GetWeiBTypeVisitListBll(GetProductionBillObjectM.DbName, GetProductionBillObjectM.EditionName,
+                return SystemObjectFn.ControllerWoolFn(Interface.GetWeiBTypeVisitListBll(GetProductionBillObjectM.DbName, GetProductionBillObjectM.EditionName,
                     GetProductionBillObjectM.CountNub, GetProductionBillObjectM.LoginID, GetProductionBillObjectM.BeginDate, GetProductionBillObjectM.EndDate,
-                    GetProductionBillObjectM.BillCode, GetProductionBillObjectM.WTypeID_, GetProductionBillObjectM.PTypeID_, GetProductionBillObjectM.ScanBar, GetProductionBillObjectM.Comment);
+                    GetProductionBillObjectM.BillCode, GetProductionBillObjectM.WTypeID_, GetProductionBillObjectM.PTypeID_, GetProductionBillObjectM.ScanBar, GetProductionBillObjectM.Comment));
             }
         }
         [WebMethod(Description = "生产任务单明细")]
@@ -104,8 +104,8 @@ namespace EVTAVIA
             else
             {
                 BLL.Interface.GetProductionBill Interface = new BLL.Interface.GetProductionBill();
-                return Interface.GetProductionBillDetailBll(GetProductionBillDetailObjectM.DbName, GetProductionBillDetailObjectM.EditionName, GetProductionBillDetailObjectM.LoginID,
-                    GetProductionBillDetailObjectM.BillID);
+                return SystemObjectFn.ControllerWoolFn(Interface.GetProductionBillDetailBll(GetProductionBillDetailObjectM.DbName, GetProductionBillDetailObjectM.EditionName, GetProductionBillDetailObjectM.LoginID,
+                    GetProductionBillDetailObjectM.BillID));
             }
         }
 
@@ -114,7 +114,7 @@ namespace EVTAVIA
         {
             Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return Interface.GetPtypeList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.UserCode, _PBSGetObject.FullName, _PBSGetObject.PY, _PBSGetObject.Stand, _PBSGetObject.Type, _PBSGetObject.CountNub);
+            return SystemObjectFn.ControllerWoolFn(Interface.GetPtypeList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.UserCode, _PBSGetObject.FullName, _PBSGetObject.PY, _PBSGetObject.Stand, _PBSGetObject.Type, _PBSGetObject.CountNub));
         }
 
         [WebMethod(Description = "获取仓库信息")]
@@ -122,21 +122,21 @@ namespace EVTAVIA
         {
             Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return Interface.GetStockList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.CountNub);
+            return SystemObjectFn.ControllerWoolFn(Interface.GetStockList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.CountNub));
         }
         [WebMethod(Description = "获取往来单位信息")]
         public string GetBtypeList(string BelratorValue)
         {
             Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return Interface.GetCustomerWx(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.UserCode, _PBSGetObject.FullName, _PBSGetObject.Tel, _PBSGetObject.PY, _PBSGetObject.CountNub);
+            return SystemObjectFn.ControllerWoolFn(Interface.GetCustomerWx(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.UserCode, _PBSGetObject.FullName, _PBSGetObject.Tel, _PBSGetObject.PY, _PBSGetObject.CountNub));
         }
         [WebMethod(Description = "获取经手人信息")]
         public string GetEmployeeList(string BelratorValue)
         {
             Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return Interface.GetEmployeeList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.CountNub);
+            return SystemObjectFn.ControllerWoolFn(Interface.GetEmployeeList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.CountNub));
         }
 
         [WebMethod(Description = "获取门部信息")]
@@ -144,28 +144,28 @@ namespace EVTAVIA
         {
             Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return Interface.GetDepartmentList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.CountNub);
+            return SystemObjectFn.ControllerWoolFn(Interface.GetDepartmentList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.CountNub));
         }
         [WebMethod(Description = "获取单据类型信息")]
         public string GetBillTypeList(string BelratorValue)
         {
             Model.JsonClass.GetBillTypeObject _GetBillTypeObject = (Model.JsonClass.GetBillTypeObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.GetBillTypeObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return Interface.GetBillTypeList(_GetBillTypeObject.DbName, _GetBillTypeObject.LoginID, _GetBillTypeObject.EditionName, _GetBillTypeObject.Billtype, _GetBillTypeObject.Type, _GetBillTypeObject.Typename);
+            return SystemObjectFn.ControllerWoolFn(Interface.GetBillTypeList(_GetBillTypeObject.DbName, _GetBillTypeObject.LoginID, _GetBillTypeObject.EditionName, _GetBillTypeObject.Billtype, _GetBillTypeObject.Type, _GetBillTypeObject.Typename));
         }
         [WebMethod(Description = "获取分支机构信息")]
         public string GetSTypeList(string BelratorValue)
         {
             Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return Interface.GetSTypeList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.CountNub);
+            return SystemObjectFn.ControllerWoolFn(Interface.GetSTypeList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.CountNub));
         }
         [WebMethod(Description = "根据微信号取得用户id信息")]
         public string GetUserInfoList(string BelratorValue)
         {
             Model.JsonClass.Belrator_UserObject _Belrator_UserObject = (Model.JsonClass.Belrator_UserObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.Belrator_UserObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return Interface.GetUserList(_Belrator_UserObject.EditionName, _Belrator_UserObject.DbName, _Belrator_UserObject.WechatID);
+            return SystemObjectFn.ControllerWoolFn(Interface.GetUserList(_Belrator_UserObject.EditionName, _Belrator_UserObject.DbName, _Belrator_UserObject.WechatID));
         }
 
         [WebMethod(Description = "今日抄单汇总数据")]
@@ -174,7 +174,7 @@ namespace EVTAVIA
 
             Model.JsonClass.ReportDaySumObject _ReportDaySumObject = (Model.JsonClass.ReportDaySumObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.ReportDaySumObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return Interface.GetToDayReport(_ReportDaySumObject.EditionName, _ReportDaySumObject.DbName, _ReportDaySumObject.BeginDate, _ReportDaySumObject.EndDate);
+            return SystemObjectFn.ControllerWoolFn(Interface.GetToDayReport(_ReportDaySumObject.EditionName, _ReportDaySumObject.DbName, _ReportDaySumObject.BeginDate, _ReportDaySumObject.EndDate));
         }
 
         [WebMethod(Description = "权限功能")]
@@ -187,7 +187,7 @@ namespace EVTAVIA
             {
                 VersionID = Cjection.hebingVersionName_No7; //真实的正确的版本号，数据库里的那个 
             }
-            DBUtility.PhoneInterface.BasePhoneInterface BasePhoneInterfaceM = DBUtility.PhoneInterface.PhoneInterfaceManger.getPhoneInterfaceVersion(VersionID);
+            global::DBUtility.PhoneInterface.BasePhoneInterface BasePhoneInterfaceM = global::DBUtility.PhoneInterface.PhoneInterfaceManger.getPhoneInterfaceVersion(VersionID);
             return SystemObjectFn.ControllerWoolFn(BasePhoneInterfaceM.GetListWeChat(_GetReportPowerObject.DbName, _GetReportPowerObject.UserLimitType, _GetReportPowerObject.YZM));
         }
 
@@ -197,7 +197,7 @@ namespace EVTAVIA
 
             Model.JsonClass.GetReportPowerObject _GetReportPowerObject = (Model.JsonClass.GetReportPowerObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.GetReportPowerObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return Interface.GetALLListWeChat(_GetReportPowerObject.EditionName, _GetReportPowerObject.DbName, _GetReportPowerObject.YZM);
+            return SystemObjectFn.ControllerWoolFn(Interface.GetALLListWeChat(_GetReportPowerObject.EditionName, _GetReportPowerObject.DbName, _GetReportPowerObject.YZM));
         }
 
         [WebMethod(Description = "商品档案查询")]
@@ -212,8 +212,8 @@ namespace EVTAVIA
             else
             {
                 BLL.Interface.GetPtypeInfoBLL Interface = new BLL.Interface.GetPtypeInfoBLL();
-                return Interface.GetPTypeInfoList(_GetPTypeInfoListObject.EditionName, _GetPTypeInfoListObject.DbName, _GetPTypeInfoListObject.LoginID,
-                    _GetPTypeInfoListObject.Condition, _GetPTypeInfoListObject.ParID, _GetPTypeInfoListObject.KTypeID, _GetPTypeInfoListObject.CountNub);
+                return SystemObjectFn.ControllerWoolFn(Interface.GetPTypeInfoList(_GetPTypeInfoListObject.EditionName, _GetPTypeInfoListObject.DbName, _GetPTypeInfoListObject.LoginID,
+                    _GetPTypeInfoListObject.Condition, _GetPTypeInfoListObject.ParID, _GetPTypeInfoListObject.KTypeID, _GetPTypeInfoListObject.CountNub));
             }
         }
         [WebMethod(Description = "商品单位信息查询")]
@@ -228,8 +228,8 @@ namespace EVTAVIA
             else
             {
                 BLL.Interface.GetPtypeInfoBLL Interface = new BLL.Interface.GetPtypeInfoBLL();
-                return Interface.GetPTypeUnitList(_GetPTypeUnitListObject.EditionName, _GetPTypeUnitListObject.DbName, _GetPTypeUnitListObject.LoginID,
-                    _GetPTypeUnitListObject.PTypeID);
+                return SystemObjectFn.ControllerWoolFn(Interface.GetPTypeUnitList(_GetPTypeUnitListObject.EditionName, _GetPTypeUnitListObject.DbName, _GetPTypeUnitListObject.LoginID,
+                    _GetPTypeUnitListObject.PTypeID));
             }
         }
 
@@ -263,10 +263,10 @@ namespace EVTAVIA
                 }
 
                 BLL.Interface.GetSaleOrderPTypeReport Interface = new BLL.Interface.GetSaleOrderPTypeReport();
-                return Interface.GetSaleOrderPTypeSumReportList(_GetSaleOrderPTypeReportObject.EditionName, _GetSaleOrderPTypeReportObject.DbName, _GetSaleOrderPTypeReportObject.LoginID,
+                return SystemObjectFn.ControllerWoolFn(Interface.GetSaleOrderPTypeSumReportList(_GetSaleOrderPTypeReportObject.EditionName, _GetSaleOrderPTypeReportObject.DbName, _GetSaleOrderPTypeReportObject.LoginID,
                     _GetSaleOrderPTypeReportObject.BeginDate, _GetSaleOrderPTypeReportObject.EndDate, _GetSaleOrderPTypeReportObject.JHBeginDate, _GetSaleOrderPTypeReportObject.JHEndDate,
                     _GetSaleOrderPTypeReportObject.STypeID_, _GetSaleOrderPTypeReportObject.KTypeID_, _GetSaleOrderPTypeReportObject.BTypeID_, _GetSaleOrderPTypeReportObject.ETypeID_, _GetSaleOrderPTypeReportObject.PTypeID_,
-                    _GetSaleOrderPTypeReportObject.CountNub, _GetSaleOrderPTypeReportObject.NotZreo, ShowMatchCode);
+                    _GetSaleOrderPTypeReportObject.CountNub, _GetSaleOrderPTypeReportObject.NotZreo, ShowMatchCode));
             }
         }
 
@@ -298,10 +298,10 @@ namespace EVTAVIA
                 }
 
                 BLL.Interface.GetSaleOrderPTypeReport Interface = new BLL.Interface.GetSaleOrderPTypeReport();
-                return Interface.GetSaleOrderPTypeDetailReportList(_GetSaleOrderPTypeReportObject.EditionName, _GetSaleOrderPTypeReportObject.DbName, _GetSaleOrderPTypeReportObject.LoginID,
+                return SystemObjectFn.ControllerWoolFn(Interface.GetSaleOrderPTypeDetailReportList(_GetSaleOrderPTypeReportObject.EditionName, _GetSaleOrderPTypeReportObject.DbName, _GetSaleOrderPTypeReportObject.LoginID,
                     _GetSaleOrderPTypeReportObject.BeginDate, _GetSaleOrderPTypeReportObject.EndDate, _GetSaleOrderPTypeReportObject.JHBeginDate, _GetSaleOrderPTypeReportObject.JHEndDate,
                     _GetSaleOrderPTypeReportObject.STypeID_, _GetSaleOrderPTypeReportObject.KTypeID_, _GetSaleOrderPTypeReportObject.BTypeID_, _GetSaleOrderPTypeReportObject.ETypeID_, _GetSaleOrderPTypeReportObject.PTypeID_,
-                   _GetSaleOrderPTypeReportObject.CountNub, _GetSaleOrderPTypeReportObject.NotZreo, ShowMatchCode);
+                   _GetSaleOrderPTypeReportObject.CountNub, _GetSaleOrderPTypeReportObject.NotZreo, ShowMatchCode));
             }
         }
         #endregion
@@ -334,9 +334,9 @@ namespace EVTAVIA
                 }
 
                 BLL.Interface.GetFZStockReport Interface = new BLL.Interface.GetFZStockReport();
-                return Interface.GetFZStockAreaReportList(_GetFZStockAreaReportObject.EditionName, _GetFZStockAreaReportObject.DbName, _GetFZStockAreaReportObject.LoginID,
+                return SystemObjectFn.ControllerWoolFn(Interface.GetFZStockAreaReportList(_GetFZStockAreaReportObject.EditionName, _GetFZStockAreaReportObject.DbName, _GetFZStockAreaReportObject.LoginID,
                 _GetFZStockAreaReportObject.STypeID_, _GetFZStockAreaReportObject.KTypeID_, _GetFZStockAreaReportObject.PTypeID_, _GetFZStockAreaReportObject.CountNub,
-                ShowMatchCode);
+                ShowMatchCode));
             }
         }
 
@@ -362,10 +362,10 @@ namespace EVTAVIA
                     ShowMatchCode = 1;
                 }
                 BLL.Interface.GetFZStockReport Interface = new BLL.Interface.GetFZStockReport();
-                return Interface.GetFZStockAreaDetailReportList(_GetFZStockAreaDetailReportObject.EditionName, _GetFZStockAreaDetailReportObject.DbName, _GetFZStockAreaDetailReportObject.LoginID,
+                return SystemObjectFn.ControllerWoolFn(Interface.GetFZStockAreaDetailReportList(_GetFZStockAreaDetailReportObject.EditionName, _GetFZStockAreaDetailReportObject.DbName, _GetFZStockAreaDetailReportObject.LoginID,
                    _GetFZStockAreaDetailReportObject.STypeID_, _GetFZStockAreaDetailReportObject.KTypeID_, _GetFZStockAreaDetailReportObject.PTypeID_,
                    _GetFZStockAreaDetailReportObject.ColorID, _GetFZStockAreaDetailReportObject.SizeID,
-                    _GetFZStockAreaDetailReportObject.CountNub, ShowMatchCode);
+                    _GetFZStockAreaDetailReportObject.CountNub, ShowMatchCode));
             }
         }
     }

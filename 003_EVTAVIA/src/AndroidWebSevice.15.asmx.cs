@@ -26,7 +26,7 @@ namespace EVTAVIA
             string BillType = Consumptionobject.BillType;
             string BillID = Consumptionobject.BillID;
             int CountNub = Consumptionobject.CountNub;
-            return Newtonsoft.Json.JsonConvert.SerializeObject(getVipCard.GetFZVipCardConsumptionDetail(DbName, EditionName, LoginID, BillType, BillID, ref CountNub));
+            return Newtonsoft.Json.JsonConvert.SerializeObject(getVipCard.GetFZVipCardConsumptionDetail(DbName, EditionName, LoginID, BillType, BillID, CountNub.ToString()));
         }
 
         [WebMethod(Description = "获取单据编号 dranevel"), ScriptMethod(ResponseFormat = ResponseFormat.Json)]
@@ -43,7 +43,7 @@ namespace EVTAVIA
 
             return Newtonsoft.Json.JsonConvert.SerializeObject(getVipCard.GetGetBillCodeFromGrasp(billCodeobject.DbName, billCodeobject.EditionName, billCodeobject.LoginID, billCodeobject.nWork, billCodeobject.BillType, billCodeobject.oldBillCode, billCodeobject.BillDate));
         }
-        public class ReturnValue
+        public partial class ReturnValue
         {
 
             public ReturnValue() { }

@@ -37,7 +37,7 @@ namespace EVTAVIA
             var ReturnValues = con._cof;
             int cou = 0; int cou2 = 0;
             string BillID = string.Empty;
-            var ModelImage = new UploadImage();
+            var ModelImage = new Model.UploadImage();
             var BLLImage = new UploadImageData();
             var ModelImageList = new UploadImage_list();
             try
@@ -117,14 +117,14 @@ namespace EVTAVIA
                                 {
                                     photoid = dr.Rows[0][0].ToString();
                                 }
-                                string savepath = string.Concat(DBUtility.Elnovex.ComName.Common.ImagePath, "\\ImageFiles\\", photoid);
+                                string savepath = string.Concat(global::DBUtility.Elnovex.ComName.Common.ImagePath, "\\ImageFiles\\", photoid);
                                 if (!Directory.Exists(savepath))
                                 {
                                     Directory.CreateDirectory(savepath);
                                 }
 
                                 string photoname1 = tab.Rows[i][2].ToString().Replace("?", "").Replace("”", "");
-                                string[] det1 = { DBUtility.Elnovex.ComName.Common.ImagePath, "\\ImageFiles\\", photoid, "\\", photoname, photoname1, ".jpg" };
+                                string[] det1 = { global::DBUtility.Elnovex.ComName.Common.ImagePath, "\\ImageFiles\\", photoid, "\\", photoname, photoname1, ".jpg" };
                                 string det = string.Concat(det1);
                                 string[] det3 = { "ImageFiles/", photoid, "/", photoname, photoname1, ".jpg" };
                                 ImgIn = string.Concat(det3);

@@ -134,7 +134,7 @@ namespace EVTAVIA
             try
             {
                 new BLL.Interface.GetGoodsNumber();
-                DBUtility.PhoneInterface.BasePhoneInterface objPhoneInterface = DBUtility.PhoneInterface.PhoneInterfaceManger.getPhoneInterfaceVersion(mGetGoods.EditionName);
+                global::DBUtility.PhoneInterface.BasePhoneInterface objPhoneInterface = global::DBUtility.PhoneInterface.PhoneInterfaceManger.getPhoneInterfaceVersion(mGetGoods.EditionName);
                 return SerObj.ModelToString(objPhoneInterface.GetStockGoodsNumber(mGetGoods.DbName, mGetGoods.KTypeID_, mGetGoods.PTypeID_));
 
             }

@@ -200,5 +200,10 @@ namespace DBUtility.PhoneInterface
         {
             throw new NotImplementedException("VisitPlan: its data access is written by issue 14.");
         }
-    }
+    
+        public DataTable GetBtypeSignData(string DbName, string BeginDate, string EndDate, string EtypeID_, string BTypeID_, string LoginID)
+        {
+            throw new NotImplementedException("GetBtypeSignData: its data access is written by issue 14.");
+        }
+}
 }

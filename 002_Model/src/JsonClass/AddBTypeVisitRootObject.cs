@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Model.JsonClass
 {
@@ -14,6 +15,6 @@ namespace Model.JsonClass
         public string EndDate { get; set; }
         public string UserID { get; set; }
         public string UserName { get; set; }
-        public string Visitplan { get; set; }
+        public List<AddBTypeVisitLisit> Visitplan { get; set; }
     }
 }

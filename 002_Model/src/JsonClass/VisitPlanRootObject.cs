@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Model.JsonClass
 {
@@ -15,6 +16,6 @@ namespace Model.JsonClass
         public string LoginID { get; set; }
         public string LoginName { get; set; }
         public string Name { get; set; }
-        public string VisitPlan { get; set; }
+        public List<VisitPlan> VisitPlan { get; set; }
     }
 }

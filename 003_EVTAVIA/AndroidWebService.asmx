@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="src/AndroidWebService.asmx.cs" Class="EVTAVIA.AndroidWebSevice" %>

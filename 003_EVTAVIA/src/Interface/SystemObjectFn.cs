@@ -1,0 +1,46 @@
+using System;
+using System.Configuration;
+using Newtonsoft.Json;
+
+namespace EVTAVIA.Interface
+{
+    /// <summary>
+    /// The JSON of the phone's WeChat/PBS-style requests and of the replies.
+    /// </summary>
+    public static class SystemObjectFn
+    {
+        public static object JSONStringToEntity(string json, Type type)
+        {
+            return JsonConvert.DeserializeObject(json, type);
+        }
+
+        /// <summary>A reply that only carries a message.</summary>
+        public static string ControllerWoolGoFn(string message)
+        {
+            return JsonConvert.SerializeObject(message);
+        }
+
+        public static string ControllerWoolFn(object value)
+        {
+            return JsonConvert.SerializeObject(value);
+        }
+    }
+
+    /// <summary>
+    /// The code-word check of these web methods.
+    /// </summary>
+    public static class Cjection
+    {
+        /// <summary>The code word when it is the one the web methods expect (<paramref name="code"/>), "" when it is not.</summary>
+        public static string CheckIdentityA65(string codeWord, int code)
+        {
+            return codeWord == code.ToString() ? codeWord : "";
+        }
+
+        /// <summary>The edition the oldest phones use, which send none (setting hebingVersionName_No7).</summary>
+        public static string hebingVersionName_No7
+        {
+            get { return ConfigurationManager.AppSettings["hebingVersionName_No7"] ?? ""; }
+        }
+    }
+}

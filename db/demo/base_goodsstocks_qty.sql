@@ -1,0 +1,4 @@
+-- Demo stock: cargo location 1 of warehouse 00001.
+INSERT INTO [GOODSSTOCKS_QTY] ([PTypeID], [KTypeID], [CargoID], [Qty], [LockNumber]) VALUES
+(N'00001', N'00001', 1, 120, 0),
+(N'00002', N'00001', 1, 80, 0);
