@@ -22,9 +22,9 @@ namespace BLL.Interface
             // columns.
             DataTable dtnew = dt.Clone();
             dtnew.Rows.Clear();
-            // Steps by 8 from begin up to end, exclusive: begin 0 and end 20 take rows 0, 8 and
-            // 16. The end value must not exceed dt.Rows.Count.
-            for (int i = begin; i < end; i=i+8)
+            // Copies the rows from begin up to end, exclusive. The end value must not exceed
+            // dt.Rows.Count.
+            for (int i = begin; i < end; i=i+1)
             {
                 dtnew.ImportRow(dt.Rows[i]);
             }

@@ -191,9 +191,8 @@ namespace BLL.Interface
                 dt.Columns.Add(ColumnNames.Get(1627), typeof(string));
             }
 
-            // Pages hold 5 rows. For example, CountNub "0" gives rows 0 to 4, and CountNub "2"
-            // gives StartIndex 6 and EndIndex 10. A non-numeric CountNub makes Convert.ToInt32
-            // throw.
+            // Pages hold 5 rows. CountNub "0" and "1" give rows 0 to 4, and CountNub "2" gives
+            // rows 5 to 9. A non-numeric CountNub makes Convert.ToInt32 throw.
             int length = dt.Rows.Count;
             int nub = Convert.ToInt32(CountNub);
             int StartIndex, EndIndex;
@@ -204,7 +203,7 @@ namespace BLL.Interface
             }
             else
             {
-                StartIndex = 5 * (nub - 1) + 1;
+                StartIndex = 5 * (nub - 1);
                 EndIndex = 5 * nub;
             }
             // A page that starts past the last row returns an empty list. A start exactly equal to
@@ -222,10 +221,7 @@ namespace BLL.Interface
             // value only when IsBusiness matches column name 4825. Once replaced, the value is not
             // reset for later rows, so it carries forward.
             string passq = ColumnNames.Get(2311);
-            // The loop runs from row 0 to the last row of the table. StartIndex and EndIndex only
-            // decide whether an empty list is returned early; they do not limit which rows are
-            // copied.
-            for (int i = 0; i < length; i = i + 1)
+            for (int i = StartIndex; i < EndIndex; i = i + 1)
             {
                 if (IsBusiness.Equals(ColumnNames.Get(4825)))
                 {
@@ -563,10 +559,8 @@ namespace BLL.Interface
             }
             else
             {
-                // Pages after the first start one row past the previous page's end. For example,
-                // page 1 ends at index 5 and page 2 begins at index 6, so row 5 is left out when
-                // paging beyond page 1 (nub 0 and nub 1 both give page 1).
-                StartIndex = 5 * (nub - 1) + 1;
+                // Pages hold 5 rows (nub 0 and nub 1 both give page 1).
+                StartIndex = 5 * (nub - 1);
                 EndIndex = 5 * nub;
             }
             // A start exactly equal to the row count falls through, and the loop then runs zero
@@ -632,8 +626,8 @@ namespace BLL.Interface
             }
             else
             {
-                // Unlike the supplier statistics above, pages here start right at 5 * (nub - 1),
-                // so consecutive pages meet with no gap.
+                // As in the supplier statistics above, pages start at 5 * (nub - 1), so
+                // consecutive pages meet with no gap.
                 StartIndex = 5 * (nub - 1);
                 EndIndex = 5 * nub;
             }

@@ -200,7 +200,7 @@ namespace BLL.Interface
                 catch
                 {
                 }
-                // CompanyName, BusinessName, od_name, fg_name, businessperson2, BillTypeName,
+                // CompanyName, BusinessName, od_name, fg_name, businessperson2, BillDate, BillTypeName,
                 // TranType, FullName and Total are not added above. The interface result must
                 // carry them, or the indexer throws and the whole call fails.
                 listbusinessbillreport.Add(new BusinessBillReport()
@@ -216,7 +216,7 @@ namespace BLL.Interface
                     PayMoneyAccount = dtBillname.Rows[i]["vipManager"].ToString().Trim(),
                     Explain = dtBillname.Rows[i]["businessperson2"].ToString().Trim(),
                     BillCode = dtBillname.Rows[i]["VipCardNO"].ToString().Trim(),
-                    BillDate = dtBillname.Rows[i]["BillTypeName"].ToString().Trim(),
+                    BillDate = dtBillname.Rows[i]["BillDate"].ToString().Trim(),
                     SumQty = dtBillname.Rows[i]["TranType"].ToString().Trim(),
                     SumTotal = dtBillname.Rows[i]["FullName"].ToString().Trim(),
                     ToDate = dtBillname.Rows[i]["Pcode"].ToString().Trim(),

@@ -95,19 +95,16 @@ namespace BLL.Interface
             int RealCountNub = NumericalValue(CountNub);
             int startCount;//开始数量
             int endCount;//结束数量
-            // A CountNub of 12 selects the first 12 rows, indexes 0 to 11.
-            if (RealCountNub == 12)
+            // Pages hold 12 rows: CountNub 1 selects rows 0 to 11, CountNub 2 rows 12 to 23.
+            if (RealCountNub <= 1)
             {
                 startCount = 0;
                 endCount = 12;
             }
             else
             {
-                // Any other CountNub maps to the window [10*(n-12), 10*n). For example, n = 24
-                // gives rows 120 to 239, and n = 13 gives rows 10 to 129, so windows for different
-                // values can overlap and differ in size.
-                startCount = 12 * (RealCountNub - 12) - (RealCountNub - 12) - (RealCountNub - 12);
-                endCount = 12 * RealCountNub - RealCountNub - RealCountNub;
+                startCount = 12 * (RealCountNub - 1);
+                endCount = 12 * RealCountNub;
             }
             #endregion
             // If the window starts past the last row, an empty list is returned. When startCount

@@ -15,8 +15,8 @@ namespace BLL.Interface
     {
 
         /// <summary>
-        /// CountNub is the page number. Zero and one both start near the top of the table, as shown
-        /// in the paging rule below.
+        /// CountNub is the page number. Zero and one both give the first page, as shown in the
+        /// paging rule below.
         /// </summary>
         public List<BusinessInReport> GetList(string EditionName, string SortID, string STypeID_, string IsBusiness, string BTypeID_, string ETypeID_, string ETypeID2_,
               string KTypeID_, string DTypeID_, string BillCode, string BillType, string Comment, string BeginDate, string EndDate, string JHBeginDate, string JHEndDate, string ZT, string DJTQ,
@@ -108,11 +108,9 @@ namespace BLL.Interface
                 }
                 else
                 {
-                    // Pages after page 0 are 14 rows wide and start one row further on. Page 1
-                    // covers rows 1 to 14, page 2 rows 15 to 28, and page n rows 14n-13 to 14n.
-                    // Page 0 instead covers rows 0 to 14.
-                    start = 15 * (istart - 1) + 1 - istart + 1;
-                    end = 15 * istart - istart + 1;
+                    // Pages hold 15 rows: page 1 covers rows 0 to 14, page 2 rows 15 to 29.
+                    start = 15 * (istart - 1);
+                    end = 15 * istart;
                 }
                 // When the page begins past the last row, an empty list comes back. When start
                 // equals the row count, the loop below simply runs zero times.
@@ -120,7 +118,7 @@ namespace BLL.Interface
                 {
                     return nu;
                 }
-                // This clamps the last page. With 20 rows, page 2 ends at row 19 instead of 28.
+                // This clamps the last page. With 20 rows, page 2 ends at row 19 instead of 29.
                 if (end > count_)
                 {
                     end = count_;

@@ -73,7 +73,7 @@ namespace DBUtility.PhoneInterface
         {
             return Db(DbName).Query("SELECT b.[BillNumberID] AS BillID, b.[BillDate], b.[BillType] AS BillTypeName, b.[BillTypeID],"
                 + " bt.[FullName] AS CompanyName, e.[FullName] AS BusinessName, d.[FullName] AS od_name, k.[FullName] AS fg_name,"
-                + " b.[KTypeID2_] AS fg_id, k2.[FullName] AS lastprice, b.[Comment] AS Explain, b.[Explain] AS businessperson2,"
+                + " b.[KTypeID2_] AS fg_id, k2.[FullName] AS lastprice, b.[Comment] AS [Explain], b.[Explain] AS businessperson2,"
                 + " b.[PayATypeID_], b.[PayATypeName] AS vipManager, b.[BillCode] AS VipCardNO, b.[VipCardID], b.[DlySumQty] AS TranType,"
                 + " b.[DlySumTotal] AS FullName, b.[DlySumTotal] AS Total, b.[ArriveDate] AS Pcode, b.[BillImage] AS Money,"
                 + " b.[BTypeID_], b.[ETypeID_], b.[KTypeID_], b.[DTypeID_], b.[PayATypeID_] AS ExpiryDate, b.[PayATypeName] AS adpenum,"
