@@ -2,12 +2,12 @@ using Newtonsoft.Json;
 
 namespace DBUtility
 {
+    /// <summary>obj.ToJson(): the JSON text of any object.</summary>
     public static class JsonExtensions
     {
-        /// <summary>The value as JSON.</summary>
-        public static string ToJson(this object value)
+        public static string ToJson(this object obj)
         {
-            return JsonConvert.SerializeObject(value);
+            return JsonConvert.SerializeObject(obj);
         }
     }
 }

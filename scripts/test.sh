@@ -6,7 +6,7 @@ ROOT=$(cd "$(dirname "$0")/.." && pwd)
 export DATA_DIR="$ROOT/.data/test"
 "$ROOT/scripts/stop.sh"
 rm -rf "$DATA_DIR"
-"$ROOT/scripts/start.sh" || exit 1
+"$ROOT/scripts/start.sh" || { "$ROOT/scripts/stop.sh"; exit 1; }
 RUNNER=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 MONO_IOMAP=all mono "$RUNNER" "$ROOT/tests/bin/Tests.dll" -noshadow -xml "$DATA_DIR/results.xml" "$@"
 "$ROOT/scripts/stop.sh"

@@ -18,10 +18,10 @@ namespace Tests
             }
         }
 
-        private const string Header = "\"BillType\":\"销售单\",\"BillTypeID\":\"1103\",\"UserTypeID\":\"00002\",\"BTypeID_\":\"00001\",\"LoginId\":\"00001\","
-            + "\"LoginName\":\"admin\",\"Logindate\":\"2024-06-01 08:00:00\",\"BillDate\":\"2024-06-01 08:00:00\",\"KTypeID_\":\"00001\",\"ETypeID_\":\"00002\",\"STypeID_\":\"00000\"";
+        private const string Header = "\"BillType\":\"销售单\",\"BillTypeID\":\"1103\",\"UserTypeID\":\"0000200001\",\"BTypeID_\":\"0000100001\",\"LoginId\":\"00001\","
+            + "\"LoginName\":\"admin\",\"Logindate\":\"2024-06-01 08:00:00\",\"BillDate\":\"2024-06-01 08:00:00\",\"KTypeID_\":\"00001\",\"ETypeID_\":\"0000200001\",\"STypeID_\":\"00001\"";
 
-        private const string Line = "{\"DetailRowID\":\"1\",\"PTypeID_\":\"00001\",\"PTypeName\":\"矿泉水550ml\",\"KTypeID_\":\"00001\",\"UnitID_\":\"1\","
+        private const string Line = "{\"DetailRowID\":\"1\",\"PTypeID_\":\"0000100001\",\"PTypeName\":\"矿泉水\",\"KTypeID_\":\"00001\",\"UnitID_\":\"1\","
             + "\"UintName\":\"瓶\",\"UintRate\":\"1\",\"PDAQty\":\"3\",\"PDAPrice\":\"2.5\"}";
 
         [Fact]
@@ -57,8 +57,8 @@ namespace Tests
         [Fact]
         public void CardBillDownloadGivesTheCustomersCard()
         {
-            Assert.Contains("\"Billnumberid\":\"CARD0001\",\"Ptypeid\":\"00001\"", Call("UpLoadBtyBcard", "{\"DbName\":\"ERP_DEMO\",\"BTypeID_\":\"00001\"}"));
-            Assert.Equal("[]", Call("UpLoadBtyBcard", "{\"DbName\":\"ERP_DEMO\",\"BTypeID_\":\"00002\"}"));
+            Assert.Contains("\"Billnumberid\":\"KP001\",\"Ptypeid\":\"0000100001\"", Call("UpLoadBtyBcard", "{\"DbName\":\"ERP_DEMO\",\"BTypeID_\":\"0000100001\"}"));
+            Assert.Equal("[]", Call("UpLoadBtyBcard", "{\"DbName\":\"ERP_DEMO\",\"BTypeID_\":\"00003\"}"));
             Assert.Equal("[{\"ReturnValues\":\"1\"}]", Call("UpLoadBtyBcard", "not json"));
         }
 
@@ -77,7 +77,7 @@ namespace Tests
         [Fact]
         public void ReviewLeavesAnAuditedBillAsItIs()
         {
-            Call("GetReview", "{\"DbName\":\"ERP_DEMO\",\"EditionName\":\"9\",\"ETypeID_\":\"00002\",\"NBillID\":\"PDA0001\",\"AudStat\":\"0\",\"AudExplain\":\"x\"}");
+            Call("GetReview", "{\"DbName\":\"ERP_DEMO\",\"EditionName\":\"9\",\"ETypeID_\":\"0000200001\",\"NBillID\":\"PDA0001\",\"AudStat\":\"0\",\"AudExplain\":\"x\"}");
             Assert.Contains("\"BillNumberID\":\"PDA0001\"",
                 Call("GetNoApproved", "{\"DbName\":\"ERP_DEMO\",\"EditionName\":\"9\",\"BillCode\":\"XS-20240506\",\"IfAudit\":\"1\"}"));
         }
@@ -85,9 +85,9 @@ namespace Tests
         [Fact]
         public void BusinessHistoryListsPostedBillsFromTheFirstPage()
         {
-            string posted = Call("GetBusinessInReport", "{\"EditionName\":\"x\",\"DbName\":\"ERP_DEMO\",\"IsBusiness\":\"1\",\"BTypeID_\":\"00001\",\"BillCode\":\"XS-2024\",\"CountNub\":\"1\"}");
+            string posted = Call("GetBusinessInReport", "{\"EditionName\":\"x\",\"DbName\":\"ERP_DEMO\",\"IsBusiness\":\"1\",\"BTypeID_\":\"0000100001\",\"BillCode\":\"XS-2024\",\"CountNub\":\"1\"}");
             Assert.Contains("\"BillNumberID\":\"PDA0001\"", posted);
-            Assert.Contains("\"BTypeName\":\"华东商贸公司\"", posted);
+            Assert.Contains("\"BTypeName\":\"北京超市\"", posted);
             Assert.DoesNotContain("PDA0003", posted);
             Assert.Contains("PDA0001", Call("GetDealersBusinessInReport", "{\"EditionName\":\"x\",\"DbName\":\"ERP_DEMO\",\"IsBusiness\":\"1\",\"CountNub\":\"1\"}"));
             string head = Call("GetBusinessBillReport", "{\"EditionName\":\"x\",\"DbName\":\"ERP_DEMO\",\"IsBusiness\":\"1\",\"BillNumberID\":\"PDA0001\"}");

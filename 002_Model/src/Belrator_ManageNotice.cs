@@ -1,29 +1,30 @@
 using System;
-
 namespace Model
 {
     /// <summary>
-    /// A notice sent to employees (table Belrator_ManageNotice).
+    /// Belrator_ManageNotice: one notice (table Belrator_ManageNotice).
     /// </summary>
     [Serializable]
     public class Belrator_ManageNotice
     {
-        public int Num { get; set; }
-        public string NoticeID_ { get; set; }
-        public string NoticeTitle { get; set; }
-        public string Content { get; set; }
-        public string NoticeTime { get; set; }
-        public string Priority { get; set; }
-        public string Time { get; set; }
-        public string EmployeeID { get; set; }
-        public string EmployeeName { get; set; }
-        public string ReciveID { get; set; }
-        public string ReciveName { get; set; }
-        public string Comment { get; set; }
-        public string obligate { get; set; }
-        public string obligate1 { get; set; }
-        public string obligate2 { get; set; }
-        public string obligate3 { get; set; }
-        public string obligate4 { get; set; }
+        public Belrator_ManageNotice()
+        { }
+        public int Num { set; get; }
+        public string NoticeID_ { set; get; }
+        public string NoticeTitle { set; get; }
+        public string Content { set; get; }
+        public string NoticeTime { set; get; }
+        public string Time { set; get; }
+        public string EmployeeID { set; get; }
+        public string EmployeeName { set; get; }
+        public string Priority { set; get; }
+        public string Comment { set; get; }
+        public string obligate { set; get; }
+        public string obligate1 { set; get; }
+        public string obligate2 { set; get; }
+        public string obligate3 { set; get; }
+        public string obligate4 { set; get; }
+        public string ReciveName { set; get; }
+        public string ReciveID { set; get; }
     }
 }

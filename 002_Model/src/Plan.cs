@@ -1,28 +1,29 @@
 using System;
-
 namespace Model
 {
     /// <summary>
-    /// A work-plan entry (table Belrator_Plan).
+    /// Plan: one visit plan (table Belrator_Plan).
     /// </summary>
     [Serializable]
     public class Plan
     {
-        public int Nub { get; set; }
-        public string EmployeeID { get; set; }
-        public string EmployeeName { get; set; }
-        public string DepartmentID { get; set; }
-        public string DepartmentName { get; set; }
-        public string Theme { get; set; }
-        public string Time { get; set; }
-        public string Content { get; set; }
-        public string CustomerID { get; set; }
-        public string CustomerName { get; set; }
-        public string obligate { get; set; }
-        public string obligate1 { get; set; }
-        public string obligate2 { get; set; }
-        public string obligate3 { get; set; }
-        public string obligate4 { get; set; }
-        public string obligate5 { get; set; }
+        public Plan()
+        { }
+        public int Nub { set; get; }
+        public string EmployeeID { set; get; }
+        public string EmployeeName { set; get; }
+        public string DepartmentID { set; get; }
+        public string DepartmentName { set; get; }
+        public string Theme { set; get; }
+        public string Time { set; get; }
+        public string Content { set; get; }
+        public string CustomerID { set; get; }
+        public string CustomerName { set; get; }
+        public string obligate { set; get; }
+        public string obligate1 { set; get; }
+        public string obligate2 { set; get; }
+        public string obligate3 { set; get; }
+        public string obligate4 { set; get; }
+        public string obligate5 { set; get; }
     }
 }

@@ -63,7 +63,7 @@ namespace EVTAVIA
                 {
                     return "NoCode";
                 }
-                Belrator_DealersRegister Reg = new Belrator_DealersRegister();
+                BLL.Interface.Belrator_DealersRegister Reg = new BLL.Interface.Belrator_DealersRegister();
                 tmp = Reg.Register(obj.DbName, PubConstant.UIVersonNumberKey, obj.IfUpdate, obj.PhoneNum, obj.PhoneType, obj.PhoneTel, obj.LoginID, obj.LoginName, obj.UsePeople);
             }
             catch

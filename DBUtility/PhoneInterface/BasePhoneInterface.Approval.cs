@@ -42,7 +42,7 @@ namespace DBUtility.PhoneInterface
                 + " b.[BTypeID_] AS 往来单位ID, b.[Comment] AS 摘要, b.[Comment] AS 备注, b.[Explain] AS 分店备注, b.[STypeID_] AS 分店号,"
                 + " b.[STypeID_] AS 分店编号, " + StateName + " AS 审核状态,"
                 + " (SELECT r.[AudExplain] FROM [Belrator_BillAudit] r WHERE r.[BillNumberID] = b.[BillNumberID] ORDER BY r.[Num] DESC LIMIT 1) AS 审批意见"
-                + BillJoins + " LEFT JOIN [employee] a ON a.[typeId] = b.[BillCheckID]"
+                + BillJoins + " LEFT JOIN [Belrator_Employee] a ON a.[TypeID_] = b.[BillCheckID]"
                 + BillFilter(parms, STypeID_, StartDate, EndDate, BillCode, typeid, Comment) + AuditStateFilter(AudState)
                 + " ORDER BY b.[BillDate] DESC, b.[Num] DESC";
             return Table(DbName, sql, parms.ToArray());
@@ -100,7 +100,7 @@ namespace DBUtility.PhoneInterface
         {
             return JsonConvert.SerializeObject(Table(DbName, "SELECT r.[AudExplain] AS Reason,"
                 + " CONCAT(COALESCE(a.[FullName], r.[ETypeID_]), CASE r.[AudStat] WHEN '1' THEN ' 通过' WHEN '0' THEN ' 驳回' ELSE ' 反审核' END) AS Auditing"
-                + " FROM [Belrator_BillAudit] r LEFT JOIN [employee] a ON a.[typeId] = r.[ETypeID_] WHERE r.[BillNumberID]=@id ORDER BY r.[Num]",
+                + " FROM [Belrator_BillAudit] r LEFT JOIN [Belrator_Employee] a ON a.[TypeID_] = r.[ETypeID_] WHERE r.[BillNumberID]=@id ORDER BY r.[Num]",
                 Parm("@id", BillNumberId)));
         }
 
@@ -108,7 +108,7 @@ namespace DBUtility.PhoneInterface
         public string GetSplit(string DbName, string STypeID_, string OperatorId, string BillNumberId, string billtypeid, string jj)
         {
             return JsonConvert.SerializeObject(Table(DbName, "SELECT r.[AuditDate] AS BillDate, COALESCE(a.[FullName], r.[ETypeID_]) AS FullName"
-                + " FROM [Belrator_BillAudit] r LEFT JOIN [employee] a ON a.[typeId] = r.[ETypeID_] WHERE r.[BillNumberID]=@id ORDER BY r.[Num]",
+                + " FROM [Belrator_BillAudit] r LEFT JOIN [Belrator_Employee] a ON a.[TypeID_] = r.[ETypeID_] WHERE r.[BillNumberID]=@id ORDER BY r.[Num]",
                 Parm("@id", BillNumberId)));
         }
 
@@ -117,7 +117,7 @@ namespace DBUtility.PhoneInterface
         {
             return JsonConvert.SerializeObject(Table(DbName, "SELECT r.[AuditDate] AS BillDate, r.[AudStat] AS Audit, r.[ETypeID_] AS ETypeid,"
                 + " a.[FullName] AS EFullName, r.[AudExplain] AS BackReason"
-                + " FROM [Belrator_BillAudit] r LEFT JOIN [employee] a ON a.[typeId] = r.[ETypeID_] WHERE r.[BillNumberID]=@id ORDER BY r.[Num]",
+                + " FROM [Belrator_BillAudit] r LEFT JOIN [Belrator_Employee] a ON a.[TypeID_] = r.[ETypeID_] WHERE r.[BillNumberID]=@id ORDER BY r.[Num]",
                 Parm("@id", Billid)));
         }
     }

@@ -17,11 +17,6 @@ namespace DBUtility.PhoneInterface
             return new MySqlParameter(name, value ?? DBNull.Value);
         }
 
-        private static int Count(string DbName, string sql, params MySqlParameter[] parms)
-        {
-            return Convert.ToInt32(Db(DbName).GetSingle(sql, parms));
-        }
-
         /// <summary>True when the logistics bill <paramref name="billnumberid"/> of that type has already been posted (it needs no second conversion).</summary>
         public bool IfEXistsBillcode(string DbName, string billnumberid, string billtypeid)
         {
@@ -62,10 +57,10 @@ namespace DBUtility.PhoneInterface
 
         /// <summary>The joins that give a bill of Belrator_Billindex (alias b) the names of its partner, employee, warehouse, department and branch.</summary>
         private const string BillJoins = " FROM [Belrator_Billindex] b"
-            + " LEFT JOIN [btype] bt ON bt.[typeId] = b.[BTypeID_]"
-            + " LEFT JOIN [employee] e ON e.[typeId] = b.[ETypeID_]"
-            + " LEFT JOIN [stock] k ON k.[typeId] = b.[KTypeID_]"
-            + " LEFT JOIN [department] d ON d.[typeId] = b.[DTypeID_]"
+            + " LEFT JOIN [Belrator_Customer] bt ON bt.[TypeID_] = b.[BTypeID_]"
+            + " LEFT JOIN [Belrator_Employee] e ON e.[TypeID_] = b.[ETypeID_]"
+            + " LEFT JOIN [ktype] k ON k.[typeId] = b.[KTypeID_]"
+            + " LEFT JOIN [Belrator_Employee] d ON d.[TypeID_] = b.[DTypeID_]"
             + " LEFT JOIN [SType] s ON s.[TypeId] = b.[STypeID_]";
 
         /// <summary>The audit state of a bill as text.</summary>

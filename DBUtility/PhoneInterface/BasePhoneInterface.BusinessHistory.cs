@@ -79,7 +79,7 @@ namespace DBUtility.PhoneInterface
                 + " b.[BTypeID_], b.[ETypeID_], b.[KTypeID_], b.[DTypeID_], b.[PayATypeID_] AS ExpiryDate, b.[PayATypeName] AS adpenum,"
                 + " b.[PayMoney] AS AccountManager, b.[PreferenceMoney] AS deposit, a.[FullName] AS sends, b.[BillCheckID] AS remark,"
                 + " b.[STypeID_] AS STypeID, s.[FullName] AS color, b.[IfEditBill] AS sizename"
-                + BillJoins + " LEFT JOIN [stock] k2 ON k2.[typeId] = b.[KTypeID2_] LEFT JOIN [employee] a ON a.[typeId] = b.[BillCheckID]"
+                + BillJoins + " LEFT JOIN [ktype] k2 ON k2.[typeId] = b.[KTypeID2_] LEFT JOIN [Belrator_Employee] a ON a.[TypeID_] = b.[BillCheckID]"
                 + " WHERE b.[BillNumberID]=@id" + (IsBusiness == "0" ? " AND COALESCE(b.[State],0) < 2" : " AND b.[State]=2"),
                 Parm("@id", BillNumberID));
         }
@@ -91,7 +91,7 @@ namespace DBUtility.PhoneInterface
             string sql = "SELECT l.*, p.[UserCode] AS PTypeCode, p.[Standard] AS PStandard, p.[Type] AS PType, k.[UserCode] AS KTypeCode,"
                 + " k.[FullName] AS KTypeName, k2.[FullName] AS KTypeName2 FROM [Belrator_Billindex_List] l"
                 + " JOIN [Belrator_Billindex] b ON b.[BillNumberID] = l.[BillNumberID] LEFT JOIN [ptype] p ON p.[typeId] = l.[PTypeID_]"
-                + " LEFT JOIN [stock] k ON k.[typeId] = l.[KTypeID_] LEFT JOIN [stock] k2 ON k2.[typeId] = l.[KTypeID2_]"
+                + " LEFT JOIN [ktype] k ON k.[typeId] = l.[KTypeID_] LEFT JOIN [ktype] k2 ON k2.[typeId] = l.[KTypeID2_]"
                 + " WHERE l.[BillNumberID]=@id" + (IsBusiness == "0" ? " AND COALESCE(b.[State],0) < 2" : " AND b.[State]=2");
             if (!string.IsNullOrEmpty(UsedType))
             {
@@ -104,7 +104,7 @@ namespace DBUtility.PhoneInterface
         /// <summary>The files attached to a bill (table visitfj), with the name of the employee who attached each.</summary>
         public DataTable GetBillLookFujin(string DbName, string BillNumberID)
         {
-            return Table(DbName, "SELECT v.*, e.[FullName] AS efullname FROM [visitfj] v LEFT JOIN [employee] e ON e.[typeId] = v.[etypeid]"
+            return Table(DbName, "SELECT v.*, e.[FullName] AS efullname FROM [visitfj] v LEFT JOIN [Belrator_Employee] e ON e.[TypeID_] = v.[etypeid]"
                 + " WHERE v.[billnumberid]=@id", Parm("@id", BillNumberID));
         }
 

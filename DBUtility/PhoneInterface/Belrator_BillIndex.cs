@@ -196,10 +196,10 @@ namespace DBUtility.PhoneInterface
             return Db(DbName).ExcueNoQuery("DELETE FROM [Belrator_BtypeCardBillindex] WHERE [Btypeid]=@b", P("@b", Btypeid)) > 0;
         }
 
-        /// <summary>The department of the employee <paramref name="typeid"/> ("" when he has none).</summary>
+        /// <summary>The department of the employee <paramref name="typeid"/>: the class above him in the employee tree ("" when he has none).</summary>
         public string GetDtypeId(string DbName, string typeid)
         {
-            object d = Db(DbName).GetSingle("SELECT [DtypeID] FROM [employee] WHERE [typeId]=@e", P("@e", typeid));
+            object d = Db(DbName).GetSingle("SELECT [ParID] FROM [Belrator_Employee] WHERE [TypeID_]=@e", P("@e", typeid));
             return d == null ? "" : d.ToString();
         }
     }

@@ -1,13 +1,13 @@
--- Products of the account set.
+-- Commodities of an account set (a tree: ParId is the parent's typeId).
 CREATE TABLE [ptype] (
     [typeId] VARCHAR(50) NULL,
     [ParId] VARCHAR(50) NULL,
-    [leveal] SMALLINT NOT NULL DEFAULT 0,
+    [leveal] SMALLINT NOT NULL,
     [sonnum] VARCHAR(50) NULL,
     [soncount] VARCHAR(50) NULL,
     [CanModify] CHAR(1) NULL,
     [UserCode] VARCHAR(200) NULL,
-    [FullName] VARCHAR(200) NOT NULL DEFAULT '',
+    [FullName] VARCHAR(200) NOT NULL,
     [Name] VARCHAR(200) NULL,
     [Standard] VARCHAR(200) NULL,
     [Type] VARCHAR(200) NULL,
@@ -25,7 +25,7 @@ CREATE TABLE [ptype] (
     [UsefulLifeDay] SMALLINT NULL,
     [Comment] VARCHAR(250) NULL,
     [recPrice] DECIMAL(24,10) NULL,
-    [deleted] TINYINT(1) NOT NULL DEFAULT 0,
+    [deleted] TINYINT(1) NOT NULL,
     [ColorGroupID] INT NULL,
     [SizeGroupID] INT NULL,
     [EntryCode] VARCHAR(200) NULL,
@@ -39,8 +39,8 @@ CREATE TABLE [ptype] (
     [IsDownLoad] TINYINT(1) NULL,
     [PosDataVersion] VARBINARY(8) NULL,
     [CreateDate] DATETIME NULL,
-    [IsService] INT NOT NULL DEFAULT 0,
-    [SortID] INT NOT NULL DEFAULT 0,
+    [IsService] INT NOT NULL,
+    [SortID] INT NOT NULL,
     [OmUse] TINYINT(1) NULL,
     [OmPrice] DECIMAL(24,10) NULL,
     [BuyDefaultRate] DECIMAL(24,10) NULL,
@@ -68,8 +68,8 @@ CREATE TABLE [ptype] (
     [IfUseGoodsNum] TINYINT(1) NULL,
     [Pid] INT NOT NULL AUTO_INCREMENT,
     [isyapi] TINYINT(1) NULL,
-    [iscombinationproduct] INT NOT NULL DEFAULT 0,
-    [IsScaleWeight] TINYINT(1) NOT NULL DEFAULT 0,
-    [ScaleWeightType] INT NOT NULL DEFAULT 0,
+    [iscombinationproduct] INT NOT NULL,
+    [IsScaleWeight] TINYINT(1) NOT NULL,
+    [ScaleWeightType] INT NOT NULL,
     PRIMARY KEY ([Pid])
 );

@@ -7,7 +7,6 @@ using System.Web.Mvc;
 
 
 using BLL;
-using Commond;
 using Model;
 using DBUtility;
 using System.IO;
@@ -17,7 +16,7 @@ using NPOI.HSSF.UserModel;
 
 namespace EVTAVIA.Controllers
 {
-    public class DataQueryController : EVTAVIA.Controllers.BaseController
+    public partial class DataQueryController : EVTAVIA.Controllers.BaseController
     {
         #region 客户提货箱数报表
 
@@ -66,9 +65,6 @@ namespace EVTAVIA.Controllers
             }        
         }
 
-        public string strDate;
-        public string endDate;   
-     
         /// <summary>
         /// 提货箱数统计
         /// </summary>
@@ -108,7 +104,7 @@ namespace EVTAVIA.Controllers
 
                 DataTable dTable = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetCusSignimageCountList(stardate, enddate, customerId, flag, chk1, chk2, this.DBName);
                 ViewData["result"] = dTable;//这里给总的，因为后面的分页数据条数会变化。                   
-                DataTable _dTable = dTable.Copy();//这里是copy一个表，拥有原始数据，前端forindex
+                DataTable _dTable = dTable.Clone();
                 AjaxTableResult<dynamic> retsult = new AjaxTableResult<dynamic>();
                 // page is used as the starting row index, not a page number: page 20 with pagesize
                 // 10 copies rows 20 to 29, stopping early at the table's row count.
@@ -134,9 +130,9 @@ namespace EVTAVIA.Controllers
 
 
         //导出excel        
-        public FileResult GetExcelCusSignimageCountList(string stardate, string enddate)
+        public FileResult GetExcelCusSignimageCountList(string stardate, string enddate, string customerId, string flag, string chk1, string chk2)
         {
-            DataTable dTable = (DataTable)ViewData["result"];
+            DataTable dTable = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetCusSignimageCountList(stardate, enddate, customerId, flag, chk1, chk2, this.DBName);
             HSSFWorkbook work = new HSSFWorkbook();
             ISheet sheet = work.CreateSheet("提货箱数统计表");
 

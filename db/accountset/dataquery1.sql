@@ -1,0 +1,22 @@
+-- DataQuery reports, part 1: training-point cover images, business opportunities, attendance settings.
+
+-- T-SQL's CHARINDEX(sub, str), which the report's where texts call.
+CREATE FUNCTION IF NOT EXISTS charindex(sub VARCHAR(4000), str LONGTEXT) RETURNS INT DETERMINISTIC RETURN LOCATE(sub, str);
+
+-- Cover images of the training points (no mapping class): the point's name, the author and the image.
+CREATE TABLE [CoverAreaImage] (
+    [Num] INT NOT NULL AUTO_INCREMENT,
+    [CoverAreaTagName] VARCHAR(200) NULL,
+    [AuthorId] VARCHAR(100) NULL,
+    [ImageName] VARCHAR(200) NULL,
+    PRIMARY KEY ([Num])
+);
+
+-- Industries (所属行业) of the business opportunities.
+CREATE TABLE [Belrator_IndustryType] (
+    [Nub] INT NOT NULL AUTO_INCREMENT,
+    [TypeName] VARCHAR(1000) NULL,
+    [deleted] VARCHAR(500) NULL,
+    [isstop] VARCHAR(500) NULL,
+    PRIMARY KEY ([Nub])
+);
