@@ -63,7 +63,7 @@ namespace EVTAVIA
                 {
                     return "NoCode";
                 }
-                Belrator_DealersRegister Reg = new Belrator_DealersRegister();
+                BLL.Interface.Belrator_DealersRegister Reg = new BLL.Interface.Belrator_DealersRegister();
                 tmp = Reg.Register(obj.DbName, PubConstant.UIVersonNumberKey, obj.IfUpdate, obj.PhoneNum, obj.PhoneType, obj.PhoneTel, obj.LoginID, obj.LoginName, obj.UsePeople);
             }
             catch
@@ -218,7 +218,7 @@ namespace EVTAVIA
         [System.Web.Script.Services.ScriptMethod(ResponseFormat = System.Web.Script.Services.ResponseFormat.Json)]
         public String GetPtypeImages(string BelratorValue)
         {
-            string tmp = "";
+            object tmp = "";
             try
             {
                 GetPtypeImagesRootObject obj = (GetPtypeImagesRootObject)JSONHelper.JSONStringToObject(BelratorValue, typeof(GetPtypeImagesRootObject));

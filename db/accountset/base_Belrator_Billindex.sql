@@ -50,6 +50,13 @@ CREATE TABLE [Belrator_Billindex] (
     [DetailCounts] DECIMAL(12,0) NULL,
     [PosID] VARCHAR(100) NULL,
     [BillImage] LONGBLOB NULL,
+    -- The bill upload stores these too.
+    [CargoID] VARCHAR(100) NULL,
+    [CargoID2] VARCHAR(100) NULL,
+    [CargoName] VARCHAR(100) NULL,
+    [CargoName2] VARCHAR(100) NULL,
+    [Explain] VARCHAR(300) NULL,
+    [PHID] VARCHAR(100) NULL,
     UNIQUE KEY ([Num]),
     PRIMARY KEY ([BillNumberID])
 );

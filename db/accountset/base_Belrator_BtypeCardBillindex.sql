@@ -8,6 +8,7 @@ CREATE TABLE [Belrator_BtypeCardBillindex] (
     [loginid] VARCHAR(600) NULL,
     [loginname] LONGTEXT NULL,
     [comment] LONGTEXT NULL,
+    [state] VARCHAR(10) NULL,
     PRIMARY KEY ([Num])
 );
 

@@ -6,6 +6,7 @@ CREATE TABLE [Belrator_BtypeCardBillindex_list] (
     [ptypename] VARCHAR(1000) NULL,
     [qty] VARCHAR(300) NULL,
     [unitid] VARCHAR(300) NULL,
+    [unitname] VARCHAR(300) NULL,
     [comment] VARCHAR(300) NULL,
     PRIMARY KEY ([Num])
 );
