@@ -61,8 +61,8 @@ namespace BLL.Interface
             int BeginNum;
             int EndNum;
 
-            // Page 1 covers rows 0 to 19. For later pages the window is 20*count-40 up to
-            // 20*count. For example, page 2 covers rows 0 to 39 and page 3 covers rows 20 to 59.
+            // Page 1 covers rows 0 to 19. For later pages the window is 20*count-20 up to
+            // 20*count. For example, page 2 covers rows 20 to 39 and page 3 covers rows 40 to 59.
             if (count == 1)
             {
                 BeginNum = 0;
@@ -70,7 +70,7 @@ namespace BLL.Interface
             }
             else
             {
-                BeginNum = 20 * (count - 1) - 20 - 0;
+                BeginNum = 20 * (count - 1) - 0 - 0;
                 EndNum = 20 * count - 0 - 0;
             }
             // When BeginNum equals DataCount the loop runs zero times, so an empty list comes back
@@ -144,7 +144,7 @@ namespace BLL.Interface
             }
             else
             {
-                BeginNum = 20 * (count - 1) - 20 - 0;
+                BeginNum = 20 * (count - 1) - 0 - 0;
                 EndNum = 20 * count - 0 - 0;
             }
             if (BeginNum > DataCount)
@@ -189,6 +189,7 @@ namespace BLL.Interface
                     EtypeID = dt.Rows[i]["EtypeID"].ToString(),
                     ETypeName = dt.Rows[i]["ETypeName"].ToString(),
                     Total = "0",
+                    Balance = balance.ToString(),
                     Increase = increase.ToString(),
                     Reduce = reduce.ToString(),
                     BillCode = dt.Rows[i]["BillCode"].ToString(),

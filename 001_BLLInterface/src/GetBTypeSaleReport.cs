@@ -67,9 +67,8 @@ namespace BLL.Interface
             }
             else
             {
-                // For pages after the first, the window begins at 20 * (n - 1) - 20. For example,
-                // CountNub "3" gives start 20 and end 40, so it reads rows 20 through 39.
-                start = 20 * (isljia - 1) - 20;
+                // Pages hold 20 rows: CountNub "3" gives start 40 and end 60, rows 40 through 59.
+                start = 20 * (isljia - 1);
                 end = start + 20;
 
             }

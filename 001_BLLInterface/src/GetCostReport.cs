@@ -35,7 +35,7 @@ namespace BLL.Interface
              {
                  // Page n starts at row 20*(n-1), so page 3 starts at row 40.
                  begin_ = 20 * (conut2 - 1) + 1 - 1;
-                 end_ = 20 * conut2 - 1;
+                 end_ = 20 * conut2;
              }
              // A page starting past the last row gives an empty list; one starting exactly at the
              // row count also comes back empty, as the loop never runs.

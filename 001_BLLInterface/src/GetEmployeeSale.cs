@@ -40,18 +40,18 @@ namespace BLL.Interface
             // CountNub is the page number. int.Parse throws if it is not numeric.
             int nowPage = int.Parse(CountNub);
             int nub, _topNub;
-            // Page 1 takes rows 0 to 2.
+            // Pages hold 5 rows: page 1 takes rows 0 to 4.
             if (nowPage == 1)
             {
                 nub = 0;
-                _topNub = 3;
+                _topNub = 5;
             }
             else
             {
-                // For later pages the window is rows 5n-8 up to 5n-2, exclusive. For example, page
-                // 2 covers rows 2 to 7 and page 3 covers rows 7 to 12.
-                nub = 5 * (nowPage - 1) - 2 - 1;
-                _topNub = 5 * nowPage - 2;
+                // For later pages the window is rows 5n-5 up to 5n, exclusive. For example, page
+                // 2 covers rows 5 to 9 and page 3 covers rows 10 to 14.
+                nub = 5 * (nowPage - 1);
+                _topNub = 5 * nowPage;
             }
             // When the start equals the row count the loop below adds nothing, so the list comes
             // back empty.

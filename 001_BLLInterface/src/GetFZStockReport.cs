@@ -43,9 +43,10 @@ namespace BLL.Interface
             else
             {
                 // For later pages, rows QSHH up to but not including MHH are read. Page 2 gives
-                // QSHH = 9 and MHH = 18, so rows 9 to 17. Page 1 uses the fixed range 0 to 8.
-                QSHH = 10 * (CountNub - 1) - 1 - 0;
-                MHH = 10 * CountNub - 1 - 1;
+                // QSHH = 9 and MHH = 18, so rows 9 to 17, page 3 rows 18 to 26. Page 1 uses the
+                // fixed range 0 to 8.
+                QSHH = 9 * (CountNub - 1);
+                MHH = 9 * CountNub;
             }
 
             //如果起始行大于最后一行
@@ -117,7 +118,7 @@ namespace BLL.Interface
                 fzstocl.KTypeNames = KTypeNames;
                 fzstocl.Unit = "";
                 fzstocl.Qty = Convert.ToDouble(ds.Rows[i][1].ToString() == "" ? 0 : Convert.ToDouble(ds.Rows[i][1]));
-                fzstocl.Total = Convert.ToDouble(ds.Rows[i][3].ToString() == "" ? 0 : Convert.ToDouble(ds.Rows[i][3]));
+                fzstocl.Total = Convert.ToDouble(ds.Rows[i][5].ToString() == "" ? 0 : Convert.ToDouble(ds.Rows[i][5]));
                 fzstocl.Detail = Details;
                 FZStockReport.Add(fzstocl); 
             }
@@ -128,7 +129,7 @@ namespace BLL.Interface
 
         /// <summary>
         /// Same flow as GetFZStockAreaReportList, but each ds row is a product colour and size
-        /// combination. Pages hold at most 6 rows instead of 10.
+        /// combination. Pages hold 5 rows instead of 9.
         /// </summary>
         public List<GetFZStockAreaDetailReport> GetFZStockAreaDetailReportList(string EditionName, string DbName, string LoginID, string STypeID_, string KTypeID_, string PTypeID_, string ColorID, string SizeID, int CountNub, int j)
         {
@@ -153,10 +154,10 @@ namespace BLL.Interface
             }
             else
             {
-                // Page 2 gives QSHH = 5 and MHH = 10, so rows 5 to 9. Page 1 uses the fixed range
-                // 0 to 4.
-                QSHH = 6 * (CountNub - 1) - 1 - 0;
-                MHH = 6 * CountNub - 1 - 1;
+                // Page 2 gives QSHH = 5 and MHH = 10, so rows 5 to 9, page 3 rows 10 to 14. Page 1
+                // uses the fixed range 0 to 4.
+                QSHH = 5 * (CountNub - 1);
+                MHH = 5 * CountNub;
             }
 
             //如果起始行大于最后一行
@@ -211,7 +212,7 @@ namespace BLL.Interface
                                 detail.KTypeID_ = dsM.Rows[m][0].ToString();
                                 detail.KTypeName = dsM.Rows[m][1].ToString();
                                 detail.Qty = dsM.Rows[m][3].ToString();
-                                detail.Total = dsM.Rows[m][4].ToString();
+                                detail.Total = dsM.Rows[m][7].ToString();
                                 List.Add(detail);
                             }
                         }
@@ -233,7 +234,7 @@ namespace BLL.Interface
                 detailreport.SizeID = ds.Rows[i][6].ToString();
                 detailreport.SizeName = ds.Rows[i][7].ToString();
                 detailreport.Qty = Convert.ToDouble(ds.Rows[i][1].ToString() == "" ? 0 : Convert.ToDouble(ds.Rows[i][1]));
-                detailreport.Total = Convert.ToDouble(ds.Rows[i][3].ToString() == "" ? 0 : Convert.ToDouble(ds.Rows[i][3]));
+                detailreport.Total = Convert.ToDouble(ds.Rows[i][8].ToString() == "" ? 0 : Convert.ToDouble(ds.Rows[i][8]));
                 detailreport.Detail = Details;
                 FZStockReport.Add(detailreport);
             }

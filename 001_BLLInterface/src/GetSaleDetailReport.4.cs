@@ -175,16 +175,16 @@ namespace BLL.Interface
 
             if (_countNub == 1)
             {
-                // Page 1 starts at row index 1 and stops before 10, so it reads rows 1 to 9.
-                minNumber = (1 - 1) * 30 + 1;
-                maxNumber = 10*_countNub;
+                // Pages hold 9 rows: page 1 reads rows 0 to 8.
+                minNumber = (1 - 1) * 30;
+                maxNumber = 9 * _countNub;
             }
             else
             {
-                // For later pages this works out to rows 9n-9 up to 9n-2. Page 2 reads rows 9 to
-                // 16 and page 3 reads rows 18 to 25.
+                // For later pages this works out to rows 9n-9 up to 9n-1. Page 2 reads rows 9 to
+                // 17 and page 3 reads rows 18 to 26.
                 minNumber = 10 * (_countNub - 1) + 1 -1* (_countNub-1) -1;
-                maxNumber = 10 * _countNub - 1* _countNub - 1;
+                maxNumber = 10 * _countNub - 1* _countNub;
             }
             // A page that starts past the last row returns an empty list instead of indexing out
             // of range.

@@ -83,19 +83,17 @@ namespace BLL.Interface
             int CountNub1 = Convert.ToInt32(CountNub);
             int beginproc = 0;
             int endproc = 0;
-            // Page 2 reads rows 0 to 18 in steps of 2, giving 10 items.
-            if (CountNub1 == 2)
+            // Pages hold 20 rows: page 1 reads rows 0 to 19.
+            if (CountNub1 == 1)
             {
                 beginproc = 0;
                 endproc = 20;
             }
             else
             {
-                // For any other page n, reading starts at row 19n - 19 and stops before row 18n.
-                // For n = 1 that is rows 0 to 16 (9 items). For n = 3 it is rows 38 to 52 (8
-                // items).
-                beginproc = 20 * (CountNub1 - 1) - 1 - (CountNub1 - 2);
-                endproc = 20 * CountNub1 - 2 * CountNub1;
+                // For any other page n, reading starts at row 20n - 20 and stops before row 20n.
+                beginproc = 20 * (CountNub1 - 1);
+                endproc = 20 * CountNub1;
             }
             // If the start equals RecordCount, this check passes but the loop runs zero times, so
             // the result is still an empty list.
@@ -112,9 +110,7 @@ namespace BLL.Interface
 
             #region
 
-            // The step of 2 takes every other row, starting at beginproc. The backend rows are
-            // assumed to come in pairs, with one item built per pair.
-            for (int i = beginproc; i < endproc; i = i + 2)
+            for (int i = beginproc; i < endproc; i = i + 1)
             {
                 yaohuoSaleDetailReport item = new yaohuoSaleDetailReport();
                 // Convert.ToString turns DBNull into an empty string, so null database values

@@ -142,15 +142,15 @@ namespace BLL.Interface
             int pageEndIndex;
             if (A2 == 1)
             {
-                pageStartIndex = 1;
+                pageStartIndex = 0;
                 pageEndIndex = 20;
             }
             else
             {
-                // Pages after the first start at 20 * (page - 1) + 1. For example, page 3 gives a
-                // start of 41 and an end of 61.
-                pageStartIndex = 20 * (A2 - 1) +1;
-                pageEndIndex = 20 * A2 + 1;
+                // Pages after the first start at 20 * (page - 1). For example, page 3 gives a
+                // start of 40 and an end of 60.
+                pageStartIndex = 20 * (A2 - 1);
+                pageEndIndex = 20 * A2;
             }
             int pageTotal = MatchTools.ConvertTo<int>(result.Rows.Count);
 

@@ -168,10 +168,9 @@ namespace BLL.Interface
             }
             else
             {
-                // Page n starts at row 11*(n-1) and ends at 11*n-2. For n=3 that is first 22 and
-                // last 31, so row 22 is the first one read.
+                // Page n holds rows 11*(n-1) up to 11*n, exclusive. For n=3 that is rows 22 to 32.
                 _firstIndex = 11 * (iCount - 1) + 1 - 1;
-                _lastIndex = 11 * iCount - 1 - 1;
+                _lastIndex = 11 * iCount;
             }
 
 
@@ -183,12 +182,11 @@ namespace BLL.Interface
                 return re;
 
             // The end is clamped to the row count so the loop never indexes past the last row. For
-            // example, with 25 rows, page 3 computes 31 and is cut to 25.
+            // example, with 25 rows, page 3 computes 33 and is cut to 25.
             if (_lastIndex > totalCount)
                 _lastIndex = totalCount;
 
-            // The loop advances by 11, the same stride as the page size.
-            for (int i = _firstIndex; i < _lastIndex; i += 11)
+            for (int i = _firstIndex; i < _lastIndex; i += 1)
             {
                 // Every field goes through Convert2String, so the report row carries only strings.
                 // Numeric values such as Qty, Price and Total are passed on as text.

@@ -25,8 +25,8 @@ namespace BLL.Interface
             int Dts = int.Parse(dt.Rows.Count.ToString());
             int CountNubs = CountNub;
             int Begins = 0, EndPosition = 0;
-            // A CountNub of 10 is taken as the first page, rows 0 to 9, rather than rows 90 to 99.
-            if (CountNubs == 10)
+            // The first page is rows 0 to 9.
+            if (CountNubs == 1)
             {
                 Begins = 0;
                 EndPosition = 10;
@@ -89,20 +89,18 @@ namespace BLL.Interface
             int Dts = int.Parse(dt.Rows.Count.ToString());
             int CountNubs = CountNub;
             int Begins = 0, EndPosition = 0;
-            // A CountNub of 10 still maps to rows 0 to 9, which is the same special case as in the
-            // by-product report.
-            if (CountNubs == 10)
+            // The first page is rows 0 to 9, as in the by-product report.
+            if (CountNubs == 1)
             {
                 Begins = 0;
                 EndPosition = 10;
             }
             else
             {
-                // With the extra +20-10 this reduces to 10*CountNub up to 10*(CountNub+1). For
-                // example, page 2 gives rows 20 to 29 and page 1 gives rows 10 to 19, so this
-                // window sits one page later than in the by-product report.
-                Begins = 10 * (CountNubs - 1) + 20 - 10;
-                EndPosition = 10 * CountNubs + 20 - 10;
+                // Page CountNub covers rows 10*(CountNub-1) up to 10*CountNub, as in the by-product
+                // report: page 2 gives rows 10 to 19.
+                Begins = 10 * (CountNubs - 1) + 10 - 10;
+                EndPosition = 10 * CountNubs + 10 - 10;
             }
             // A start past the last row returns an empty list, and a start equal to the row count
             // yields nothing.

@@ -70,18 +70,18 @@ namespace BLL.Interface
             int startcount, endcount;
             // Throws FormatException if CountNub is not a whole number.
             int valnub = int.Parse(CountNub);
-            // A value of 10 always maps to the first ten rows, indexes 0 to 9.
-            if (valnub == 10)
+            // The first page is the first ten rows, indexes 0 to 9.
+            if (valnub == 1)
             {
                 startcount = 0;
                 endcount = 10;
             }
             else
             {
-                // For any other value, start is 10 * value - 20. For example, 3 gives rows 10 to
-                // 19 and 2 gives rows 0 to 9.
-                startcount = 10 * (valnub - 1) - 10;
-                endcount = 10 * (valnub) - 10;
+                // For any other value, start is 10 * (value - 1). For example, 3 gives rows 20 to
+                // 29 and 2 gives rows 10 to 19.
+                startcount = 10 * (valnub - 1);
+                endcount = 10 * (valnub);
             }
             // A page starting past the last row returns null. A page starting exactly at the row
             // count returns an empty list instead.

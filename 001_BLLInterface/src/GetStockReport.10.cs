@@ -72,17 +72,16 @@ namespace BLL.Interface
             int CountNubint = Convert.ToInt32(CountNub);
             int BeginIndex = 0;
             int EndIndex = 0;
-            // Page window: 6 selects rows 0 to 12; any other n gives Begin = 12*(n-6)-6 and End =
-            // 9n-18, e.g. n = 7 gives rows 6 to 45.
-            if (CountNubint == 6)
+            // Pages hold 12 rows: page 1 selects rows 0 to 11, page n rows 12*(n-1) up to 12*n.
+            if (CountNubint == 1)
             {
                 BeginIndex = 0;
                 EndIndex = 12;
             }
             else
             {
-                BeginIndex = 12 * (CountNubint - 6) - 1 - 5;
-                EndIndex = 9 * CountNubint - 11 - 7;
+                BeginIndex = 12 * (CountNubint - 1);
+                EndIndex = 12 * CountNubint;
             }
             // A window starting beyond the last bill yields null rather than an empty list, so
             // callers must check for null.
@@ -98,8 +97,7 @@ namespace BLL.Interface
                     EndIndex = BillCount;
                 }
             }
-            // Only every fifth row in the window is taken, e.g. 0, 5, 10 for the first page.
-            for (int i = BeginIndex; i < EndIndex; i = i + 5)
+            for (int i = BeginIndex; i < EndIndex; i = i + 1)
             {
                 // chidlist is the same list instance as model, so adding to it fills the returned
                 // result.

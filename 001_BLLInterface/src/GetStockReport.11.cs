@@ -71,7 +71,7 @@ namespace BLL.Interface
             {
                 // Pages are numbered from 1, so page 3 starts at row index 20.
                 nb = 10 * (PageCount - 1);
-                ne = 10 * PageCount - 1;
+                ne = 10 * PageCount;
             }
             // A start exactly equal to the row count passes this check and yields an empty list,
             // not null.

@@ -66,16 +66,14 @@ namespace BLL.Interface
             int nEnd = 0;
             if (nCNub == 1)
             {
-                // Page 1 is fixed at rows 1 to 5 and does not use nC. Because the loop stops
-                // before nEnd, this reads rows 1 to 4, and row 0 is never read.
-                nBegin = 1;
+                // Page 1 reads rows 0 to 4.
+                nBegin = 0;
                 nEnd = 5;
             }
             else
             {
-                // For page n, the window runs from nC*(n-1)+1 to nC*n. The loop stops before nEnd,
-                // so the row at nEnd is not read.
-                nBegin = nC * (nCNub - 1) + 1;
+                // For page n, the window runs from nC*(n-1) up to, not including, nC*n.
+                nBegin = nC * (nCNub - 1);
                 nEnd = nC * nCNub;
             }
             // If the page starts past the last row, the caller gets null instead of an empty list.
@@ -107,7 +105,7 @@ namespace BLL.Interface
             string strBilltype;
             double addtotal;
             double rectotal;
-            for (int i = nBegin; i < nEnd; i = i + nC)
+            for (int i = nBegin; i < nEnd; i = i + 1)
             {
                 addtotal =
                                 Convert.ToDouble(

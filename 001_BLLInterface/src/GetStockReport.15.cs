@@ -8,7 +8,7 @@ namespace BLL.Interface
     /// </summary>
     public partial class GetStockReport : BaseInterfaceBLL
     {
-        /// <summary>Rows of a page of the branch receivables list (page 1 is rows 1 to 5).</summary>
+        /// <summary>Rows of a page of the branch receivables list.</summary>
         private const int nC = 5;
 
         /// <summary>An amount as text, rounded to two places.</summary>

@@ -116,8 +116,8 @@ namespace BLL.Interface
             }
             else
             {
-                startCount = StringPlus.ObjectToInt(System.Configuration.ConfigurationManager.AppSettings["ProductNub"]) * (CountNu - 1) + CountNu - 1;
-                endCount = StringPlus.ObjectToInt(System.Configuration.ConfigurationManager.AppSettings["ProductNub"]) * CountNu - CountNu;
+                startCount = StringPlus.ObjectToInt(System.Configuration.ConfigurationManager.AppSettings["ProductNub"]) * (CountNu - 1);
+                endCount = StringPlus.ObjectToInt(System.Configuration.ConfigurationManager.AppSettings["ProductNub"]) * CountNu;
             }
             // A start past the last row returns an empty list instead of indexing out of range.
             if (startCount > RecordCount)

@@ -53,8 +53,8 @@ namespace BLL.Interface
             }
             else
             {
-                intStart = 20 * (num - 1) - 1 - 2;
-                intEnd = 20 * num - 1 - 2;
+                intStart = 20 * (num - 1);
+                intEnd = 20 * num;
             }
             // A start past the row count returns an empty list. A start equal to the count also
             // yields nothing, because the loop then runs zero times.

@@ -87,8 +87,8 @@ namespace BLL.Interface
             // int.Parse throws on a non-numeric or empty CountNub, before any rows are read.
             int count = int.Parse(CountNub);
             int b, e;
-            // The first page spans rows 0 up to IntGeneral. Later pages start and end at positions
-            // derived from IntGeneral and IntZero.
+            // Pages hold IntGeneral rows: the first spans rows 0 up to IntGeneral, page n rows
+            // IntGeneral * (n - 1) up to IntGeneral * n.
             if (count == 1)
             {
                 b = StaticValue.IntZero;
@@ -96,8 +96,8 @@ namespace BLL.Interface
             }
             else
             {
-                b = StaticValue.IntGeneral * (count - StaticValue.IntGeneral) - StaticValue.IntGeneral + StaticValue.IntZero;
-                e = StaticValue.IntGeneral * count + StaticValue.IntZero - StaticValue.IntGeneral;
+                b = StaticValue.IntGeneral * (count - 1) + StaticValue.IntZero;
+                e = StaticValue.IntGeneral * count + StaticValue.IntZero;
             }
             int ForIndex;
             // A start past the row count gives an empty list. A start equal to the row count gives
@@ -117,9 +117,7 @@ namespace BLL.Interface
             }
 
 
-            // The loop steps by IntGeneral rather than 1, so only every IntGeneral-th row between
-            // the bounds is taken.
-            for (int i = b; i < ForIndex; i = i + StaticValue.IntGeneral) // 索引从0开始.
+            for (int i = b; i < ForIndex; i = i + 1) // 索引从0开始.
             {
 
 

@@ -52,14 +52,14 @@ namespace BLL.Interface
             int i, count;
             if (onum == 0)
             {
-                i = 1;
+                i = 0;
                 count = 10000;
             }
             else
             {
-                // CountNub picks a page of 10000 rows, so page 2 gives i = 10001 and count =
+                // CountNub picks a page of 10000 rows, so page 2 gives i = 10000 and count =
                 // 20000; the loop reads from i up to, but not including, count.
-                i = ((onum - 1) * 10000) + 1;
+                i = ((onum - 1) * 10000);
                 count = ((onum) * 10000);
             }
           
@@ -127,14 +127,14 @@ namespace BLL.Interface
             int i, count;
             if (onum == 0)
             {
-                i = 1;
+                i = 0;
                 count = 20;
             }
             else
             {
-                // The chart variant uses windows of 20 rows, so page 3 gives i = 41 and count =
+                // The chart variant uses windows of 20 rows, so page 3 gives i = 40 and count =
                 // 60.
-                i = ((onum - 1) * 20) + 1;
+                i = ((onum - 1) * 20);
                 count = ((onum) * 20);
             }
             if (i > TotalRow)//当起始行数大于总行数时，返回

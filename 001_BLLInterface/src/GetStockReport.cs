@@ -52,9 +52,9 @@ namespace BLL.Interface
 			}
 			else
 			{
-				// Page 1 gives Begin 20 and End 39; page 2 gives Begin 40 and End 59.
-				Begin = 20 * (CountN-1) + 1 + 19;
-				End = 20 * CountN + 19;
+				// Pages hold 20 rows: page 1 gives Begin 0 and End 20; page 2 gives Begin 20 and End 40.
+				Begin = 20 * (CountN-1);
+				End = 20 * CountN;
 			}
 			// When the requested page starts beyond the fetched rows, an empty list is returned.
 			if (Begin > ListCount)
@@ -65,7 +65,7 @@ namespace BLL.Interface
 			{
 				End = ListCount;
 			}
-			for (int i = 0; i < ListCount; i += 1)
+			for (int i = Begin; i < End; i += 1)
 			{
 				string billType = "";
 				// The type name lookup depends on the edition, since each edition may number

@@ -19,10 +19,10 @@ namespace BLL.TransferInterface
             Unit = "Unit";
     }
 
-    /// <summary>Paging values of the dealer stock report: the first row and the number of rows a step moves on.</summary>
+    /// <summary>Paging values of the dealer stock report: the first row and the number of rows of a page (as in the stock distribution report).</summary>
     public static class StaticValue
     {
         public const int IntZero = 0;
-        public const int IntGeneral = 1;
+        public const int IntGeneral = 20;
     }
 }
