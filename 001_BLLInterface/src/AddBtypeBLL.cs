@@ -26,14 +26,12 @@ namespace BLL.Interface
             // 0, 4 and 8. An empty table gives an empty list.
             for (int i = 0; i < dtbtype.Rows.Count; i = i + 4)
             {
-                // Reads fixed column positions 26, 39 and 52, so the returned table needs at least
-                // 53 columns or the indexer throws. A DBNull cell becomes an empty string through
-                // ToString.
+                // A DBNull cell becomes an empty string through ToString.
                 list.Add(new LookBtypee
                 {
-                    Image1 = dtbtype.Rows[i][26].ToString(),//图片1
-                    Image2 = dtbtype.Rows[i][39].ToString(),//图片2
-                    Image3 = dtbtype.Rows[i][52].ToString()//图片3
+                    Image1 = dtbtype.Rows[i]["Image1"].ToString(),//图片1
+                    Image2 = dtbtype.Rows[i]["Image2"].ToString(),//图片2
+                    Image3 = dtbtype.Rows[i]["Image3"].ToString()//图片3
                 });
             }
             // The table is only a source for copied strings, so it can be released before the list

@@ -186,7 +186,7 @@ namespace EVTAVIA
                     }
                     string curtime = DateTime.Now.ToString("yyyyMMddHHmmss").Replace("UNREADABLE_1", "").Replace("UNREADABLE_2", "").Replace("UNREADABLE_3", "");
 
-                    withheldAddressTwo = "~/img/" + ImageFileName(ibtypebll.Trim(jBtype.FullName)) + curtime + ".jpg";
+                    withheldAddressTwo = "~/img/" + ImageFileName(ibtypebll.Trim(jBtype.FullName)) + curtime + "_2.jpg";
                     image.Save(HttpContext.Current.Server.MapPath(withheldAddressTwo), System.Drawing.Imaging.ImageFormat.Jpeg);
                     image.Dispose();
                 }
@@ -201,7 +201,7 @@ namespace EVTAVIA
                         DirectoryInfo c = Directory.CreateDirectory(findPath);
                     }
                     string curtime = DateTime.Now.ToString("yyyyMMddHHmmss").Replace("UNREADABLE_1", "").Replace("UNREADABLE_2", "").Replace("UNREADABLE_3", "");
-                    withheldAddressThree = "~/img/" + ImageFileName(ibtypebll.Trim(jBtype.FullName)) + curtime + ".jpg";
+                    withheldAddressThree = "~/img/" + ImageFileName(ibtypebll.Trim(jBtype.FullName)) + curtime + "_3.jpg";
                     image.Save(HttpContext.Current.Server.MapPath(withheldAddressThree), System.Drawing.Imaging.ImageFormat.Jpeg);
                     image.Dispose();
                 }

@@ -50,12 +50,12 @@ namespace EVTAVIA
                 {
                     DirectoryInfo dd = Directory.CreateDirectory(virpath1);   //创建路径
                 }
-                string dirpath = "门头照片";
+                string dirpath = "DownLoadFile/门头照片/";
                 string divname = shopbll.Trim(Jsob.BTypeName);
                 DateTime a = DateTime.Now;
                 imgs1 = dirpath + divname + August.DB2.Basis.operation.GetTimeString(ref a, "") + ".jpg";
                 //导入到本地指定文件夹下
-                bit1.Save(HttpContext.Current.Server.MapPath(imgs1), System.Drawing.Imaging.ImageFormat.Gif);
+                bit1.Save(HttpContext.Current.Server.MapPath(imgs1), System.Drawing.Imaging.ImageFormat.Jpeg);
                 bit1.Dispose();
             }
             //进行第二个图片处理
@@ -69,12 +69,12 @@ namespace EVTAVIA
                 {
                     DirectoryInfo dd = Directory.CreateDirectory(virpath3);   //创建路径
                 }
-                string dirpath1 = "门头照片";
+                string dirpath1 = "DownLoadFile/门头照片/";
                 string divname2 = shopbll.Trim(Jsob.BTypeName);
                 DateTime a = DateTime.Now;
-                imgs2 = dirpath1 + divname2 + August.DB2.Basis.operation.GetTimeString(ref a, "") + ".jpg";
+                imgs2 = dirpath1 + divname2 + August.DB2.Basis.operation.GetTimeString(ref a, "") + "_2.jpg";
                 //导入到本地指定文件夹下
-                bit2.Save(HttpContext.Current.Server.MapPath(imgs2), System.Drawing.Imaging.ImageFormat.Gif);
+                bit2.Save(HttpContext.Current.Server.MapPath(imgs2), System.Drawing.Imaging.ImageFormat.Jpeg);
                 bit2.Dispose();
             }
             //进行第三个图片处理
@@ -88,12 +88,12 @@ namespace EVTAVIA
                 {
                     Directory.CreateDirectory(virpath3);   //创建路径
                 }
-                string dirpath1 = "门头照片";
+                string dirpath1 = "DownLoadFile/门头照片/";
                 string divname2 = shopbll.Trim(Jsob.BTypeName);
                 DateTime a = DateTime.Now;
-                imgs3 = dirpath1 + divname2 + August.DB2.Basis.operation.GetTimeString(ref a, "") + ".jpg";
+                imgs3 = dirpath1 + divname2 + August.DB2.Basis.operation.GetTimeString(ref a, "") + "_3.jpg";
                 //导入到本地指定文件夹下
-                bit2.Save(HttpContext.Current.Server.MapPath(imgs3), System.Drawing.Imaging.ImageFormat.Gif);
+                bit2.Save(HttpContext.Current.Server.MapPath(imgs3), System.Drawing.Imaging.ImageFormat.Jpeg);
                 bit2.Dispose();
             }
 

@@ -1,23 +1,28 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
+using System.IO;
 
 namespace DBUtility.PhoneInterface
 {
     /// <summary>
-    /// Build times of the base-data packages. The members are declared so that the business layer builds as a whole; issue 13 writes their SQL.
-    /// Until then each says so when called.
+    /// When the base-data packages of an account set were built (see <see cref="UpdateWltDatabase"/>): the phone compares it with
+    /// its own copy before it downloads a package again.
     /// </summary>
     public class GetDBtime
     {
+        /// <summary>The build time of the base-data package ("yyyy-MM-dd HH:mm:ss"), "" when none is built.</summary>
         public string GetTimes(string DbName)
         {
-            throw new NotImplementedException("GetDBtime.GetTimes: its data access is written by issue 13.");
+            return BuildTime(UpdateWltDatabase.PackagePath(DbName, UpdateWltDatabase.BaseFile));
         }
 
+        /// <summary>The build time of the dealers' package, "" when none is built.</summary>
         public string GetTimesDealers(string DbName)
         {
-            throw new NotImplementedException("GetDBtime.GetTimesDealers: its data access is written by issue 13.");
+            return BuildTime(UpdateWltDatabase.PackagePath(DbName, UpdateWltDatabase.DealersFile));
+        }
+
+        private static string BuildTime(string path)
+        {
+            return File.Exists(path) ? File.GetLastWriteTime(path).ToString("yyyy-MM-dd HH:mm:ss") : "";
         }
     }
 }
