@@ -1,8 +1,5 @@
 -- DataQuery reports, part 1: training-point cover images, business opportunities, attendance settings.
 
--- T-SQL's CHARINDEX(sub, str), which the report's where texts call.
-CREATE FUNCTION IF NOT EXISTS charindex(sub VARCHAR(4000), str LONGTEXT) RETURNS INT DETERMINISTIC RETURN LOCATE(sub, str);
-
 -- Cover images of the training points (no mapping class): the point's name, the author and the image.
 CREATE TABLE [CoverAreaImage] (
     [Num] INT NOT NULL AUTO_INCREMENT,
