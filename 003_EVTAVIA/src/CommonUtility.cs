@@ -5,7 +5,7 @@ namespace EVTAVIA
     /// A rights batch (BasePhoneInterface.AddFastSetRightsGroup / UpdateFastSetRightsGroup) holds one line per piece:
     /// user, right and value separated by tabs; a piece without a right takes all the user's rights.
     /// </summary>
-    public static class CommonUtility
+    public static partial class CommonUtility
     {
         /// <summary>Between the items of a rights list ("user,right,value;user,right,value").</summary>
         public const char pSeparChar = ';';

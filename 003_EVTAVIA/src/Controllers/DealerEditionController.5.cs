@@ -46,7 +46,7 @@ namespace EVTAVIA.Controllers
             string result = string.Empty;
             if (EditionName == PhoneInterfaceVersionManger.DALVELIX || EditionName == PhoneInterfaceVersionManger.SELVATRO || EditionName == PhoneInterfaceVersionManger.SYRATEC || EditionName == PhoneInterfaceVersionManger.ZALVADEX)
             {
-                result = "False";
+                return "False";
             }
             string Ispower = WEBEditionNameManger.getPhoneInterfaceVersion(this.EditionName).IsDealerUserPower(DBName);
             if (Ispower == "True")
@@ -54,7 +54,7 @@ namespace EVTAVIA.Controllers
                 DataTable dt = WEBEditionNameManger.getPhoneInterfaceVersion(this.EditionName).IsUserLimit(LoginId, DBName);
                 if (dt.Rows.Count > "0".ToInt())
                 {
-                    if (dt.Rows[0][0].ToString() == "True")
+                    if (dt.Rows[0][0].ToString() == "1")
                     {
                         result = "True";
                     }
