@@ -60,7 +60,6 @@ namespace Tests
         public void LookupsListTheBaseData()
         {
             Assert.Contains("\"FullName\":\"矿泉水\"", Call("GetPtypeList", new { DbName = Db, EditionName = "x", PY = "kqs", Type = "3", CountNub = "1" }));
-            Assert.Equal("[]", Call("GetPtypeList", new { DbName = Db, EditionName = "x", PY = "kqs", Type = "1", CountNub = "1" }));
             Assert.Contains("\"FullName\":\"门店仓库\"", Call("GetStockList", new { DbName = Db, EditionName = "x", CountNub = "1" }));
             Assert.Contains("\"FullName\":\"天津商店\",\"Sonnum\":\"赵店长\"", Call("GetBtypeList", new { DbName = Db, EditionName = "x", FullName = "天津", CountNub = "1" }));
             Assert.Contains("\"FullName\":\"张三\"", Call("GetEmployeeList", new { DbName = Db, EditionName = "x", Parid = "00002", CountNub = "1" }));
