@@ -278,7 +278,7 @@ namespace BLL.Interface
                         Address = dt.Rows[i]["Address"].ToString().Trim(),
                         QiandaoAddress = dt.Rows[i]["QiandaoAddress"].ToString().Trim(),
                         QiandaoDate = dt.Rows[i]["QiandaoDate"].ToString().Trim(),
-                        StatusCode = "yxyf",
+                        StatusCode = "lastguihua",
                         LodeId = dt.Rows[i]["LodeId"].ToString().Trim(),
                         LodeName = dt.Rows[i]["LodeName"].ToString().Trim(),
                         LodelLoginId = dt.Rows[i]["LodelLoginId"].ToString().Trim(),

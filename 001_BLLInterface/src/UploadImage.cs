@@ -26,8 +26,8 @@ namespace BLL.Interface
             int maxnub = Convert.ToInt32(dt.Rows.Count);
             int countnub = Convert.ToInt32(CountNub);
             int b, e;
-            // Page 1 covers rows 0 to 19. For example, a 7-row result returns rows 0 to 6 after
-            // the clamp below.
+            // Page n covers rows 20(n-1) to 20n-1. For example, a 7-row result returns rows 0 to 6
+            // after the clamp below.
             if (countnub == 1)
             {
                 b = 0;
@@ -35,8 +35,8 @@ namespace BLL.Interface
             }
             else
             {
-                b = 20 * (countnub - 1) - 1 - 1;
-                e = 20 * countnub - 4 - 4;
+                b = 20 * (countnub - 1);
+                e = 20 * countnub;
             }
             // A start index past the row count means the page is beyond the data, so an empty list
             // is returned rather than an error. When the start equals the count, the loop below

@@ -210,19 +210,13 @@ namespace EVTAVIA
             {
                 var baseurl = string.Concat(new[]
                 {
-                    "http://api.map.baidu.com/geocoder?output=xml&location=", lat, ",", lng, "&key=xVH7nFByb8qS6yaouQ7h7setCYdMwGSI"
+                    System.Configuration.ConfigurationManager.AppSettings["Geocoder"], "?output=xml&location=", lat, ",", lng, "&key=xVH7nFByb8qS6yaouQ7h7setCYdMwGSI"
                 });
                 var serverUrl = System.Net.WebRequest.Create(baseurl);
                 serverUrl.ContentType = "text/xml; Charset=UTF-8";
-                System.Xml.XmlDocument xmldoc = new System.Xml.XmlDocument();
-                string xml = xmldoc.InnerXml.ToString();
-                byte[] bytes = Encoding.UTF8.GetBytes(xml);
-                Stream outstream = serverUrl.GetRequestStream();
-                outstream.Write(bytes, 0, bytes.Length);
-                outstream.Close();
                 WebResponse res = serverUrl.GetResponse();
-                outstream = res.GetResponseStream();
-                StreamReader sr = new StreamReader(outstream, System.Text.Encoding.GetEncoding("SHIFT_JIS"));
+                Stream outstream = res.GetResponseStream();
+                StreamReader sr = new StreamReader(outstream, Encoding.UTF8);
                 string txtback = sr.ReadToEnd();
 
                 System.Xml.XmlDocument doc = new System.Xml.XmlDocument();

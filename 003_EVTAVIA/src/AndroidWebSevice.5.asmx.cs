@@ -112,7 +112,7 @@ namespace EVTAVIA
                                 System.IO.MemoryStream stream = new System.IO.MemoryStream(bytes);
                                 Bitmap image = (Bitmap)System.Drawing.Image.FromStream(stream);
                                 string photoid = "";//相片位置
-                                DataTable dr = BLLImage.GetImageTypeById(jsonService.EditionName, jsonService.DbName, tab.Rows[i][0].ToString());
+                                DataTable dr = BLLImage.GetImageTypeById(jsonService.EditionName, jsonService.DbName, tab.Rows[i][3].ToString());
                                 if (dr.Rows.Count == 1)
                                 {
                                     photoid = dr.Rows[0][0].ToString();
@@ -135,7 +135,7 @@ namespace EVTAVIA
                                     return JsonConvert.SerializeObject(ReturnValue);
                                 }
 
-                                image.Save(det, ImageFormat.Jpeg);
+                                image.Save(Path.GetFullPath(det), ImageFormat.Jpeg);
                             }
                             catch (System.Exception)
                             {
@@ -147,7 +147,7 @@ namespace EVTAVIA
                         ModelImageList.BillID = BillID;
                         ModelImageList.ImgIn = ImgIn;
                         ModelImageList.Detailrowid = tab.Rows[i][1].ToString();
-                        ModelImageList.ImageTypeid = tab.Rows[i][0].ToString();
+                        ModelImageList.ImageTypeid = tab.Rows[i][3].ToString();
                         ModelImageList.Times = tab.Rows[i][2].ToString();
                         ModelImageList.Comment = jsonService.Upbillindex.Obligate1;
                         cou2 = BLLImage.UploadImagelistAdd(jsonService.EditionName, jsonService.DbName, ModelImageList);

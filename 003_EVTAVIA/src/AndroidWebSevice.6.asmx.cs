@@ -289,9 +289,9 @@ namespace EVTAVIA
 
             string[] strArray = new string[]{
                
-                " 'Time'>= '"
+                " Time>= '"
             ,(GetBaiduSignRootObject.BeginDate ?? string.Empty).Replace("'", "''")
-            ,"' and 'Time'<=  '"
+            ,"' and Time<=  '"
             ,(GetBaiduSignRootObject.EndDate ?? string.Empty).Replace("'", "''")
             ,"'"
             };
@@ -299,7 +299,7 @@ namespace EVTAVIA
             int loginId = Convert.ToInt32(GetBaiduSignRootObject.LoginID);
             if (loginId != 0)
             {
-                strWhere = string.Concat(new object[] { strWhere, " and 'EmployeeID'=", loginId });
+                strWhere = string.Concat(new object[] { strWhere, " and EmployeeID=", loginId });
             }
             return JsonConvert.SerializeObject(bllBelrator_Signing.BelratorSigningGetList(GetBaiduSignRootObject.EditionName, GetBaiduSignRootObject.DbName, strWhere));
      
@@ -328,9 +328,9 @@ namespace EVTAVIA
 
             string[] strArray = new string[]{
                
-                " 'Time'>= '"
+                " Time>= '"
             ,(GetBaiduSignBySignTypeRootObject.BeginDate ?? string.Empty).Replace("'", "''")
-            ,"' and 'Time'<=  '"
+            ,"' and Time<=  '"
             ,(GetBaiduSignBySignTypeRootObject.EndDate ?? string.Empty).Replace("'", "''")
             ,"'"
             };
@@ -338,7 +338,7 @@ namespace EVTAVIA
             int loginId = Convert.ToInt32(GetBaiduSignBySignTypeRootObject.LoginID);
             if (loginId != 0)
             {
-                strWhere = string.Concat(new object[] { strWhere, " and 'EmployeeID'=", loginId });
+                strWhere = string.Concat(new object[] { strWhere, " and EmployeeID=", loginId });
             }
             return JsonConvert.SerializeObject(bllBelrator_Signing.GetListBySignType(GetBaiduSignBySignTypeRootObject.EditionName, GetBaiduSignBySignTypeRootObject.DbName, strWhere, GetBaiduSignBySignTypeRootObject.SignType));
 

@@ -224,9 +224,9 @@ namespace EVTAVIA
                 return JsonConvert.SerializeObject("服务器开小差啦");
             }
             string[] strs = new string[5];
-            strs[0] = " isnull(Isremove,0)='";
+            strs[0] = " Time>='";
             strs[1] = JSofModel.BeginDate == null ? null : JSofModel.BeginDate.Replace("'", "''");
-            strs[2] = "' and Time>='";
+            strs[2] = "' and Time<='";
             strs[3] = JSofModel.EndDate == null ? null : JSofModel.EndDate.Replace("'", "''");
              strs[4] = "' ";
             where = (string.Concat(strs));

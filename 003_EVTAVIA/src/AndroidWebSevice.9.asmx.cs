@@ -27,19 +27,19 @@ namespace EVTAVIA
                 return JsonConvert.SerializeObject("Err:参数出错");
             }
             string[] ss = new string[5];
-            ss[0] = "CodeWord='";
+            ss[0] = "Time>='";
             ss[1] = EscapeSql(JSM.BeginDate);
-            ss[2] = "' and CodeState = '";
+            ss[2] = "' and Time<='";
             ss[3] = EscapeSql(JSM.EndDate);
             ss[4] = "'";
             where = string.Concat(ss);
             if (Convert.ToInt32(JSM.LoginID) != 0)
             {
-                where = where + " and LoginPositionID =" + Convert.ToInt32(JSM.LoginID) + " ";
+                where = where + " and EmployeeID =" + Convert.ToInt32(JSM.LoginID) + " ";
             }
             if (Convert.ToInt32(JSM.CustomerID) != 0)
             {
-                where = where + " and OrgID =" + Convert.ToInt32(JSM.CustomerID) + " ";
+                where = where + " and CustomerID =" + Convert.ToInt32(JSM.CustomerID) + " ";
             }
             return JsonConvert.SerializeObject(BI.GetModelList(JSM.DbName, where));
         }

@@ -1,9 +1,12 @@
 namespace Model.JsonClass
 {
     /// <summary>
-    /// One customer visit of a visit route (its members are those the visit data access reads; issue 14).
+    /// One customer of a plan of customers to visit the phone adds (AddBTypeVisit): the customer, its name and a note.
     /// </summary>
     public class AddBTypeVisitLisit
     {
+        public string BTypeID_ { get; set; }
+        public string BTypeName { get; set; }
+        public string Comment { get; set; }
     }
 }

@@ -1,9 +1,12 @@
 namespace Model.JsonClass
 {
     /// <summary>
-    /// One customer of a visit plan (its members are those the visit-plan data access reads; issue 14).
+    /// One customer of a visit plan the phone sends (VisitPlan): the customer, its name and a note.
     /// </summary>
     public class VisitPlan
     {
+        public string BTypeID_ { get; set; }
+        public string BTypeName { get; set; }
+        public string Comment { get; set; }
     }
 }
