@@ -47,11 +47,11 @@ namespace Tests
         {
             string stock = Call("GetStockReport", "{\"CodeWord\":\"wucha#32re432wucha21#4fdsf1\",\"DbName\":\"ERP_DEMO\",\"EditionName\":\"x\",\"PTypeID_\":\"00\","
                 + "\"KTypeID_\":\"\",\"STypeID_\":\"\",\"SortID\":\"\",\"LoginID\":\"00001\",\"CountNub\":\"1\",\"NotZreo\":0}", "AndroidWebService.asmx");
-            Assert.Contains("\"PTypeName\":\"饮料\",\"BarCode\":null,\"Unit\":\"\",\"Qty\":\"255.00\"", stock);
-            Assert.Contains("\"Total\":\"142.50\"", stock);
+            Assert.Contains("\"PTypeName\":\"饮料\",\"BarCode\":null,\"Unit\":\"\",\"Qty\":\"285.00\"", stock);
+            Assert.Contains("\"Total\":\"262.50\"", stock);
             string clothing = Call("GetFZStockAreaReport", "{\"CodeWord\":\"1676\",\"DbName\":\"ERP_DEMO\",\"EditionName\":\"x\",\"LoginID\":\"00001\","
                 + "\"STypeID_\":\"\",\"KTypeID_\":\"\",\"PTypeID_\":\"\",\"CountNub\":1}");
-            Assert.Contains("\"KTypeIDs\":\"00001,00002\",\"KTypeNames\":\"总仓库,门店仓库\",\"Unit\":\"\",\"Qty\":23.0,\"Total\":80.5", clothing);
+            Assert.Contains("\"KTypeIDs\":\"00001,00002\",\"KTypeNames\":\"总仓库,门店仓库\",\"Unit\":\"\",\"Qty\":23.0,\"Total\":86.25", clothing);
         }
 
         [Fact]
@@ -61,7 +61,7 @@ namespace Tests
             string balances = Call("GetBTypeAPTotalReport", "{" + code + ",\"DbName\":\"ERP_DEMO\",\"EditionName\":\"x\",\"BTypeID_\":\"00\"}", "AndroidWebService.asmx");
             Assert.Contains("\"BTypeName\":\"华北区\"", balances);
             Assert.Contains("\"BTypeName\":\"华东客户\",\"ARTotal\":\"20.00\",\"APTotal\":\"0.00\"", balances);
-            Assert.Contains("\"BTypeName\":\"北京便利店\",\"ARTotal\":\"0.00\",\"APTotal\":\"85.00\"", balances);
+            Assert.Contains("\"BTypeName\":\"北京便利店\",\"ARTotal\":\"0.00\",\"APTotal\":\"205.00\"", balances);
             string account = Call("GetReceivableListReport", "{" + code + "," + June + ",\"BTypeID_\":\"0000100001\"}", "AndroidWebService.asmx");
             Assert.Contains("\"BillCode\":\"XS-RPT-001\"", account);
             Assert.Contains("\"Rectotal\":\"15.00\",\"Nystotal\":\"5.00\"", account);

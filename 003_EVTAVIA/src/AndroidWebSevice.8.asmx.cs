@@ -50,12 +50,12 @@ namespace EVTAVIA
                 {
                     DirectoryInfo dd = Directory.CreateDirectory(virpath1);   //创建路径
                 }
-                string dirpath = "门头照片";
+                string dirpath = "DownLoadFile/门头照片/";
                 string divname = shopbll.Trim(Jsob.BTypeName);
                 DateTime a = DateTime.Now;
                 imgs1 = dirpath + divname + August.DB2.Basis.operation.GetTimeString(ref a, "") + ".jpg";
                 //导入到本地指定文件夹下
-                bit1.Save(HttpContext.Current.Server.MapPath(imgs1), System.Drawing.Imaging.ImageFormat.Gif);
+                bit1.Save(HttpContext.Current.Server.MapPath(imgs1), System.Drawing.Imaging.ImageFormat.Jpeg);
                 bit1.Dispose();
             }
             //进行第二个图片处理
@@ -69,12 +69,12 @@ namespace EVTAVIA
                 {
                     DirectoryInfo dd = Directory.CreateDirectory(virpath3);   //创建路径
                 }
-                string dirpath1 = "门头照片";
+                string dirpath1 = "DownLoadFile/门头照片/";
                 string divname2 = shopbll.Trim(Jsob.BTypeName);
                 DateTime a = DateTime.Now;
-                imgs2 = dirpath1 + divname2 + August.DB2.Basis.operation.GetTimeString(ref a, "") + ".jpg";
+                imgs2 = dirpath1 + divname2 + August.DB2.Basis.operation.GetTimeString(ref a, "") + "_2.jpg";
                 //导入到本地指定文件夹下
-                bit2.Save(HttpContext.Current.Server.MapPath(imgs2), System.Drawing.Imaging.ImageFormat.Gif);
+                bit2.Save(HttpContext.Current.Server.MapPath(imgs2), System.Drawing.Imaging.ImageFormat.Jpeg);
                 bit2.Dispose();
             }
             //进行第三个图片处理
@@ -88,12 +88,12 @@ namespace EVTAVIA
                 {
                     Directory.CreateDirectory(virpath3);   //创建路径
                 }
-                string dirpath1 = "门头照片";
+                string dirpath1 = "DownLoadFile/门头照片/";
                 string divname2 = shopbll.Trim(Jsob.BTypeName);
                 DateTime a = DateTime.Now;
-                imgs3 = dirpath1 + divname2 + August.DB2.Basis.operation.GetTimeString(ref a, "") + ".jpg";
+                imgs3 = dirpath1 + divname2 + August.DB2.Basis.operation.GetTimeString(ref a, "") + "_3.jpg";
                 //导入到本地指定文件夹下
-                bit2.Save(HttpContext.Current.Server.MapPath(imgs3), System.Drawing.Imaging.ImageFormat.Gif);
+                bit2.Save(HttpContext.Current.Server.MapPath(imgs3), System.Drawing.Imaging.ImageFormat.Jpeg);
                 bit2.Dispose();
             }
 
@@ -224,9 +224,9 @@ namespace EVTAVIA
                 return JsonConvert.SerializeObject("服务器开小差啦");
             }
             string[] strs = new string[5];
-            strs[0] = " isnull(Isremove,0)='";
+            strs[0] = " Time>='";
             strs[1] = JSofModel.BeginDate == null ? null : JSofModel.BeginDate.Replace("'", "''");
-            strs[2] = "' and Time>='";
+            strs[2] = "' and Time<='";
             strs[3] = JSofModel.EndDate == null ? null : JSofModel.EndDate.Replace("'", "''");
              strs[4] = "' ";
             where = (string.Concat(strs));

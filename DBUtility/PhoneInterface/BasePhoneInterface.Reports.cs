@@ -17,7 +17,7 @@ namespace DBUtility.PhoneInterface
         // The kinds of bills the reports read, by BillTypeID.
         private const string SaleKinds = "'1101','1103'";          // 零售单, 销售单
         private const string SaleBackKinds = "'1102','1104'";      // 零售退货单, 销售退货单
-        private const string BuyKinds = "'10201'";                  // 采购进货单
+        private const string BuyKinds = "'10201','34'";             // 采购进货单, 进货单
         private const string BuyBackKinds = "'10204'";              // 采购退货单
         private const string ReceiptKind = "'3809'";                // 收款单
         private const string AdvanceReceiptKind = "'3812'";         // 预收款单
