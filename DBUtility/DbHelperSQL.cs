@@ -58,10 +58,11 @@ namespace DBUtility
 
         /// <summary>
         /// The T-SQL date functions that MariaDB lacks, in its words: GETDATE() is NOW(), DATEADD(unit, n, date) is
-        /// TIMESTAMPADD(unit, n, date).
+        /// TIMESTAMPADD(unit, n, date). The owner prefix of a table ("dbo." or "[dbo].") names the account set's own table.
         /// </summary>
         private static string ToMariaDb(string SQLString)
         {
+            SQLString = Regex.Replace(SQLString, @"(\[dbo\]|\bdbo)\s*\.\s*(?=[\[\w])", "", RegexOptions.IgnoreCase);
             SQLString = Regex.Replace(SQLString, @"\bGETDATE\s*\(\s*\)", "NOW()", RegexOptions.IgnoreCase);
             return Regex.Replace(SQLString, @"\bDATEADD\s*\(", "TIMESTAMPADD(", RegexOptions.IgnoreCase);
         }

@@ -26,20 +26,17 @@ namespace BLL.Interface
             int PageSize = int.Parse(CountNub);
             int start = 0;
             int end = 0;
-            // Page 1 returns only row 0. The general formula would give start -2 for it, so it
-            // needs its own branch. The branch also lines up with page 2, which starts at row 1.
+            // CountNub is used as a page number, not a row count. Each page holds three rows: page 1
+            // gives rows 0 to 2, page 2 rows 3 to 5.
             if (PageSize == 1)
             {
                 start = 0;
-                end = 1;
+                end = 3;
             }
             else
             {
-                // CountNub is used as a page number, not a row count. After the first page, each
-                // page holds three rows. For example, page 2 gives rows 1 to 3 and page 3 gives
-                // rows 4 to 6, so pages never overlap or leave gaps with page 1.
-                start = 3 * (PageSize - 1) - 1 - 1;
-                end = 3 * PageSize - 1 - 1;
+                start = 3 * (PageSize - 1);
+                end = 3 * PageSize;
             }
             // A page that starts past the last row returns an empty list rather than throwing.
             // When start equals recordCount, the loop below runs zero times, which also gives an
@@ -48,8 +45,8 @@ namespace BLL.Interface
             {
                 return listAll;
             }
-            // The last page is cut short to the rows that exist. With 5 rows, page 2 stops at
-            // index 4 and page 3 starts at 4, giving one row.
+            // The last page is cut short to the rows that exist. With 5 rows, page 2 gives rows 3
+            // and 4.
             if (end > recordCount)
             {
                 end = recordCount;

@@ -208,10 +208,10 @@ namespace BLL.Interface
                 end = (Num);
             }
             string cardStateName = "";
-            // The state name is kept outside the loop and is only assigned for the codes "0" to
-            // "3".
+            // The state name is set for each row; it stays empty for codes other than "0" to "3".
             for(int i=start;i<end;i+=1)
             {
+                cardStateName = "";
                 if (dt.Rows[i]["CardState"].ToString() == "1")
                     cardStateName = "正常";
                 else if (dt.Rows[i]["CardState"].ToString() == "0")
@@ -659,7 +659,7 @@ namespace BLL.Interface
             string cardStateName = "";
             for (int i = start; i < end; i=i+1)
             {
-
+                cardStateName = "";
                 // The code-to-name mapping matches GetList: 0 未启用, 1 正常, 2 冻结, 3 挂失.
                 if (dt.Rows[i]["CardState"].ToString() == "1")
                     cardStateName = "正常";
@@ -894,13 +894,12 @@ namespace BLL.Interface
               // The interface returns text that JsonHelper.ConvertTable turns into a table. Both
               // calls are inside the try, so a failure in either leaves dt as the empty table
               // created above.
-              var aa=  PI.GetGetBillCodeFromGrasp(DbName, LoginID, nWork, BillType, oldBillCode, BillDate);
+              var aa=  PI.GetGetBillCodeFromGrasp(DbName, LoginID, nWork, BillTypeID, oldBillCode, BillDate);
               dt = JsonHelper.ConvertTable(aa);
             }
             catch (Exception e)
             {
-                // Only the exception message is kept. The loop below copies it into ReturnMsg of
-                // each row.
+                // Only the exception message is kept; dt stays empty.
                 Error = e.Message;
             }
             // When the call or conversion failed, dt has no rows, so the returned list is empty.
@@ -910,7 +909,7 @@ namespace BLL.Interface
                {
                    ReturnType =dt.Rows[i]["ReturnType"].ToString(),
                    ReturnValue = dt.Rows[i]["ReturnValue"].ToString(),
-                   ReturnMsg= Error
+                   ReturnMsg= dt.Rows[i]["ReturnMsg"].ToString()
                });          
             }
             return list;

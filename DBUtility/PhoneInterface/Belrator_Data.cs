@@ -1,68 +1,76 @@
-using System;
-using System.Collections.Generic;
 using System.Data;
+using DBUtility.DBManager;
 
 namespace DBUtility.PhoneInterface
 {
     /// <summary>
-    /// Phone registrations of an account set. The members are declared so that the business layer builds as a whole; issue 15 writes their SQL.
-    /// Until then each says so when called.
+    /// Phones registered to an account set (Belrator_RegisterUser) and the registration they count against (see
+    /// <see cref="PhoneRegistration"/>).
     /// </summary>
     public class Belrator_Data
     {
+        /// <summary>Marks the phone registration <paramref name="Guid"/> deleted ("1") or not ("0").</summary>
         public bool deleted(string DbName, string Guid, string deleted)
         {
-            throw new NotImplementedException("Belrator_Data.deleted: its data access is written by issue 15.");
+            return PhoneRegistration.Update(DbName, "Deleted = @deleted", "Guid = @guid",
+                PhoneRegistration.Param("@deleted", deleted), PhoneRegistration.Param("@guid", Guid));
         }
 
+        /// <summary>The account set's running registrations.</summary>
         public DataTable GetDataa(string DbName)
         {
-            throw new NotImplementedException("Belrator_Data.GetDataa: its data access is written by issue 15.");
+            return PhoneRegistration.Registrations(DbName, null, "");
         }
 
         public DataTable GetisstopUserRegister(string DbName, string imie, string name, string type, string tel, int pageSize, int pIndex, ref int recordCount, string order)
         {
-            throw new NotImplementedException("Belrator_Data.GetisstopUserRegister: its data access is written by issue 15.");
+            return PhoneRegistration.Stopped(DbName, "", imie, name, type, tel, pageSize, pIndex, ref recordCount, order);
         }
 
         public DataTable GetisstopUserRegister(string DbName, string imie, string name, string type, string tel)
         {
-            throw new NotImplementedException("Belrator_Data.GetisstopUserRegister: its data access is written by issue 15.");
+            return PhoneRegistration.Stopped(DbName, "", imie, name, type, tel);
         }
 
         public string GetPCMACaddress()
         {
-            throw new NotImplementedException("Belrator_Data.GetPCMACaddress: its data access is written by issue 15.");
+            return PhoneRegistration.MacAddress();
         }
 
+        /// <summary>The registered phones that <paramref name="where"/> selects.</summary>
         public DataTable GetRegister(string DbName, string where)
         {
-            throw new NotImplementedException("Belrator_Data.GetRegister: its data access is written by issue 15.");
+            return SQLDBManger.getDbHelper(DbName).Query("SELECT * FROM Belrator_RegisterUser" + (string.IsNullOrEmpty(where) ? "" : " WHERE " + where) + " ORDER BY Num").Tables[0];
         }
 
+        /// <summary>Whether a registration of the account set runs.</summary>
         public bool GetRegisterr(string DbName)
         {
-            throw new NotImplementedException("Belrator_Data.GetRegisterr: its data access is written by issue 15.");
+            return GetDataa(DbName).Rows.Count > 0;
         }
 
         public string Register(string DbName, string ifupdate, string Phonenum, string PhoneType, string PhoneTel, string loginid, string loginname, string UsePeople)
         {
-            throw new NotImplementedException("Belrator_Data.Register: its data access is written by issue 15.");
+            return PhoneRegistration.Register(GetDataa(DbName), DbName, "Belrator_RegisterUser", "", ifupdate, Phonenum, PhoneType, PhoneTel, loginid, loginname, UsePeople);
         }
 
+        /// <summary>Lets the stopped phone <paramref name="imie"/> work again.</summary>
         public bool UpdateOne(string DbName, string imie)
         {
-            throw new NotImplementedException("Belrator_Data.UpdateOne: its data access is written by issue 15.");
+            return PhoneRegistration.Update(DbName, "IsStop = '0'", "Imie = @imie AND COALESCE(Virtual, '') = ''", PhoneRegistration.Param("@imie", imie));
         }
 
         public bool UpdateUser(string DbName, string GUID, string USEPEOPLE, string PHONETYPE, string PHONETEL)
         {
-            throw new NotImplementedException("Belrator_Data.UpdateUser: its data access is written by issue 15.");
+            return PhoneRegistration.Update(DbName, "UsePeople = @people, PhoneType = @type, PhoneTel = @tel", "Guid = @guid",
+                PhoneRegistration.Param("@people", USEPEOPLE), PhoneRegistration.Param("@type", PHONETYPE), PhoneRegistration.Param("@tel", PHONETEL),
+                PhoneRegistration.Param("@guid", GUID));
         }
 
+        /// <summary>Sets the registration's superior (UpID).</summary>
         public bool UpdateUserUpID(string DbName, string Guid, string upid)
         {
-            throw new NotImplementedException("Belrator_Data.UpdateUserUpID: its data access is written by issue 15.");
+            return PhoneRegistration.Update(DbName, "UpID = @upid", "Guid = @guid", PhoneRegistration.Param("@upid", upid), PhoneRegistration.Param("@guid", Guid));
         }
     }
 }

@@ -1,53 +1,58 @@
-using System;
-using System.Collections.Generic;
 using System.Data;
 
 namespace DBUtility.PhoneInterface
 {
     /// <summary>
-    /// Phone registrations of a virtual account set. The members are declared so that the business layer builds as a whole; issue 15 writes their SQL.
-    /// Until then each says so when called.
+    /// Phones registered to a virtual account set <c>name</c> (Belrator_RegisterUser rows whose Virtual is its name) and
+    /// the registration they count against (see <see cref="PhoneRegistration"/>).
     /// </summary>
     public class Belrator_VirtualData
     {
+        /// <summary>The running registrations of the virtual set <paramref name="name"/>.</summary>
         public DataTable GetDataa(string DbName, string name)
         {
-            throw new NotImplementedException("Belrator_VirtualData.GetDataa: its data access is written by issue 15.");
+            return PhoneRegistration.Registrations(DbName, null, name ?? "");
         }
 
         public DataTable GetisstopUserRegister(string DbName, string imie, string name, string type, string tel, string vname)
         {
-            throw new NotImplementedException("Belrator_VirtualData.GetisstopUserRegister: its data access is written by issue 15.");
+            return PhoneRegistration.Stopped(DbName, vname ?? "", imie, name, type, tel);
         }
 
         public string GetPCMACaddress(string name)
         {
-            throw new NotImplementedException("Belrator_VirtualData.GetPCMACaddress: its data access is written by issue 15.");
+            return PhoneRegistration.MacAddress();
         }
 
+        /// <summary>Whether a registration of the account set (of any of its virtual sets) runs.</summary>
         public bool GetRegisterr(string DbName)
         {
-            throw new NotImplementedException("Belrator_VirtualData.GetRegisterr: its data access is written by issue 15.");
+            return PhoneRegistration.Registrations(DbName, null, null).Rows.Count > 0;
         }
 
         public string Register(string DbName, string ifupdate, string Phonenum, string PhoneType, string PhoneTel, string loginid, string loginname, string UsePeople, string virtualname)
         {
-            throw new NotImplementedException("Belrator_VirtualData.Register: its data access is written by issue 15.");
+            return PhoneRegistration.Register(GetDataa(DbName, virtualname), DbName, "Belrator_RegisterUser", virtualname ?? "", ifupdate, Phonenum, PhoneType, PhoneTel,
+                loginid, loginname, UsePeople);
         }
 
         public bool UpdateOne(string DbName, string imie, string name)
         {
-            throw new NotImplementedException("Belrator_VirtualData.UpdateOne: its data access is written by issue 15.");
+            return PhoneRegistration.Update(DbName, "IsStop = '0'", "Imie = @imie AND COALESCE(Virtual, '') = @key",
+                PhoneRegistration.Param("@imie", imie), PhoneRegistration.Param("@key", name ?? ""));
         }
 
         public bool UpdateUser(string DbName, string GUID, string USEPEOPLE, string PHONETYPE, string PHONETEL, string name)
         {
-            throw new NotImplementedException("Belrator_VirtualData.UpdateUser: its data access is written by issue 15.");
+            return PhoneRegistration.Update(DbName, "UsePeople = @people, PhoneType = @type, PhoneTel = @tel", "Guid = @guid AND COALESCE(Virtual, '') = @key",
+                PhoneRegistration.Param("@people", USEPEOPLE), PhoneRegistration.Param("@type", PHONETYPE), PhoneRegistration.Param("@tel", PHONETEL),
+                PhoneRegistration.Param("@guid", GUID), PhoneRegistration.Param("@key", name ?? ""));
         }
 
         public bool UpdateUserUpID(string DbName, string Guid, string upid, string name)
         {
-            throw new NotImplementedException("Belrator_VirtualData.UpdateUserUpID: its data access is written by issue 15.");
+            return PhoneRegistration.Update(DbName, "UpID = @upid", "Guid = @guid AND COALESCE(Virtual, '') = @key",
+                PhoneRegistration.Param("@upid", upid), PhoneRegistration.Param("@guid", Guid), PhoneRegistration.Param("@key", name ?? ""));
         }
     }
 }

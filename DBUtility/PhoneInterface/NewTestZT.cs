@@ -1,33 +1,13 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-
 namespace DBUtility.PhoneInterface
 {
     /// <summary>
-    /// Account sets and virtual account sets of the registry (second copy of the business class). The members are declared so that the business layer builds as a whole; issue 15 writes their SQL.
-    /// Until then each says so when called.
+    /// The account sets of the mini edition's registry (NETERP_MINI.BELRATOR_VIRTUAL), as <see cref="TestZT"/> reads
+    /// those of NETERP_AUTHORITY.
     /// </summary>
-    public class NewTestZT
+    public class NewTestZT : TestZT
     {
-        public bool GetList(string ZTCode)
+        public NewTestZT() : base("NETERP_MINI")
         {
-            throw new NotImplementedException("NewTestZT.GetList: its data access is written by issue 15.");
-        }
-
-        public DataTable GetListData()
-        {
-            throw new NotImplementedException("NewTestZT.GetListData: its data access is written by issue 15.");
-        }
-
-        public DataTable GetListvirtualData(string virtualname)
-        {
-            throw new NotImplementedException("NewTestZT.GetListvirtualData: its data access is written by issue 15.");
-        }
-
-        public bool GetListvirytual(string ZTCode, string name)
-        {
-            throw new NotImplementedException("NewTestZT.GetListvirytual: its data access is written by issue 15.");
         }
     }
 }

@@ -1,18 +1,16 @@
-using System;
-using System.Collections.Generic;
 using System.Data;
+using DBUtility.DBManager;
 
 namespace DBUtility.PhoneInterface
 {
     /// <summary>
-    /// Version of an account set. The members are declared so that the business layer builds as a whole; issue 15 writes their SQL.
-    /// Until then each says so when called.
+    /// The versions of an account set (UpdateVersionList: VersionNo, Title, Content), in their order.
     /// </summary>
     public class TestVersion
     {
         public DataTable GetList(string DbName)
         {
-            throw new NotImplementedException("TestVersion.GetList: its data access is written by issue 15.");
+            return SQLDBManger.getDbHelper(DbName).Query("SELECT * FROM UpdateVersionList ORDER BY SortId, ListId").Tables[0];
         }
     }
 }

@@ -331,7 +331,7 @@ CREATE TABLE [Ptype_Stock] (
     PRIMARY KEY ([Num])
 );
 CREATE TABLE [Belrator_PtypeCollection] (
-    [Nub] INT NOT NULL AUTO_INCREMENT,
+    [Nub] VARCHAR(100) NOT NULL,
     [Ptypeid_] VARCHAR(100) NULL,
     [LoginId] VARCHAR(100) NULL,
     [Createdate] DATETIME NULL,

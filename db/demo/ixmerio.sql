@@ -70,7 +70,7 @@ INSERT INTO [Belrator_BTypeNote] ([UserID], [UserName], [BTypeID], [BTypeName], 
 
 -- Products: a stock row, a favourite, zhangsan's price type, a price name, a unit.
 INSERT INTO [Ptype_Stock] ([PTypeID_], [KTypeID_], [AuxQty]) VALUES (N'0000100001', N'00001', 120);
-INSERT INTO [Belrator_PtypeCollection] ([Ptypeid_], [LoginId], [Createdate]) VALUES (N'0000100001', N'00002', N'2024-03-01 09:00:00');
+INSERT INTO [Belrator_PtypeCollection] ([Nub], [Ptypeid_], [LoginId], [Createdate]) VALUES (N'F0001', N'0000100001', N'00002', N'2024-03-01 09:00:00');
 INSERT INTO [Belrator_UserPriceLimit] ([loginid], [PriceType], [FullName]) VALUES (N'00002', N'preprice1', N'零售价');
 INSERT INTO [PriceNameSet] ([FiledName], [DefaultName], [SetName], [LimitValue]) VALUES (N'preprice2', N'批发价', N'批发价', 1);
 INSERT INTO [PType_Units] ([UserCode], [FullName]) VALUES (N'01', N'箱');
