@@ -66,6 +66,7 @@ namespace DBUtility.PhoneInterface
         #region VIP cards
 
         private const string CardJoins = " FROM nVipCard c LEFT JOIN nVipCardType t ON t.TypeID = c.CardTypeID";
+        private const string Activated = "DATE_FORMAT(c.CardActivateDate, '%Y-%m-%d %H:%i:%s') AS CardActivateDate", Birthday = "DATE_FORMAT(c.Birthday, '%Y-%m-%d') AS Birthday";
 
         /// <summary>The cards whose code, holder and phone contain the texts given, issued in the dates given, of the branch, type and state (CardZT) given.</summary>
         public DataTable GetVipCard(string DbName, string VipCardCode, string VipCardName, string VipCardPhone, string BeginDate, string EndDate, string STypeID_, string CardType, string CardZT)
@@ -76,7 +77,7 @@ namespace DBUtility.PhoneInterface
                 "c.CardActivateDate <= CONCAT(@end, ' 23:59:59')", "@end", EndDate, "c.STypeID_ = @stype", "@stype", STypeID_,
                 "c.CardTypeID = @type", "@type", CardType, "c.CardState = @state", "@state", CardZT);
             return Table(DbName, "SELECT c.CardID, c.VipCardCode, t.TypeName, e.FullName AS BName, c.Deleted, c.FullName, c.LjTotal, c.LjJf, c.Comment,"
-                + " c.BeginMoney, c.BeginCent, c.Jf, c.Total, c.CardState, c.CardActivateDate, c.VipCardPhone, c.Birthday, t.Discount, c.STypeID_,"
+                + " c.BeginMoney, c.BeginCent, c.Jf, c.Total, c.CardState, " + Activated + ", c.VipCardPhone, " + Birthday + ", t.Discount, c.STypeID_,"
                 + " s.FullName AS STypeName, c.Graph, t.IFZhuzhi, c.CardholderOrganization AS CardholderUnit" + CardJoins
                 + " LEFT JOIN Belrator_Employee e ON e.TypeID_ = c.ETypeID_ LEFT JOIN SType s ON s.TypeId = c.STypeID_ WHERE 1 = 1" + where
                 + " ORDER BY c.VipCardCode", parms.ToArray());
@@ -101,8 +102,8 @@ namespace DBUtility.PhoneInterface
             {
                 where += AccountFilter(parms, Day + " >= " + From, "@begin", BeginDate, Day + " <= " + To, "@end", EndDate);
             }
-            return Table(DbName, "SELECT c.VipCardCode, c.CardActivateDate, c.FullName AS VipCardName, c.VipCardPhone, t.TypeName AS CardType, c.CardState,"
-                + " c.CardholderAddress, c.CardholderID, c.Birthday, c.CardholderOrganization" + CardJoins + " WHERE c.Birthday IS NOT NULL" + where
+            return Table(DbName, "SELECT c.VipCardCode, " + Activated + ", c.FullName AS VipCardName, c.VipCardPhone, t.TypeName AS CardType, c.CardState,"
+                + " c.CardholderAddress, c.CardholderID, " + Birthday + ", c.CardholderOrganization" + CardJoins + " WHERE c.Birthday IS NOT NULL" + where
                 + " ORDER BY " + Day + ", c.VipCardCode", parms.ToArray());
         }
 
@@ -112,7 +113,7 @@ namespace DBUtility.PhoneInterface
             var parms = new List<MySqlParameter>();
             string where = AccountFilter(parms, "c.VipCardCode = @code", "@code", VipCardCode, "m.BillDate >= @begin", "@begin", StratDate,
                 "m.BillDate <= CONCAT(@end, ' 23:59:59')", "@end", EndDate);
-            return Table(DbName, "SELECT c.VipCardCode AS cardno, t.TypeName AS CardType, m.BillDate AS billdate, m.aMoney AS cztotal, m.TotalInMoney AS total,"
+            return Table(DbName, "SELECT c.VipCardCode AS cardno, t.TypeName AS CardType, DATE_FORMAT(m.BillDate, '%Y-%m-%d %H:%i:%s') AS billdate, m.aMoney AS cztotal, m.TotalInMoney AS total,"
                 + " m.Comment AS comment FROM nVipAddMoney m JOIN nVipCard c ON c.CardID = m.CardId LEFT JOIN nVipCardType t ON t.TypeID = c.CardTypeID"
                 + " WHERE 1 = 1" + where + " ORDER BY m.BillDate DESC, m.nID DESC", parms.ToArray());
         }

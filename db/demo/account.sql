@@ -1,9 +1,5 @@
 -- Demo rows of the phone service's accounts.
 
--- A phone user whose password the tests change (LoginID A1501, password phone15).
-INSERT INTO [Belrator_User] ([SysType], [STypeID_], [LoginID], [LoginName], [PassWord], [FullName], [ETypeID_], [EFullName], [IsStop], [Deleted])
-VALUES (3, N'00000', N'A1501', N'phone15', N'phone15', N'王五', N'00001', N'管理员', 0, 0);
-
 -- VIP cards: a gold card in use, a frozen normal card and a normal card of a state without a name (9), a top-up of the
 -- gold card, and a posted retail bill paid with it.
 INSERT INTO [nVipCardType] ([TypeID], [TypeName], [Discount], [IFZhuzhi]) VALUES (1, N'金卡', 0.9, 1), (2, N'普通卡', 1, 0);
