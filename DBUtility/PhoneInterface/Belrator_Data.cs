@@ -13,7 +13,7 @@ namespace DBUtility.PhoneInterface
         public bool deleted(string DbName, string Guid, string deleted)
         {
             return PhoneRegistration.Update(DbName, "Deleted = @deleted", "Guid = @guid",
-                PhoneRegistration.Param("@deleted", deleted), PhoneRegistration.Param("@guid", Guid));
+                PhoneRegistration.P("@deleted", deleted), PhoneRegistration.P("@guid", Guid));
         }
 
         /// <summary>The account set's running registrations.</summary>
@@ -57,20 +57,20 @@ namespace DBUtility.PhoneInterface
         /// <summary>Lets the stopped phone <paramref name="imie"/> work again.</summary>
         public bool UpdateOne(string DbName, string imie)
         {
-            return PhoneRegistration.Update(DbName, "IsStop = '0'", "Imie = @imie AND COALESCE(Virtual, '') = ''", PhoneRegistration.Param("@imie", imie));
+            return PhoneRegistration.Update(DbName, "IsStop = '0'", "Imie = @imie AND COALESCE(Virtual, '') = ''", PhoneRegistration.P("@imie", imie));
         }
 
         public bool UpdateUser(string DbName, string GUID, string USEPEOPLE, string PHONETYPE, string PHONETEL)
         {
             return PhoneRegistration.Update(DbName, "UsePeople = @people, PhoneType = @type, PhoneTel = @tel", "Guid = @guid",
-                PhoneRegistration.Param("@people", USEPEOPLE), PhoneRegistration.Param("@type", PHONETYPE), PhoneRegistration.Param("@tel", PHONETEL),
-                PhoneRegistration.Param("@guid", GUID));
+                PhoneRegistration.P("@people", USEPEOPLE), PhoneRegistration.P("@type", PHONETYPE), PhoneRegistration.P("@tel", PHONETEL),
+                PhoneRegistration.P("@guid", GUID));
         }
 
         /// <summary>Sets the registration's superior (UpID).</summary>
         public bool UpdateUserUpID(string DbName, string Guid, string upid)
         {
-            return PhoneRegistration.Update(DbName, "UpID = @upid", "Guid = @guid", PhoneRegistration.Param("@upid", upid), PhoneRegistration.Param("@guid", Guid));
+            return PhoneRegistration.Update(DbName, "UpID = @upid", "Guid = @guid", PhoneRegistration.P("@upid", upid), PhoneRegistration.P("@guid", Guid));
         }
     }
 }

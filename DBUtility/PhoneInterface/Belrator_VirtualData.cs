@@ -39,20 +39,20 @@ namespace DBUtility.PhoneInterface
         public bool UpdateOne(string DbName, string imie, string name)
         {
             return PhoneRegistration.Update(DbName, "IsStop = '0'", "Imie = @imie AND COALESCE(Virtual, '') = @key",
-                PhoneRegistration.Param("@imie", imie), PhoneRegistration.Param("@key", name ?? ""));
+                PhoneRegistration.P("@imie", imie), PhoneRegistration.P("@key", name ?? ""));
         }
 
         public bool UpdateUser(string DbName, string GUID, string USEPEOPLE, string PHONETYPE, string PHONETEL, string name)
         {
             return PhoneRegistration.Update(DbName, "UsePeople = @people, PhoneType = @type, PhoneTel = @tel", "Guid = @guid AND COALESCE(Virtual, '') = @key",
-                PhoneRegistration.Param("@people", USEPEOPLE), PhoneRegistration.Param("@type", PHONETYPE), PhoneRegistration.Param("@tel", PHONETEL),
-                PhoneRegistration.Param("@guid", GUID), PhoneRegistration.Param("@key", name ?? ""));
+                PhoneRegistration.P("@people", USEPEOPLE), PhoneRegistration.P("@type", PHONETYPE), PhoneRegistration.P("@tel", PHONETEL),
+                PhoneRegistration.P("@guid", GUID), PhoneRegistration.P("@key", name ?? ""));
         }
 
         public bool UpdateUserUpID(string DbName, string Guid, string upid, string name)
         {
             return PhoneRegistration.Update(DbName, "UpID = @upid", "Guid = @guid AND COALESCE(Virtual, '') = @key",
-                PhoneRegistration.Param("@upid", upid), PhoneRegistration.Param("@guid", Guid), PhoneRegistration.Param("@key", name ?? ""));
+                PhoneRegistration.P("@upid", upid), PhoneRegistration.P("@guid", Guid), PhoneRegistration.P("@key", name ?? ""));
         }
     }
 }

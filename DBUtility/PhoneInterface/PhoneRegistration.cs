@@ -15,7 +15,7 @@ namespace DBUtility.PhoneInterface
     /// </summary>
     internal static class PhoneRegistration
     {
-        private static MySqlParameter P(string name, object value)
+        internal static MySqlParameter P(string name, object value)
         {
             return new MySqlParameter(name, value ?? (object)DBNull.Value);
         }
@@ -105,11 +105,6 @@ namespace DBUtility.PhoneInterface
         internal static bool Update(string DbName, string set, string where, params MySqlParameter[] parms)
         {
             return SQLDBManger.getDbHelper(DbName).ExcueNoQuery("UPDATE Belrator_RegisterUser SET " + set + " WHERE " + where, parms) > 0;
-        }
-
-        internal static MySqlParameter Param(string name, object value)
-        {
-            return P(name, value);
         }
 
         /// <summary>The hardware (MAC) address of this server's first running network card, "" when it has none.</summary>
