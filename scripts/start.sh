@@ -58,6 +58,7 @@ http {
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";
             fastcgi_param SCRIPT_FILENAME $ROOT/003_EVTAVIA\$fastcgi_script_name;
+            fastcgi_param APPL_PHYSICAL_PATH $ROOT/003_EVTAVIA/;
             fastcgi_pass 127.0.0.1:$FCGI_PORT;
         }
     }

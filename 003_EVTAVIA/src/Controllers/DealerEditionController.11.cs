@@ -88,7 +88,7 @@ namespace EVTAVIA.Controllers
 
                 #endregion
                 string Url = "http://" + isping() + "/Services.asmx";
-                XmlDocument result = SeviceHelper.QuerySoapWebService(Url, "OperateSeriverToWEB", ht);
+                XmlDocument result = Lineway.QuerySoapWebService(Url, "OperateSeriverToWEB", ht);
 
                 XmlNodeList xx = null;
 

@@ -1,12 +1,10 @@
 using Model;
 using BLL;
-using Common;
 using System;
 using System.IO.Compression;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Services;
-using ClassLibraryMD;
 using DBUtility;
 using DBUtility.WEBEditionName;
 namespace EVTAVIA.Controllers
@@ -37,7 +35,7 @@ namespace EVTAVIA.Controllers
                     {
                         // Success is judged only by a positive affected-row count; zero or less
                         // reports failure.
-                        if (WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateNotice("unreadable", noticeID, Title, Content, MImgPath, PublishTime, LoginId, "", DBName) > 0)
+                        if (WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateNotice("unreadable", noticeID, Title, LoginName, PublishTime, Content, LoginId, MImgPath, DBName) > 0)
                         {
                             return Json("更改成功");
                         }
@@ -66,7 +64,7 @@ namespace EVTAVIA.Controllers
                     // The id is generated before insertion, so the same value is passed into
                     // NewNotice.
                     string ID = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GenerateId();
-                    if (WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).NewNotice(ID, Title, Content, MImgPath, noticePtime, PublishTime, LoginId, "", DBName) > 0)
+                    if (WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).NewNotice(ID, Title, LoginName, PublishTime, noticePtime, Content, LoginId, MImgPath, DBName) > 0)
                     {
                         return Json("更改成功");
                     }

@@ -36,17 +36,17 @@ namespace EVTAVIA.Controllers
                 // other than 1 to 3 change nothing yet still answer success.
                 if(delFirstImgExist==1)
                 {
-                    // Slots are files named DBName plus 1, 2 or 3 with a .png extension; removing
+                    // Slots are files named DBName plus 1, 2 or 3 with a .jpg extension; removing
                     // slot 1 shifts 2 into 1 and 3 into 2.
-                    var originFirst=this.Server.MapPath(string.Concat(new object[] { "~/UploadFile/LogoFile/", DBName, 1, ".png" }));
-                    var originSecond=this.Server.MapPath(string.Concat(new object[] { "~/UploadFile/LogoFile/", DBName, 2, ".png" }));
-                    var originThird=this.Server.MapPath(string.Concat(new object[] { "~/UploadFile/LogoFile/", DBName, 3, ".png" }));
+                    var originFirst=this.Server.MapPath(string.Concat(new object[] { "~/Image/", DBName, 1, ".jpg" }));
+                    var originSecond=this.Server.MapPath(string.Concat(new object[] { "~/Image/", DBName, 2, ".jpg" }));
+                    var originThird=this.Server.MapPath(string.Concat(new object[] { "~/Image/", DBName, 3, ".jpg" }));
                     if(System.IO.File.Exists(originFirst)==true)
                     { 
 			            // Each step refreshes the stored image data for the slot number just
 			            // touched, after the file change, so the record matches the disk.
 			            System.IO.File.Delete(originFirst);
-                        DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,1);
+                        global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,1);
 			        }
                     //后面的图片编号依次前移
                     if(System.IO.File.Exists(originSecond)==true)
@@ -55,39 +55,39 @@ namespace EVTAVIA.Controllers
 			            // deleted just above, so if slot 1 is absent but slot 2 exists, slot 2
 			            // still moves.
 			            System.IO.File.Move(originSecond, originFirst);
-                        DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,2);
+                        global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,2);
 			        }
                     if(System.IO.File.Exists(originThird)==true)
                     { 
 			            // Runs after slot 2 has moved away, so slot 2 is free for slot 3 to take.
 			            System.IO.File.Move(originThird, originSecond);
-                        DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,3);
+                        global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,3);
 			        }
                 }
                 else if(delFirstImgExist==2)
                 {
-                    var originSecond=this.Server.MapPath(string.Concat(new object[] { "~/UploadFile/LogoFile/", DBName, 2, ".png" }));
-                    var originThird=this.Server.MapPath(string.Concat(new object[] { "~/UploadFile/LogoFile/", DBName, 3, ".png" }));
+                    var originSecond=this.Server.MapPath(string.Concat(new object[] { "~/Image/", DBName, 2, ".jpg" }));
+                    var originThird=this.Server.MapPath(string.Concat(new object[] { "~/Image/", DBName, 3, ".jpg" }));
                     if(System.IO.File.Exists(originSecond)==true)
                     { 
 			             System.IO.File.Delete(originSecond);
-                         DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,2);
+                         global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,2);
 			        }
                     //后面的图片编号依次前移
                     if(System.IO.File.Exists(originThird)==true)
                     { 
 			             // Same shift as the slot 1 case, one position shorter.
 			             System.IO.File.Move(originThird, originSecond);
-                         DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,3);
+                         global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,3);
 			        }
                 }
                 else if(delFirstImgExist==3)
                 {
-                    var originThird=this.Server.MapPath(string.Concat(new object[] { "~/UploadFile/LogoFile/", DBName, 3, ".png" }));
+                    var originThird=this.Server.MapPath(string.Concat(new object[] { "~/Image/", DBName, 3, ".jpg" }));
                     if(System.IO.File.Exists(originThird)==true)
                     { 
 			             System.IO.File.Delete(originThird);
-                         DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,3);
+                         global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).LoadMainImage(DBName,3);
 			        }
                  }
                 #endregion
@@ -116,7 +116,7 @@ namespace EVTAVIA.Controllers
                     // The path carries extra text after "&" that must be cut off; with no "&",
                     // IndexOf gives -1, Substring throws and the catch answers failure.
                     uploadimg = uploadimg.Substring(0, uploadimg.IndexOf("&"));
-                    string logoDir = System.IO.Path.GetFullPath(this.Server.MapPath("~/UploadFile/LogoFile/"));
+                    string logoDir = System.IO.Path.GetFullPath(this.Server.MapPath("~/" + DBName + "/"));
                     if (!logoDir.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()))
                     {
                         logoDir += System.IO.Path.DirectorySeparatorChar;
@@ -143,7 +143,7 @@ namespace EVTAVIA.Controllers
             }
             // The stored logo record is cleared even when path was empty or the file was already
             // gone.
-            if (DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).DelUplodaLogoImg(DBName))
+            if (global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).DelUplodaLogoImg(DBName))
             {
                 return Json("删除成功");
             }
