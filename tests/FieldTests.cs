@@ -48,6 +48,24 @@ namespace Tests
         }
 
         [Fact]
+        public void AddressesOneAfterAnotherLeaveTheSiteFreeToCallItsLicenceServer()
+        {
+            using (var site = new Site())
+            {
+                for (int i = 0; i < 10; i++)
+                {
+                    Assert.EndsWith("北纬30.1" + i + "1,东经120.15", XElement.Parse(site.Get("AndroidWebSevice.asmx/GetAddress?lng=120.15&lat=30.1" + i + "1")).Value);
+                }
+                site.Login();
+                var watch = System.Diagnostics.Stopwatch.StartNew();
+                Assert.StartsWith("403", Assert.Throws<System.Net.Http.HttpRequestException>(() => site.Post("DealerEdition/SaveRegSoftware", "DealerInfoPrix", "_x|>\\|DEMO",
+                    "DealerInfoEnd", "-x|>\\|END", "CDKey", "K", "CDNUM", "1", "Password", "p", "fServiceCode", "S", "fProvinceName", "上海", "IMEI", "1", "msg", "",
+                    "VersionNum", "1", "faddname", "a", "fphone", "021")).Message);
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(20));
+            }
+        }
+
+        [Fact]
         public void VisitPlansTellVisitedFromNotVisited()
         {
             const string visits = "{\"CodeWord\":\"167323151557368154\",\"DbName\":\"ERP_DEMO\",\"ZT\":\"{0}\",\"LoginID\":\"00002\",\"BeginDate\":\"2024-03-01\",\"EndDate\":\"2024-03-31\"}";

@@ -214,10 +214,12 @@ namespace EVTAVIA
                 });
                 var serverUrl = System.Net.WebRequest.Create(baseurl);
                 serverUrl.ContentType = "text/xml; Charset=UTF-8";
-                WebResponse res = serverUrl.GetResponse();
-                Stream outstream = res.GetResponseStream();
-                StreamReader sr = new StreamReader(outstream, Encoding.UTF8);
-                string txtback = sr.ReadToEnd();
+                string txtback;
+                using (WebResponse res = serverUrl.GetResponse())
+                using (StreamReader sr = new StreamReader(res.GetResponseStream(), Encoding.UTF8))
+                {
+                    txtback = sr.ReadToEnd();
+                }
 
                 System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                 doc.LoadXml(txtback);
