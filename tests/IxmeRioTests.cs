@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -13,6 +14,23 @@ namespace Tests
         private static string[] Column(DataTable dt, string name)
         {
             return dt.Rows.Cast<DataRow>().Select(r => r[name].ToString()).ToArray();
+        }
+
+        /// <summary>Runs body as a caller whose .config names database db (DefaultDbs), in an application domain of its own.</summary>
+        private static void AsCallerOf(string db, CrossAppDomainDelegate body)
+        {
+            string config = Path.Combine(Path.GetTempPath(), db + ".config");
+            File.WriteAllText(config, File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
+                .Replace("<appSettings>", "<appSettings><add key=\"DefaultDbs\" value=\"" + db + "\" />"));
+            var domain = AppDomain.CreateDomain(db, null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            try
+            {
+                domain.DoCallBack(body);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
         }
 
         [Fact]
@@ -155,6 +173,75 @@ namespace Tests
             Assert.Equal("回访", plans.GetModel(nub).Theme);
             Assert.True(plans.Delete(nub));
             Assert.False(plans.Exists(nub));
+        }
+
+        [Fact]
+        public void SignInKeepsItsTypeAndCustomer()
+        {
+            var signing = new IxmeRio.Belrator_Signing();
+            signing.Add(new Model.Belrator_Signing { EmployeeID = "ZGE02", Time = "2024-04-05 08:30:00", QianType = "上班签到", BtypeId = "0000100001", BTypeName = "北京超市" });
+            Assert.Single(signing.GetTable(Db, "2024-04-05", "2024-04-05 23:59:59", "ZGE02", "上班签到").Rows);
+            Assert.Single(signing.GetOneTable(Db, "2024-04-05", "2024-04-05 23:59:59", "0000100001").Rows);
+        }
+
+        [Fact]
+        public void SalePriceTypesOfTheDemo()
+        {
+            Assert.Equal(new[] { "零售价", "批发价", "会员价" }, Column(new IxmeRio.Belrator_PricetypeSet().GetDataSale(), "FullName"));
+        }
+
+        [Fact]
+        public void NewServerGetsItsConfiguration()
+        {
+            AsCallerOf("ERP_S23", () =>
+            {
+                var install = new IxmeRio.Install();
+                Assert.True(install.CreateDB());
+                Assert.True(install.SQLInstallTable());
+                Assert.True(install.SQLTableInstallData("ERP_S23", "S1", "M", "Default"));
+                Assert.Equal("ERP_S23", install.GetDataDeal());
+            });
+        }
+
+        [Fact]
+        public void UserTypeGetsEveryLimitItLacks()
+        {
+            var users = new IxmeRio.Belrator_User();
+            Assert.True(users.ExecSql("insert into Belrator_User (LoginID, LoginName, TypeID_) values ('23001', 'limits23', 'T23');"
+                + " insert into Belrator_UserLimit (TypeID_, Sort, SortName, LimitType, LimitName, LimitValue, Deleted) values ('T23', '01', '商品', 'view', '查看', 1, 0)"));
+            Assert.True(new IxmeRio.Install().Initial_Belrator_UserLimit(Db));
+            Assert.True(users.ExecSql("delete from Belrator_User where LoginID='23001'"));
+            Assert.Equal(5, users.Belrator_UserLimit("T23").Rows.Count);
+        }
+
+        [Fact]
+        public void NewAccountSetRunsTheFunctions()
+        {
+            var zt = new IxmeRio.SetIntercalate();
+            Assert.True(zt.AddZTinfo("Z23", "账套23", "M", "Default", "Default", "ERP_Z23"));
+            Assert.True(new IxmeRio.Install().CreateZt());
+            Assert.True(zt.DELZTinfo("Z23"));
+            Assert.Equal(2, Convert.ToInt32(DBUtility.DBManager.SQLDBManger.getDbHelper("ERP_Z23").GetSingle("select CHARINDEX('b', 'abc')")));
+        }
+
+        [Fact]
+        public void DealerSealIsStored()
+        {
+            var powers = new IxmeRio.Belrator_DealersPowers();
+            Assert.Equal(1, powers.UpdateSeal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }));
+            Assert.Equal(1, powers.UpdateSeal(null)); // the site's list of dealer settings reads this row: back as the demo has it
+        }
+
+        [Fact]
+        public void CustomersCarryTheirAreaNames()
+        {
+            Assert.Equal(new[] { "东区", "西区" }, Column(new IxmeRio.Belrator_Customer().GetAreaSelect(Db, "c.TypeID_ in ('C001', 'C002')"), "AreaName"));
+        }
+
+        [Fact]
+        public void WorkWeekStartsOnItsFirstDay()
+        {
+            Assert.True(new IxmeRio.Belrator_UserKaoQin().ifweeks("一"));
         }
     }
 }

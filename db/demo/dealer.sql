@@ -1,4 +1,4 @@
--- The dealer edition's settings (UserConfiguration), and whether dealers get branch rights.
+-- The dealer edition's settings (UserConfiguration), whether dealers get branch rights, and its seal (印章).
 INSERT INTO [Belrator_DealersSysdata] ([TypeClass], [TypeName], [FullName], [TypeValues], [Deleted])
 VALUES (N'UserConfiguration', N'store', N'默认仓库', N'00001', 0),
        (N'UserConfiguration', N'usePriceTrack', N'启用价格跟踪', N'1', 0),
@@ -8,7 +8,8 @@ VALUES (N'UserConfiguration', N'store', N'默认仓库', N'00001', 0),
        (N'UserConfiguration', N'UserPower', N'按用户权限管理经销商', N'True', 0),
        (N'UserConfiguration', N'StockStandards', N'库存标准', N'0', 0),
        (N'UserConfiguration', N'IsDefaultPrice', N'使用默认价格', N'1', 0),
-       (N'Branch', N'IsOrStopBranch', N'经销商分支机构权限', N'True', 0);
+       (N'Branch', N'IsOrStopBranch', N'经销商分支机构权限', N'True', 0),
+       (N'系统', N'印章', N'印章', N'', 0);
 
 -- A second dealer user (D0001 is in ixmerio.sql), made from the customer 0000200002.
 INSERT INTO [Belrator_DealersUser] ([SysType], [LoginID], [LoginName], [TypeID_], [PassWord], [FullName], [IsStop], [Deleted], [loginset])

@@ -4,7 +4,7 @@ using static WlgjDAL.Db;
 namespace RenrevexDAL
 {
     /// <summary>
-    /// The attendance calendar: the work week (belrator_userkaoqinset.KaoqinWeeks, days 1-7 separated by commas) and
+    /// The attendance calendar: the work week (belrator_userkaoqinset.KaoqinWeeks, "weekday:" and the days 一…日 by commas) and
     /// the dates that differ from it (belrator_userkaoqindate: KaoqinDate "yyyy-MM-dd", type 休息 rest day / 加班 extra
     /// work day).
     /// </summary>
@@ -21,10 +21,10 @@ namespace RenrevexDAL
             return Text("select KaoqinWeeks from belrator_userkaoqinset order by Num limit 1");
         }
 
-        /// <summary>Whether day weeks (1-7) is in the work week.</summary>
+        /// <summary>Whether day weeks (一…日) is in the work week.</summary>
         public bool ifweeks(string weeks)
         {
-            return Exists("select count(*) from belrator_userkaoqinset where find_in_set(@day, replace(KaoqinWeeks,' ',''))", P("@day", weeks));
+            return Exists("select count(*) from belrator_userkaoqinset where find_in_set(@day, replace(substring_index(KaoqinWeeks,':',-1),' ',''))", P("@day", weeks));
         }
 
         /// <summary>Whether date weeks is a rest day of the calendar.</summary>

@@ -11,7 +11,7 @@ namespace WlgjDAL
     /// </summary>
     public class Belrator_Customer
     {
-        private const string WithArea = "select c.*, a.Fullname as AreaName from Belrator_Customer c left join Area a on a.typeid=c.AreaID_";
+        private const string WithArea = "select c.*, a.Fullname as AreaName from Belrator_Customer c left join Area a on a.usercode=c.AreaID_";
         private const string Under = " (@parid='00000' or c.TypeID_ like concat(@parid,'%')) and c.TypeID_<>@parid";
 
         private static string And(string strWhere)

@@ -8,14 +8,15 @@ namespace WlgjDAL
     public class Belrator_Signing
     {
         private const string Columns = "EmployeeID, EmployeeName, DepartmentID, DepartmentName, Time, longitude, latitude, Address, Accuracy, SignTimeCount,"
-            + " Comment, obligate, obligate1, obligate2, obligate3, obligate4, obligate5, obligate6";
+            + " Comment, obligate, obligate1, obligate2, obligate3, obligate4, obligate5, obligate6, QianType, BtypeId, BTypeName";
 
         private static MySqlConnector.MySqlParameter[] Values(Model.Belrator_Signing m)
         {
             return new[] { P("@EmployeeID", m.EmployeeID), P("@EmployeeName", m.EmployeeName), P("@DepartmentID", m.DepartmentID), P("@DepartmentName", m.DepartmentName),
                 P("@Time", m.Time), P("@longitude", m.longitude), P("@latitude", m.latitude), P("@Address", m.Address), P("@Accuracy", m.Accuracy),
                 P("@SignTimeCount", m.SignTimeCount), P("@Comment", m.Comment), P("@obligate", m.obligate), P("@obligate1", m.obligate1), P("@obligate2", m.obligate2),
-                P("@obligate3", m.obligate3), P("@obligate4", m.obligate4), P("@obligate5", m.obligate5), P("@obligate6", m.obligate6), P("@Nub", m.Nub) };
+                P("@obligate3", m.obligate3), P("@obligate4", m.obligate4), P("@obligate5", m.obligate5), P("@obligate6", m.obligate6),
+                P("@QianType", m.QianType), P("@BtypeId", m.BtypeId), P("@BTypeName", m.BTypeName), P("@Nub", m.Nub) };
         }
 
         public int GetMaxId()

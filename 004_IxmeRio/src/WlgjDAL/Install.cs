@@ -85,9 +85,11 @@ namespace WlgjDAL
             return Exists("select count(*) from Belrator_Servers");
         }
 
-        /// <summary>True when the configuration table is in place in the database.</summary>
+        /// <summary>Creates the configuration table where it is missing; true when it is in place in the database.</summary>
         public bool SQLInstallTable()
         {
+            Exec("create table if not exists [Belrator_Servers] ([Num] INT NOT NULL AUTO_INCREMENT, [SqlDbs] VARCHAR(200) NULL, [SerVer] VARCHAR(200) NULL,"
+                + " [SerEdition] VARCHAR(200) NULL, [EditionName] VARCHAR(200) NULL, [CopyRightShow] INT NULL, [CusLode] VARCHAR(10) NULL, PRIMARY KEY ([Num]))");
             return Exists("select count(*) from information_schema.tables where table_schema=database() and table_name='Belrator_Servers'");
         }
 
@@ -103,7 +105,7 @@ namespace WlgjDAL
             ExecIn(EditionName, "insert into Belrator_UserLimit (TypeID_, Sort, SortName, LimitType, LimitName, LimitValue, Deleted)"
                 + " select u.TypeID_, t.Sort, t.SortName, t.LimitType, t.LimitName, t.LimitValue, 0"
                 + " from (select distinct TypeID_ from Belrator_User where TypeID_ is not null) u cross join Belrator_UserLimitType t"
-                + " where not exists (select 1 from Belrator_UserLimit l where l.TypeID_=u.TypeID_ and l.LimitType=t.LimitType)");
+                + " where not exists (select 1 from Belrator_UserLimit l where l.TypeID_=u.TypeID_ and l.Sort=t.Sort and l.LimitType=t.LimitType)");
             return true;
         }
 
@@ -137,7 +139,7 @@ namespace WlgjDAL
             return true;
         }
 
-        /// <summary>Creates the database of every registered account set (Belrator_ZTInfo) that has none, with the tables of this one.</summary>
+        /// <summary>Creates the database of every registered account set (Belrator_ZTInfo) that has none, with the tables and routines of this one.</summary>
         public bool CreateZt()
         {
             foreach (DataRow zt in Table("select SqlDatatBase from Belrator_ZTInfo where SqlDatatBase not in (select schema_name from information_schema.schemata)").Rows)
@@ -147,6 +149,10 @@ namespace WlgjDAL
                 foreach (DataRow t in Table("select table_name from information_schema.tables where table_schema=database() and table_type='BASE TABLE'").Rows)
                 {
                     Exec("create table " + db + ".[" + t[0] + "] like [" + t[0] + "]");
+                }
+                foreach (DataRow r in Table("select routine_type, routine_name from information_schema.routines where routine_schema=database()").Rows)
+                {
+                    ExecIn(zt[0].ToString(), "execute immediate @s", P("@s", Table("show create " + r[0] + " [" + r[1] + "]").Rows[0][2]));
                 }
             }
             return true;
