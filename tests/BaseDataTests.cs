@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Xml.Linq;
@@ -85,6 +86,16 @@ namespace Tests
             Assert.Equal("\"\"", Call("UpdatePtype", new { EditionName = "x", PTypeID_ = "nothing", Standard = "1" }, "DBname", Db, "CodeWord", code));
             var row = SQLDBManger.getDbHelper(Db).Query("SELECT FullName, Standard, ColorGroupID, preprice1 FROM ptype WHERE typeId = '" + id + "'").Tables[0].Rows[0];
             Assert.Equal("测试面包|100g|2|5", row[0] + "|" + row[1] + "|" + row[2] + "|" + Convert.ToInt32(row[3]));
+        }
+
+        [Fact]
+        public void IncrementalSyncAnswersTheChangedProductAlone()
+        {
+            var sync = new { EditionName = "x", XiwamaxTime = "", XiwamaxNumber = "0", Table = "ptype", DbName = Db };
+            string last = JArray.Parse(Call("UpdateWltCYDatabase", sync)).Max(r => (decimal)r["XiWaMaxNumber"]).ToString();
+            Assert.Equal("\"P001\"", Call("UpdatePtype", new { EditionName = "x", PTypeID_ = "P001", Standard = "300ml" }, "DBname", Db, "CodeWord", "167323151557368154"));
+            var changed = JArray.Parse(Call("UpdateWltCYDatabase", new { sync.EditionName, sync.XiwamaxTime, XiwamaxNumber = last, sync.Table, sync.DbName }));
+            Assert.Equal("P001", (string)changed.Single()["typeId"]);
         }
 
         [Fact]

@@ -87,5 +87,30 @@ namespace Tests
             Assert.Contains("\"InputName1\":\"张三\",\"InputNO2\":\"00001\",\"InputName2\":\"管理员\"", bills);
             Assert.Contains("\"KFullname\":\"总仓库\",\"InputNO\":\"00001\",\"InputName\":\"admin\",\"KtypeID2\":\"00002\",\"KFullname2\":\"门店仓库\",\"Qty\":\"6.00\"", bills);
         }
+
+        // A bill of July 2019 (no other bill's month): a purchase of 雪碧 without a discount price, posted by the acceptance upload.
+        [Fact]
+        public void ALineWithoutDiscountPriceCountsAtItsPrice()
+        {
+            Assert.Equal("[{\"ReturnValues\":\"1\"}]", Call("UpLoadBillAcceptanceServer", "{\"EditionName\":\"x\",\"DbName\":\"ERP_DEMO\",\"BillNumberID\":\"T22-BUY\","
+                + "\"Billndex\":{\"BillNumberID\":\"T22-BUY\",\"BillType\":\"采购进货单\",\"BillTypeID\":\"10201\",\"BTypeID_\":\"00003\",\"BillDate\":\"2019-07-05 10:00:00\","
+                + "\"KTypeID_\":\"00001\",\"ETypeID_\":\"00001\",\"STypeID_\":\"00001\",\"OrderCode\":\"T22-ORD\"},\"BillList\":[{\"DetailRowID\":\"1\",\"PTypeID_\":\"P002\",\"KTypeID_\":\"00001\","
+                + "\"UintRate\":\"1\",\"PDAQty\":\"10\",\"PDAPrice\":\"1.2\",\"PDADistPrice\":\"\"}]}", "AndroidWebService.asmx"));
+            Assert.Contains("\"BuyQty\":\"10.00\",\"BuyTotal\":\"12.00\"", Call("TodayDataa", "{\"CodeWord\":\"x\",\"DbName\":\"ERP_DEMO\",\"EditionName\":\"x\","
+                + "\"BeginDate\":\"2019-07-01\",\"EndDate\":\"2019-07-31\",\"STypeID_\":\"00001\"}"));
+        }
+
+        // A draft of August 2019 (no other bill's month) to 天津商店, as the phone uploads it (no customer or bill-type name on the bill).
+        [Fact]
+        public void VisitPlanSalesNameTheCustomerAndTheBillType()
+        {
+            Assert.Equal("[{\"ReturnValues\":\"1\"}]", Call("UpLoadPrintBelratorBillServer", "{\"EditionName\":\"x\",\"DbName\":\"ERP_DEMO\",\"Billndex\":{"
+                + "\"BillNumberID\":\"T22-VISIT\",\"BillType\":\"销售单\",\"BillTypeID\":\"1103\",\"BTypeID_\":\"0000100002\",\"BillDate\":\"2019-08-05 10:00:00\"},"
+                + "\"BillList\":[{\"DetailRowID\":\"1\",\"PTypeID_\":\"0000100001\",\"PTypeName\":\"矿泉水\",\"UintRate\":\"1\",\"PDAQty\":\"4\",\"PDAPrice\":\"2.5\"}]}"));
+            string sales = Call("VisitPlanSaleReport", "{\"CodeWord\":\"BELRATOR2014\",\"DbName\":\"ERP_DEMO\",\"EditionName\":\"x\",\"BTypeID_\":\"0000100002\","
+                + "\"BeginDate\":\"2019-08-01\",\"EndDate\":\"2019-08-31\"}");
+            Assert.Contains("\"BillTypename\":\"销售单\"", sales);
+            Assert.Contains("\"Bfullname\":\"天津商店\"", sales);
+        }
     }
 }

@@ -75,6 +75,14 @@ namespace Tests
         }
 
         [Fact]
+        public void ApprovalListNamesASalesBill()
+        {
+            Assert.Equal("[{\"ReturnValues\":\"1\"}]", Call("UpLoadPrintBelratorBillServer", "{\"EditionName\":\"x\",\"DbName\":\"ERP_DEMO\",\"Billndex\":{"
+                + Header.Replace("2024-06-01", "2019-09-05") + ",\"BillNumberID\":\"T22-SALE\",\"BillCode\":\"T22-XS\"},\"BillList\":[" + Line + "]}"));
+            Assert.Contains("\"BillType\":\"销售单\"", Call("GetApproved", "{\"DbName\":\"ERP_DEMO\",\"EditionName\":\"9\",\"ETypeID_\":\"00001\",\"BillCode\":\"T22-XS\",\"IfAudit\":\"0\"}"));
+        }
+
+        [Fact]
         public void ReviewLeavesAnAuditedBillAsItIs()
         {
             Call("GetReview", "{\"DbName\":\"ERP_DEMO\",\"EditionName\":\"9\",\"ETypeID_\":\"0000200001\",\"NBillID\":\"PDA0001\",\"AudStat\":\"0\",\"AudExplain\":\"x\"}");

@@ -353,9 +353,10 @@ namespace DBUtility.PhoneInterface
         /// <summary>The goods of the customer's phone bills between two days (each when given), the latest first.</summary>
         public DataTable GetBaiFangSaleReport(string DbName, string Btypeid, string begindate, string enddate)
         {
-            return Table(DbName, "SELECT b.Vchcode, b.BillCode AS Number, b.BillType, b.BillName AS BillTypename, l.PDAQty AS Qty, l.PDAPrice AS Price,"
+            return Table(DbName, "SELECT b.Vchcode, b.BillCode AS Number, b.BillType, COALESCE(b.BillName, b.BillType) AS BillTypename, l.PDAQty AS Qty, l.PDAPrice AS Price,"
                 + " COALESCE(l.BillTotal, l.PDAQty * l.PDAPrice) AS Total, b.BillDate AS Billdate, b.BTypeID_ AS BTypeID, l.PTypeID_ AS PtypeID,"
-                + " l.PTypeName AS PfullName, b.BTypeName AS Bfullname FROM Belrator_Billindex b JOIN Belrator_Billindex_List l ON l.BillNumberID = b.BillNumberID"
+                + " l.PTypeName AS PfullName, c.FullName AS Bfullname FROM Belrator_Billindex b JOIN Belrator_Billindex_List l ON l.BillNumberID = b.BillNumberID"
+                + " LEFT JOIN Belrator_Customer c ON c.TypeID_ = b.BTypeID_"
                 + " WHERE b.BTypeID_ = @b AND COALESCE(b.Deleted, 0) = 0 AND (@s = '' OR LEFT(b.BillDate, 10) >= LEFT(@s, 10))"
                 + " AND (@e = '' OR LEFT(b.BillDate, 10) <= LEFT(@e, 10)) ORDER BY b.BillDate DESC, b.BillNumberID, l.DetailRowID",
                 Parm("@b", Btypeid), Parm("@s", begindate ?? ""), Parm("@e", enddate ?? ""));

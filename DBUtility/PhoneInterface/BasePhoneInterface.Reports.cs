@@ -168,7 +168,7 @@ namespace DBUtility.PhoneInterface
                 + " l.[PTypeID_], l.[ColorID], l.[ColorName], l.[SizeID], l.[SizeName], l.[UintName], l.[Num] AS LineNum, l.[Comment],"
                 + " l.[PDAPrice], COALESCE(l.[RetailPrice], 0) AS RetailPrice,"
                 + " " + sign + " * l.[PDAQty] * COALESCE(l.[UintRate], 1) AS Qty,"
-                + " " + sign + " * l.[PDAQty] * COALESCE(l.[PDADistPrice], l.[PDAPrice], 0) AS Total,"
+                + " " + sign + " * l.[PDAQty] * COALESCE(NULLIF(l.[PDADistPrice], 0), l.[PDAPrice], 0) AS Total,"
                 + " " + sign + " * l.[PDAQty] * COALESCE(l.[UintRate], 1) * COALESCE(l.[CostPrice], 0) AS Cost"
                 + " FROM [Belrator_Billindex] b JOIN [Belrator_Billindex_List] l ON l.[BillNumberID] = b.[BillNumberID]"
                 + " WHERE" + PostedBill + " AND b.[BillTypeID] IN (" + kinds + "," + backKinds + ")" + where;

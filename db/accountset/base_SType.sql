@@ -34,3 +34,6 @@ CREATE TABLE [SType] (
     [Sid] INT NOT NULL AUTO_INCREMENT,
     PRIMARY KEY ([Sid])
 );
+-- XiWaMaxNumber counts the changes: each insert or update of a row raises it above the table's highest (the phone's incremental sync).
+CREATE TRIGGER [SType_XiWaMaxNumber_insert] BEFORE INSERT ON [SType] FOR EACH ROW SET NEW.[XiWaMaxNumber] = (SELECT COALESCE(MAX([XiWaMaxNumber]), 0) + 1 FROM [SType]);
+CREATE TRIGGER [SType_XiWaMaxNumber_update] BEFORE UPDATE ON [SType] FOR EACH ROW SET NEW.[XiWaMaxNumber] = (SELECT COALESCE(MAX([XiWaMaxNumber]), 0) + 1 FROM [SType]);

@@ -73,3 +73,6 @@ CREATE TABLE [ptype] (
     [ScaleWeightType] INT NOT NULL,
     PRIMARY KEY ([Pid])
 );
+-- XiWaMaxNumber counts the changes: each insert or update of a row raises it above the table's highest (the phone's incremental sync).
+CREATE TRIGGER [ptype_XiWaMaxNumber_insert] BEFORE INSERT ON [ptype] FOR EACH ROW SET NEW.[XiWaMaxNumber] = (SELECT COALESCE(MAX([XiWaMaxNumber]), 0) + 1 FROM [ptype]);
+CREATE TRIGGER [ptype_XiWaMaxNumber_update] BEFORE UPDATE ON [ptype] FOR EACH ROW SET NEW.[XiWaMaxNumber] = (SELECT COALESCE(MAX([XiWaMaxNumber]), 0) + 1 FROM [ptype]);
