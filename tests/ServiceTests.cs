@@ -10,7 +10,7 @@ namespace Tests
     /// </summary>
     public class ServiceTests
     {
-        private static string Call(string method, string json, string asmx = "AndroidWebSevice.asmx")
+        internal static string Call(string method, string json, string asmx = "AndroidWebSevice.asmx")
         {
             using (var site = new Site())
             {
@@ -21,8 +21,8 @@ namespace Tests
         private const string Header = "\"BillType\":\"销售单\",\"BillTypeID\":\"1103\",\"UserTypeID\":\"0000200001\",\"BTypeID_\":\"0000100001\",\"LoginId\":\"00001\","
             + "\"LoginName\":\"admin\",\"Logindate\":\"2024-06-01 08:00:00\",\"BillDate\":\"2024-06-01 08:00:00\",\"KTypeID_\":\"00001\",\"ETypeID_\":\"0000200001\",\"STypeID_\":\"00001\"";
 
-        private const string Line = "{\"DetailRowID\":\"1\",\"PTypeID_\":\"0000100001\",\"PTypeName\":\"矿泉水\",\"KTypeID_\":\"00001\",\"UnitID_\":\"1\","
-            + "\"UintName\":\"瓶\",\"UintRate\":\"1\",\"PDAQty\":\"3\",\"PDAPrice\":\"2.5\"}";
+        private const string Line = "{\"DetailRowID\":\"1\",\"PTypeID_\":\"00002\",\"PTypeName\":\"饼干 200g\",\"KTypeID_\":\"00001\",\"UnitID_\":\"1\","
+            + "\"UintName\":\"袋\",\"UintRate\":\"1\",\"PDAQty\":\"3\",\"PDAPrice\":\"2.5\"}";
 
         [Fact]
         public void BillUploadNeedsTheHiddenStrings()

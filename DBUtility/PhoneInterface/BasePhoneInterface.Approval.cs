@@ -62,7 +62,7 @@ namespace DBUtility.PhoneInterface
         }
 
         /// <summary>
-        /// Audits the waiting bill <paramref name="nBillID"/>: <paramref name="AudStat"/> "1" passes it, any other value sends it
+        /// Audits the waiting bill <paramref name="nBillID"/>: <paramref name="AudStat"/> "1" passes it (its lines move the stock), any other value sends it
         /// back; the decision and its explanation are kept. False when the bill is not waiting for audit.
         /// </summary>
         public bool GetReview(string DbName, string STypeID_, string OperatorId, string nBillID, string AudStat, string AudExplain, string billtypeid, string strReturnBillCode)
@@ -74,6 +74,10 @@ namespace DBUtility.PhoneInterface
                 return false;
             }
             AddAudit(DbName, nBillID, billtypeid, OperatorId, state == 2 ? "1" : "0", AudExplain, strReturnBillCode);
+            if (state == 2)
+            {
+                SubmitBill.MoveStock(DbName, nBillID);
+            }
             return true;
         }
 

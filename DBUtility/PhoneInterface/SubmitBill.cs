@@ -7,7 +7,7 @@ namespace DBUtility.PhoneInterface
 {
     /// <summary>
     /// Submitting and posting the bills the phones upload (table Belrator_Billindex). Submitting sets state 1;
-    /// posting gives the bill its voucher number (Vchcode) and sets state 2. The posting calls answer with one row:
+    /// posting gives the bill its voucher number (Vchcode), sets state 2 and moves the stock. The posting calls answer with one row:
     /// Total (the bill's total, -1 when it could not be posted) and Message.
     /// </summary>
     public class SubmitBill
@@ -64,10 +64,71 @@ namespace DBUtility.PhoneInterface
                 object next = Db(DbName).GetSingle("SELECT COALESCE(MAX([Vchcode]),0)+1 FROM [Belrator_Billindex]");
                 Db(DbName).ExcueNoQuery("UPDATE [Belrator_Billindex] SET [State]=2, [Vchcode]=COALESCE([Vchcode],@next) WHERE [BillNumberID]=@id",
                     P("@next", next), P("@id", bill["BillNumberID"]));
+                if (bill["State"] == DBNull.Value || Convert.ToInt32(bill["State"]) != 2)
+                {
+                    MoveStock(DbName, bill["BillNumberID"]);
+                }
                 total += bill["DlySumTotal"] == DBNull.Value ? 0m : Convert.ToDecimal(bill["DlySumTotal"]);
             }
             result.Rows.Add(total, "");
             return result;
+        }
+
+        /// <summary>
+        /// Applies the lines of the bill <paramref name="BillNumberID"/> to the stock as it is posted (once): sales (1101, 1103) and
+        /// purchase returns (10204) take their quantity in base units out of the line's warehouse, the line getting the stock's
+        /// cost price; purchases (10201, 34) and sales returns (1102, 1104) put it in at their price; a transfer (10009) takes it
+        /// out of the line's warehouse and puts it into its second warehouse at that cost.
+        /// </summary>
+        internal static void MoveStock(string DbName, object BillNumberID)
+        {
+            DataTable lines = Db(DbName).Query("SELECT l.[Num], b.[BillTypeID], l.[PTypeID_], l.[ColorID], l.[SizeID],"
+                + " COALESCE(NULLIF(l.[KTypeID_], ''), b.[KTypeID_]) AS KType, COALESCE(NULLIF(l.[KTypeID2_], ''), b.[KTypeID2_]) AS KType2,"
+                + " l.[PDAQty] * COALESCE(l.[UintRate], 1) AS Qty, COALESCE(NULLIF(l.[PDADistPrice], 0), l.[PDAPrice], 0) / NULLIF(COALESCE(l.[UintRate], 1), 0) AS Price"
+                + " FROM [Belrator_Billindex_List] l JOIN [Belrator_Billindex] b ON b.[BillNumberID] = l.[BillNumberID] WHERE b.[BillNumberID]=@id",
+                P("@id", BillNumberID)).Tables[0];
+            foreach (DataRow line in lines.Rows)
+            {
+                string kind = Convert.ToString(line["BillTypeID"]);
+                decimal qty = line["Qty"] == DBNull.Value ? 0m : Convert.ToDecimal(line["Qty"]);
+                if (kind == "1101" || kind == "1103" || kind == "10204" || kind == "10009")
+                {
+                    object cost = Db(DbName).GetSingle("SELECT [GoodsCostPrice] FROM [GOODSSTOCKS_QTY] WHERE [PTypeID]=@p AND [KTypeID]=@k ORDER BY [ID] LIMIT 1",
+                        P("@p", line["PTypeID_"]), P("@k", line["KType"]));
+                    Db(DbName).ExcueNoQuery("UPDATE [Belrator_Billindex_List] SET [CostPrice]=@c WHERE [Num]=@n", P("@c", cost), P("@n", line["Num"]));
+                    Stock(DbName, line, line["KType"], -qty, null);
+                    if (kind == "10009")
+                    {
+                        Stock(DbName, line, line["KType2"], qty, cost);
+                    }
+                }
+                else if (kind == "10201" || kind == "34" || kind == "1102" || kind == "1104")
+                {
+                    Stock(DbName, line, line["KType"], qty, line["Price"]);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Adds <paramref name="qty"/> of the line's product to the warehouse <paramref name="ktype"/> (by colour and size too when
+        /// the line has them); a <paramref name="price"/> coming in is averaged into the stock's cost price, weighted by quantity.
+        /// </summary>
+        private static void Stock(string DbName, DataRow line, object ktype, decimal qty, object price)
+        {
+            if (Db(DbName).ExcueNoQuery("UPDATE [GOODSSTOCKS_QTY] SET [GoodsCostPrice]=COALESCE((GREATEST(COALESCE([Qty],0),0) * COALESCE([GoodsCostPrice],0) + @q * @price)"
+                + " / NULLIF(GREATEST(COALESCE([Qty],0),0) + @q, 0), [GoodsCostPrice]), [Qty]=COALESCE([Qty],0) + @q WHERE [PTypeID]=@p AND [KTypeID]=@k ORDER BY [ID] LIMIT 1",
+                P("@q", qty), P("@price", price), P("@p", line["PTypeID_"]), P("@k", ktype)) == 0)
+            {
+                Db(DbName).ExcueNoQuery("INSERT INTO [GOODSSTOCKS_QTY] ([PTypeID],[KTypeID],[Qty],[GoodsCostPrice]) VALUES (@p,@k,@q,@price)",
+                    P("@p", line["PTypeID_"]), P("@k", ktype), P("@q", qty), P("@price", price));
+            }
+            if (Convert.ToString(line["ColorID"]) != "" && Convert.ToString(line["SizeID"]) != ""
+                && Db(DbName).ExcueNoQuery("UPDATE [FZ_CurColorSize] SET [Qty]=COALESCE([Qty],0) + @q WHERE [PtypeID]=@p AND [KtypeID]=@k AND [ColorID]=@c AND [SizeID]=@s",
+                    P("@q", qty), P("@p", line["PTypeID_"]), P("@k", ktype), P("@c", line["ColorID"]), P("@s", line["SizeID"])) == 0)
+            {
+                Db(DbName).ExcueNoQuery("INSERT INTO [FZ_CurColorSize] ([PtypeID],[KtypeID],[ColorID],[SizeID],[Qty]) VALUES (@p,@k,@c,@s,@q)",
+                    P("@p", line["PTypeID_"]), P("@k", ktype), P("@c", line["ColorID"]), P("@s", line["SizeID"]), P("@q", qty));
+            }
         }
 
         /// <summary>Posts the bill <paramref name="vchcode"/> (its BillNumberID) for an edition.</summary>

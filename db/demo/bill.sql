@@ -13,7 +13,7 @@ INSERT INTO [Belrator_Billindex] ([BillNumberID], [STypeID_], [LoginID], [LoginN
 INSERT INTO [Belrator_Billindex_List] ([BillNumberID], [DetailRowID], [PTypeID_], [PTypeName], [KTypeID_], [UnitID_], [UintName], [UintRate],
     [PDAQty], [PDAPrice], [PDADiscount], [PDADistPrice], [Serial], [Comment]) VALUES
 (N'PDA0001', 1, N'0000100001', N'矿泉水', N'00001', N'1', N'瓶', 1, 10, 2.5, 1, 2.5, N'SN0001', NULL),
-(N'PDA0002', 1, N'0000100003', N'绿茶 500ml', N'00001', N'1', N'瓶', 1, 5, 3, 1, 3, NULL, NULL),
+(N'PDA0002', 1, N'00002', N'饼干 200g', N'00001', N'1', N'袋', 1, 5, 3, 1, 3, NULL, NULL),
 (N'PDA0003', 1, N'0000100003', N'绿茶 500ml', N'00001', N'1', N'瓶', 1, 2, 3, 1, 3, NULL, NULL);
 
 INSERT INTO [Belrator_BillAudit] ([BillNumberID], [BillTypeID], [ETypeID_], [AudStat], [AudExplain], [AuditDate]) VALUES
