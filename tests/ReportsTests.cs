@@ -88,13 +88,13 @@ namespace Tests
             Assert.Contains("\"KFullname\":\"总仓库\",\"InputNO\":\"00001\",\"InputName\":\"admin\",\"KtypeID2\":\"00002\",\"KFullname2\":\"门店仓库\",\"Qty\":\"6.00\"", bills);
         }
 
-        // A bill of July 2019 (no other bill's month): a purchase of 雪碧 without a discount price, posted by the acceptance upload.
+        // A bill of July 2019 (no other bill's month): a purchase of 雪碧 into 门店仓库 (whose 雪碧 no other test reads) without a discount price, posted by the acceptance upload.
         [Fact]
         public void ALineWithoutDiscountPriceCountsAtItsPrice()
         {
             Assert.Equal("[{\"ReturnValues\":\"1\"}]", Call("UpLoadBillAcceptanceServer", "{\"EditionName\":\"x\",\"DbName\":\"ERP_DEMO\",\"BillNumberID\":\"T22-BUY\","
                 + "\"Billndex\":{\"BillNumberID\":\"T22-BUY\",\"BillType\":\"采购进货单\",\"BillTypeID\":\"10201\",\"BTypeID_\":\"00003\",\"BillDate\":\"2019-07-05 10:00:00\","
-                + "\"KTypeID_\":\"00001\",\"ETypeID_\":\"00001\",\"STypeID_\":\"00001\",\"OrderCode\":\"T22-ORD\"},\"BillList\":[{\"DetailRowID\":\"1\",\"PTypeID_\":\"P002\",\"KTypeID_\":\"00001\","
+                + "\"KTypeID_\":\"00002\",\"ETypeID_\":\"00001\",\"STypeID_\":\"00001\",\"OrderCode\":\"T22-ORD\"},\"BillList\":[{\"DetailRowID\":\"1\",\"PTypeID_\":\"P002\",\"KTypeID_\":\"00002\","
                 + "\"UintRate\":\"1\",\"PDAQty\":\"10\",\"PDAPrice\":\"1.2\",\"PDADistPrice\":\"\"}]}", "AndroidWebService.asmx"));
             Assert.Contains("\"BuyQty\":\"10.00\",\"BuyTotal\":\"12.00\"", Call("TodayDataa", "{\"CodeWord\":\"x\",\"DbName\":\"ERP_DEMO\",\"EditionName\":\"x\","
                 + "\"BeginDate\":\"2019-07-01\",\"EndDate\":\"2019-07-31\",\"STypeID_\":\"00001\"}"));
