@@ -124,6 +124,20 @@ namespace Tests
         }
 
         [Fact]
+        public void ProducerAndLowerUserNamesFollowTheIdsOrder()
+        {
+            using (var site = LoggedIn())
+            {
+                Func<JToken> dealer = () => Rows(site.Post("DealerEdition/GetDealerTableList", "page", "0", "pagesize", "50")).First(r => (string)r["LoginID"] == "D0002");
+                string num = (string)dealer()["Num"];
+                Assert.Equal("设置成功!", Message(site.Post("DealerEdition/SetProducer", "Id", num, "SelectId", "00001,00002")));
+                Assert.Equal("设置成功!", Message(site.Post("DealerEdition/SetNextDealerUsers", "Id", num, "SelectId", "0000100002,0000100001")));
+                Assert.Equal("admin,zhangsan", (string)dealer()["loginusername"]);
+                Assert.Equal("天津商店,北京超市", (string)dealer()["Btypename"]);
+            }
+        }
+
+        [Fact]
         public void RightsTreeIsSavedForADealerUser()
         {
             using (var site = LoggedIn())

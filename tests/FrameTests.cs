@@ -48,12 +48,26 @@ namespace Tests
         {
             using (var site = new Site())
             {
-                site.Login();
+                site.Login("zhangsan", "123456");
                 string first = Guid.NewGuid().ToString("N"), second = Guid.NewGuid().ToString("N");
                 Assert.Equal("ok", site.Get("Home/Permissions?hidCL=" + first));
                 Assert.Equal("ok", site.Get("Home/Permissions?hidCL=" + first));
                 Assert.Contains("账号已被登入", site.Get("Home/Permissions?hidCL=" + second));
                 Assert.Contains("无权限", site.Get("Home/Permissions"));
+            }
+        }
+
+        [Fact]
+        public void ALaterLoginTakesTheHold()
+        {
+            using (var a = new Site())
+            using (var b = new Site())
+            {
+                a.Login("zhangsan", "123456");
+                Assert.Equal("ok", a.Get("Home/Permissions?hidCL=ZAfirst"));
+                b.Login("zhangsan", "123456");
+                Assert.Equal("ok", b.Get("Home/Permissions?hidCL=ZAsecond"));
+                Assert.Contains("账号已被登入", a.Get("Home/Permissions?hidCL=ZAfirst"));
             }
         }
 

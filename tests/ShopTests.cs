@@ -52,6 +52,17 @@ namespace Tests
         }
 
         [Fact]
+        public void SalesmenAreListedOnceEach()
+        {
+            using (var site = LoggedIn())
+            {
+                var ids = Rows(site.Get("Shop/GetSalesmanList?page=1&pagesize=50")).Select(r => (string)r["LoginID"]).ToList();
+                Assert.Contains("00001", ids);
+                Assert.Equal(ids.Distinct().Count(), ids.Count);
+            }
+        }
+
+        [Fact]
         public void RouteIsAddedOnceListedAndDeleted()
         {
             using (var site = LoggedIn())

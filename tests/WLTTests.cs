@@ -136,6 +136,24 @@ namespace Tests
         }
 
         [Fact]
+        public void CommodityGroupRightsLeaveTheOtherPositions()
+        {
+            Assert.Equal("\"设置成功\"", Wlt("FastCommoditiesGroupSetting", "CommodityGroupID", "01", "StaffPositionID", "R02"));
+            Assert.Contains("矿泉水", Wlt("WLTMessageReturn?page=0&pagesize=10", "OpUserID", "R01", "rType", "0", "key", "Token"));
+        }
+
+        [Fact]
+        public void UserEditSetsTheFullNameToo()
+        {
+            string num = Value("SELECT Num FROM Belrator_User WHERE LoginID = 'ZW0021'").ToString();
+            using (var client = Client("DEMOZY"))
+            {
+                Assert.Contains("操作成功", Send(client, "NewOrUpdateUser", "UserID", num, "LoginID", "ZW0021", "UserName", "zw21new"));
+            }
+            Assert.Equal("zw21new", Value("SELECT FullName FROM Belrator_User WHERE LoginID = 'ZW0021'"));
+        }
+
+        [Fact]
         public void AttendanceSettingAndPlace()
         {
             string setting = Wlt("AttendanceSetting");
@@ -195,8 +213,19 @@ namespace Tests
             Assert.Equal("\"更新成功\"", Wlt("SaveTags", "EMPLOYEE", "GALMEVEX_Administrator", "EPTagsName", "T02", "SaveTags", "旧品3"));
             Assert.Equal("\"删除成功\"", Wlt("DeleteTags", "EPTagsName", "T02"));
             Assert.Equal("\"更新成功\"", Wlt("SaveTagsSetting", "tgasID", "T01,T03"));
-            Assert.Equal(2L, Convert.ToInt64(Value("SELECT COUNT(*) FROM WLTTagsRelationship")));
+            Assert.Equal(2L, Convert.ToInt64(Value("SELECT COUNT(*) FROM WLTTagsRelationship WHERE ShopID = ''")));
             Assert.Contains("SaveTagsSetting", Wlt("UpdateTags"));
+        }
+
+        [Fact]
+        public void TagsAreSetOnTheShopsTheTagPageWasOpenedFor()
+        {
+            using (var client = Client())
+            {
+                Send(client, "UpdateTags?epid=0000200001,0000200002");
+                Assert.Equal("\"更新成功\"", Send(client, "SaveTagsSetting", "tgasID", "T01"));
+            }
+            Assert.Equal(2L, Convert.ToInt64(Value("SELECT COUNT(*) FROM WLTTagsRelationship WHERE ShopID IN ('0000200001', '0000200002') AND TagsID = 'T01'")));
         }
 
         [Fact]

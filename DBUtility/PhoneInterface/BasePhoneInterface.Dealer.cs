@@ -159,7 +159,7 @@ namespace DBUtility.PhoneInterface
         public int SetNextDealerUsers(string id, string selectId, string DbName)
         {
             var parms = new List<MySqlParameter> { new MySqlParameter("@num", id), new MySqlParameter("@sel", selectId) };
-            return Db(DbName).ExcueNoQuery("UPDATE Belrator_DealersUser SET Btypeid = @sel, Btypename = (SELECT GROUP_CONCAT(FullName) FROM Belrator_Customer WHERE TypeID_ IN ("
+            return Db(DbName).ExcueNoQuery("UPDATE Belrator_DealersUser SET Btypeid = @sel, Btypename = (SELECT GROUP_CONCAT(FullName ORDER BY FIND_IN_SET(TypeID_, @sel)) FROM Belrator_Customer WHERE TypeID_ IN ("
                 + InList(selectId, parms) + ")) WHERE Num = @num", parms.ToArray());
         }
 
@@ -167,7 +167,7 @@ namespace DBUtility.PhoneInterface
         public int SetDealerProducer(string id, string selectId, string DbName)
         {
             var parms = new List<MySqlParameter> { new MySqlParameter("@num", id), new MySqlParameter("@sel", selectId) };
-            return Db(DbName).ExcueNoQuery("UPDATE Belrator_DealersUser SET loginuserid = @sel, loginusername = (SELECT GROUP_CONCAT(LoginName) FROM Belrator_User WHERE LoginID IN ("
+            return Db(DbName).ExcueNoQuery("UPDATE Belrator_DealersUser SET loginuserid = @sel, loginusername = (SELECT GROUP_CONCAT(LoginName ORDER BY FIND_IN_SET(LoginID, @sel)) FROM Belrator_User WHERE LoginID IN ("
                 + InList(selectId, parms) + ")) WHERE Num = @num", parms.ToArray());
         }
         #endregion

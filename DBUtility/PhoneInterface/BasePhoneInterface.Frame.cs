@@ -17,7 +17,7 @@ namespace DBUtility.PhoneInterface
         }
 
         /// <summary>
-        /// The user's session check: the first client (hidCL) that asks holds the user's login; 1 when the asking
+        /// The user's session check: the first client (hidCL) that asks after the user's last log-in holds the user's login; 1 when the asking
         /// client holds it, 0 when another one does.
         /// </summary>
         public int Permissions(string hidCL, string LoginId, string DbName)

@@ -216,11 +216,11 @@ namespace DBUtility.PhoneInterface
             return Db(DbName).ExcueNoQuery("DELETE FROM Belrator_BtypeLode WHERE FullName = @name", ShopParam("@name", lodeName));
         }
 
-        /// <summary>The salesmen: the working users with their rights, the logged-in user first.</summary>
+        /// <summary>The salesmen: the working users, each once, the logged-in user first.</summary>
         public DataTable GetBelratorUserRight(int page, int pagesize, ref int total, string LoginId, string DbName)
         {
-            return ShopPage(DbName, "SELECT u.LoginID, u.LoginName, u.FullName, u.EFullName, r.RightID, CASE WHEN u.LoginID = @login THEN 0 ELSE 1 END AS Mine"
-                + " FROM Belrator_User u LEFT JOIN Belrator_UserRight r ON r.LoginID = u.LoginID WHERE COALESCE(u.IsStop, 0) = 0 AND COALESCE(u.Deleted, 0) = 0",
+            return ShopPage(DbName, "SELECT u.LoginID, u.LoginName, u.FullName, u.EFullName, CASE WHEN u.LoginID = @login THEN 0 ELSE 1 END AS Mine"
+                + " FROM Belrator_User u WHERE COALESCE(u.IsStop, 0) = 0 AND COALESCE(u.Deleted, 0) = 0",
                 "Mine, LoginID", page, pagesize, out total, ShopParam("@login", LoginId));
         }
 

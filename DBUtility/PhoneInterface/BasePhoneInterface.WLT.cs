@@ -196,7 +196,7 @@ namespace DBUtility.PhoneInterface
                 return WltExecute(DbName, "INSERT INTO Belrator_User (SysType, STypeID_, LoginID, LoginName, PassWord, FullName, IsStop, Deleted)"
                     + " VALUES (@type, @branch, @login, @name, @pwd, @name, @state, @deleted)", parms);
             }
-            return WltExecute(DbName, "UPDATE Belrator_User SET SysType = @type, STypeID_ = @branch, LoginID = @login, LoginName = @name, IsStop = @state"
+            return WltExecute(DbName, "UPDATE Belrator_User SET SysType = @type, STypeID_ = @branch, LoginID = @login, LoginName = @name, FullName = @name, IsStop = @state"
                 + " WHERE Num = @num", parms);
         }
 

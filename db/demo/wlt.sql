@@ -62,3 +62,7 @@ INSERT INTO [BType_Picture] ([BTypeID], [Name], [ImgURL], [pic], [filename], [ty
 INSERT INTO [Belrator_UpdateCustomer] ([BtypeID], [FullName], [Person], [Tel], [Address], [UploadLoginID], [UploadTime], [UploadZT], [ShenHeZT], [CheckLoginID]) VALUES
 (N'0000200002', N'杭州超市', N'李经理', N'0571-5550999', N'杭州市西湖路2号', N'00002', '2024-05-01 09:00:00', N'1', N'1', N'00001'),
 (N'0000200001', N'上海百货商店', N'王经理', N'021-5550999', N'上海市南京路1号', N'00002', '2024-05-03 09:00:00', N'1', N'0', N'');
+
+-- A deleted user, only for the edit of WLTManage/NewOrUpdateUser (no list shows him).
+INSERT INTO [Belrator_User] ([SysType], [STypeID_], [LoginID], [LoginName], [PassWord], [FullName], [IsStop], [Deleted])
+VALUES (3, N'00000', N'ZW0021', N'zw21old', N'', N'zw21old', 0, 1);

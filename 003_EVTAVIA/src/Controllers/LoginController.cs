@@ -97,6 +97,7 @@ namespace EVTAVIA.Controllers
             {
                 string msg = "";
                 msg = ret.Rows[0]["userid"].ToString();
+                global::DBUtility.DBManager.SQLDBManger.getDbHelper(dBName).ExcueNoQuery("DELETE FROM LoginManageInfo WHERE ETypeID = @id", new MySqlConnector.MySqlParameter("@id", msg));
                 result.Code = 0;
                 result.Result = true;
                 result.Message = "登陆成功!";

@@ -163,7 +163,7 @@ namespace EVTAVIA.Controllers
                     System.Data.DataTable dt = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetCommoditiesByGroup(Request["CommodityGroupID"], DBName);
                     if (dt.Rows.Count > 0)
                     {
-                        Result += @"delete from WLTCommoditiesRights where CommodityID IN(SELECT ID from Commodity WHERE CommodityGroupID='" + (Request["CommodityGroupID"] ?? "").Replace("'", "''") + @"');";
+                        Result += @"delete from WLTCommoditiesRights where CommodityID IN(SELECT ID from Commodity WHERE CommodityGroupID='" + (Request["StaffPositionID"] ?? "").Replace("'", "''") + @"');";
                         int k1k1 = DBManager.SQLDBManger.getDbHelper(DBName).ExcueNoQuery(Result);
                         for (int k = 0; k < dt.Rows.Count; k++)
                         {

@@ -48,6 +48,7 @@ namespace EVTAVIA.Controllers
         //更新标签
         public ActionResult UpdateTags()
         {
+            Session["epid"] = Request["epid"];
             if (Request["EMPLOYEE"] == "proc_UpdateTags")
             {
                 Session["EPTagsName"] = Request["EPTagsName"];
