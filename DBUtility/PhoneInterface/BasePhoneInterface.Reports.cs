@@ -14,18 +14,18 @@ namespace DBUtility.PhoneInterface
     /// </summary>
     public partial class BasePhoneInterface
     {
-        // The kinds of bills the reports read, by BillTypeID.
-        private const string SaleKinds = "'1101','1103'";          // 零售单, 销售单
-        private const string SaleBackKinds = "'1102','1104'";      // 零售退货单, 销售退货单
-        private const string BuyKinds = "'10201','34'";             // 采购进货单, 进货单
-        private const string BuyBackKinds = "'10204'";              // 采购退货单
+        // The kinds of bills the reports and posting (SubmitBill.MoveStock) read, by BillTypeID.
+        internal const string SaleKinds = "'1101','1103'";         // 零售单, 销售单
+        internal const string SaleBackKinds = "'1102','1104'";     // 零售退货单, 销售退货单
+        internal const string BuyKinds = "'10201','34'";            // 采购进货单, 进货单
+        internal const string BuyBackKinds = "'10204'";             // 采购退货单
         private const string ReceiptKind = "'3809'";                // 收款单
         private const string AdvanceReceiptKind = "'3812'";         // 预收款单
         private const string PaymentKind = "'10202'";               // 付款单
         private const string AdvancePaymentKind = "'10208'";        // 预付款单
         private const string ExpenseKind = "'10206'";               // 费用单 (its lines carry the expense account in PTypeID_)
         private const string SaleOrderKind = "'10306'";             // 销售订单
-        private const string TransferKind = "'10009'";              // 仓库调拨单 (KTypeID_ out, KTypeID2_ in)
+        internal const string TransferKind = "'10009'";             // 仓库调拨单 (KTypeID_ out, KTypeID2_ in)
 
         /// <summary>A posted bill (alias b).</summary>
         private const string PostedBill = " b.[State] = 2 AND COALESCE(b.[Deleted], 0) = 0";

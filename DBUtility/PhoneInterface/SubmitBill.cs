@@ -82,27 +82,30 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         internal static void MoveStock(string DbName, object BillNumberID)
         {
-            DataTable lines = Db(DbName).Query("SELECT l.[Num], b.[BillTypeID], l.[PTypeID_], l.[ColorID], l.[SizeID],"
+            DataTable lines = Db(DbName).Query("SELECT l.[Num], l.[PTypeID_], l.[ColorID], l.[SizeID],"
+                + " CASE WHEN b.[BillTypeID] IN (" + BasePhoneInterface.BuyKinds + "," + BasePhoneInterface.SaleBackKinds + ") THEN 1 WHEN b.[BillTypeID] IN ("
+                + BasePhoneInterface.SaleKinds + "," + BasePhoneInterface.BuyBackKinds + "," + BasePhoneInterface.TransferKind + ") THEN -1 ELSE 0 END AS Way,"
+                + " b.[BillTypeID] IN (" + BasePhoneInterface.TransferKind + ") AS Transfer,"
                 + " COALESCE(NULLIF(l.[KTypeID_], ''), b.[KTypeID_]) AS KType, COALESCE(NULLIF(l.[KTypeID2_], ''), b.[KTypeID2_]) AS KType2,"
                 + " l.[PDAQty] * COALESCE(l.[UintRate], 1) AS Qty, COALESCE(NULLIF(l.[PDADistPrice], 0), l.[PDAPrice], 0) / NULLIF(COALESCE(l.[UintRate], 1), 0) AS Price"
                 + " FROM [Belrator_Billindex_List] l JOIN [Belrator_Billindex] b ON b.[BillNumberID] = l.[BillNumberID] WHERE b.[BillNumberID]=@id",
                 P("@id", BillNumberID)).Tables[0];
             foreach (DataRow line in lines.Rows)
             {
-                string kind = Convert.ToString(line["BillTypeID"]);
+                int way = Convert.ToInt32(line["Way"]);
                 decimal qty = line["Qty"] == DBNull.Value ? 0m : Convert.ToDecimal(line["Qty"]);
-                if (kind == "1101" || kind == "1103" || kind == "10204" || kind == "10009")
+                if (way < 0)
                 {
                     object cost = Db(DbName).GetSingle("SELECT [GoodsCostPrice] FROM [GOODSSTOCKS_QTY] WHERE [PTypeID]=@p AND [KTypeID]=@k ORDER BY [ID] LIMIT 1",
                         P("@p", line["PTypeID_"]), P("@k", line["KType"]));
                     Db(DbName).ExcueNoQuery("UPDATE [Belrator_Billindex_List] SET [CostPrice]=@c WHERE [Num]=@n", P("@c", cost), P("@n", line["Num"]));
                     Stock(DbName, line, line["KType"], -qty, null);
-                    if (kind == "10009")
+                    if (Convert.ToInt32(line["Transfer"]) == 1)
                     {
                         Stock(DbName, line, line["KType2"], qty, cost);
                     }
                 }
-                else if (kind == "10201" || kind == "34" || kind == "1102" || kind == "1104")
+                else if (way > 0)
                 {
                     Stock(DbName, line, line["KType"], qty, line["Price"]);
                 }
