@@ -22,9 +22,9 @@ namespace BLL.Interface
             BasePhoneInterface pinter = PhoneInterfaceManger.getPhoneInterfaceVersion("new");
             List<LookBtypee> list = new List<LookBtypee>();
             DataTable dtbtype = pinter.GetData(DbName, BTypeid);
-            // Takes every fourth row only, starting at row 0, so 10 rows yield entries from rows
-            // 0, 4 and 8. An empty table gives an empty list.
-            for (int i = 0; i < dtbtype.Rows.Count; i = i + 4)
+            // Takes every row, starting at row 0, so 10 rows yield 10 entries.
+            // An empty table gives an empty list.
+            for (int i = 0; i < dtbtype.Rows.Count; i = i + 1)
             {
                 // A DBNull cell becomes an empty string through ToString.
                 list.Add(new LookBtypee
