@@ -96,7 +96,7 @@ namespace BLL.Interface
                 if (EditionName == "03B0035")
                 {
                     QtyNub = Helper.TypeConvertHelper.DoubleParse(Helper.TypeConvertHelper.ObjectToString(dt.Rows[i]["Qty"]));
-                    if (Helper.TypeConvertHelper.ObjectToString(dt.Rows[i]["Unit1"]) != "" && Helper.TypeConvertHelper.ObjectToString(dt.Rows[i]["Unit"]) != "")
+                    if (Helper.TypeConvertHelper.ObjectToString(dt.Rows[i]["Unit1"]) != "" && Helper.TypeConvertHelper.ObjectToString(dt.Rows[i]["Unit"]) != "" && Helper.TypeConvertHelper.DoubleParse(dt.Rows[i]["Unit1"]) != 0 && Helper.TypeConvertHelper.DoubleParse(dt.Rows[i]["Unit"]) != 0)
                     {
                         KGNub = Helper.TypeConvertHelper.DoubleParse(dt.Rows[i]["Unit1"]);
                         UnitQty = Helper.TypeConvertHelper.DoubleParse(dt.Rows[i]["Unit"]);
@@ -140,7 +140,7 @@ namespace BLL.Interface
                         // Parts are joined with no separator, in order from large to small.
                         TotalQty1 = NUB + NUB1 + NUB2;
                     }
-                    else if (Helper.TypeConvertHelper.ObjectToString(dt.Rows[i]["Unit1"]) != "" && Helper.TypeConvertHelper.ObjectToString(dt.Rows[i]["Unit"]) == "")
+                    else if (Helper.TypeConvertHelper.ObjectToString(dt.Rows[i]["Unit1"]) != "" && Helper.TypeConvertHelper.DoubleParse(dt.Rows[i]["Unit1"]) != 0 && (Helper.TypeConvertHelper.ObjectToString(dt.Rows[i]["Unit"]) == "" || Helper.TypeConvertHelper.DoubleParse(dt.Rows[i]["Unit"]) == 0))
                     {
                         UnitQty = Helper.TypeConvertHelper.DoubleParse(dt.Rows[i]["Unit1"]);
                         Unit_kg = (int)Math.Floor(QtyNub / UnitQty);
