@@ -434,8 +434,12 @@ namespace BLL.Interface
             // it comes back as a column of the result.
             DataTable dt = phone.GetUserList(DBName, weichatid);
 
-            // Only the first row is read, and any further rows are ignored. The table must be
-            // non-null and hold at least one row, or the row indexer throws.
+            // Only the first row is read, and any further rows are ignored. A null or empty
+            // table returns the model with its default fields.
+            if (dt == null || dt.Rows.Count == 0)
+            {
+                return GetUserData;
+            }
             GetUserData.Comment = DataTableToObject.ConvertStringValue(dt.Rows[0]["comment"]);
             GetUserData.LoginID = DataTableToObject.ConvertStringValue(dt.Rows[0]["loginid"]);
             GetUserData.Mobile = DataTableToObject.ConvertStringValue(dt.Rows[0]["mobile"]);
