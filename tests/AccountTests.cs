@@ -31,8 +31,8 @@ namespace Tests
         public void PhoneLoginChecksPasswordAndCodeWord()
         {
             const string login = "{\"CodeWord\":\"{0}\",\"DbName\":\"ERP_DEMO\",\"LoginID\":\"00001\",\"PassWord\":\"{1}\"}";
-            Assert.Contains("\"success\":True", Call("Login", login.Replace("{0}", "001").Replace("{1}", "admin")));
-            Assert.Contains("\"success\":False", Call("Login", login.Replace("{0}", "001").Replace("{1}", "wrong")));
+            Assert.Contains("\"success\":true", Call("Login", login.Replace("{0}", "001").Replace("{1}", "admin")));
+            Assert.Contains("\"success\":false", Call("Login", login.Replace("{0}", "001").Replace("{1}", "wrong")));
             Assert.Equal("\"非法程序\"", Call("Login", login.Replace("{0}", "002").Replace("{1}", "admin")));
         }
 

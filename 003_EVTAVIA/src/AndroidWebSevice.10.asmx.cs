@@ -181,7 +181,7 @@ namespace EVTAVIA
             }
             LoginIF bll = new LoginIF();
             bool len = bll.GetLogin(m.DbName, m.LoginID, m.PassWord);
-            return "{\"success\":" + len + ",\"msg\":\"登录接口\"}";
+            return "{\"success\":" + (len ? "true" : "false") + ",\"msg\":\"登录接口\"}";
         }
         /// <summary>
         /// 费用报表
