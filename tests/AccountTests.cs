@@ -136,6 +136,7 @@ namespace Tests
         public void FavouritesAreReplacedAndListedWithStock()
         {
             Assert.Equal("true", Call("AddPtypeCollection", "{\"DbName\":\"ERP_DEMO\",\"EditionName\":\"x\",\"LoginId\":\"A1501\",\"PTypeIDList\":[\"0000100002\"]}"));
+            Assert.Contains("\"TypeName\":\"橙汁\"", Call("GetPtypeCollection", "{\"DbName\":\"ERP_DEMO\",\"EditionName\":\"x\",\"LoginId\":\"A1501\"}"));
             Assert.Equal("true", Call("AddPtypeCollection", "{\"DbName\":\"ERP_DEMO\",\"EditionName\":\"x\",\"LoginId\":\"A1501\",\"PTypeIDList\":[\"0000100001\"]}"));
             string favourites = Call("GetPtypeCollection", "{\"DbName\":\"ERP_DEMO\",\"EditionName\":\"x\",\"LoginId\":\"A1501\"}");
             Assert.Contains("\"Ptypeid_\":\"0000100001\",\"LoginId\":\"A1501\"", favourites);

@@ -304,7 +304,7 @@ namespace EVTAVIA
         {
             PtypeCollectionGetObject obj = (PtypeCollectionGetObject)JSONHelper.JSONStringToObject(BelratorValue, typeof(PtypeCollectionGetObject));
             PtypeCollectionBLL PtypeCollectionBLL = new PtypeCollectionBLL();
-            return JSONHelper.ObjectToJSONString(PtypeCollectionBLL.GetPtypeCollection(obj.DbName, obj.EditionName, "SELECT Belrator_PtypeCollection.*,Ptype_Table.TypeName,Ptype_Stock.Stock,Ptype_Table.UnitPrice FROM Belrator_PtypeCollection LEFT OUTER JOIN ( SELECT PTypeID_,KTypeID_,SUM(AuxQty) as Stock FROM [dbo].[Ptype_Stock] GROUP BY PtypeID_,KTypeID_ ) Ptype_Stock ON Belrator_PtypeCollection.Ptypeid_ = Ptype_Stock.PTypeID_ Left OUTER JOIN [dbo].[Ptype_Table] ON Ptype_Table.Nub = Ptype_Stock.PTypeID_ WHERE LoginId = '" + (obj.LoginId ?? "").Replace("'", "''") + "'"));
+            return JSONHelper.ObjectToJSONString(PtypeCollectionBLL.GetPtypeCollection(obj.DbName, obj.EditionName, "SELECT Belrator_PtypeCollection.*,Ptype_Table.TypeName,Ptype_Stock.Stock,Ptype_Table.UnitPrice FROM Belrator_PtypeCollection LEFT OUTER JOIN ( SELECT PTypeID_,SUM(AuxQty) as Stock FROM [dbo].[Ptype_Stock] GROUP BY PtypeID_ ) Ptype_Stock ON Belrator_PtypeCollection.Ptypeid_ = Ptype_Stock.PTypeID_ Left OUTER JOIN [dbo].[Ptype_Table] ON Ptype_Table.Nub = Belrator_PtypeCollection.Ptypeid_ WHERE LoginId = '" + (obj.LoginId ?? "").Replace("'", "''") + "'"));
         }
         #endregion
 
