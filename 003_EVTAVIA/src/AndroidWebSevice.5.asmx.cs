@@ -104,6 +104,7 @@ namespace EVTAVIA
                     photoname = photoname.Replace("$", "");
                     for (int i = 0; i < inputCou; i = i + 1)
                     {
+                        ImgIn = string.Empty;
                         if (tab.Rows[i][0].ToString().Length != 0)
                         {
                             try
