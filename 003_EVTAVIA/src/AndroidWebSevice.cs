@@ -157,7 +157,8 @@ namespace EVTAVIA
                             {
                                 //**不处理**
                             }
-                            j = bllw.Add(BelratorModel.EditionName, BelratorModel.DbName, modelw);
+                            int added = bllw.Add(BelratorModel.EditionName, BelratorModel.DbName, modelw);
+                            j = i == 0 || j != 0 ? added : 0;
                         }
 
                     }
