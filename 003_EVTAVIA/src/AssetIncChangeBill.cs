@@ -66,7 +66,7 @@ namespace EVTAVIA
         /// value back after insert and update, so any value set here before an insert is never sent
         /// and is overwritten.
         /// </summary>
-        [Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Id")]
+        [Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Id")]
         public int Id
         {
             get
