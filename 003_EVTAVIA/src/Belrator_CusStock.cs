@@ -247,6 +247,15 @@ namespace EVTAVIA
 			{
 				return this._LoginDate;
 			}
+			set
+			{
+				if ((this._LoginDate != value))
+				{
+					this.SendPropertyChanging();
+					this._LoginDate = value;
+					this.SendPropertyChanged("LoginDate");
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillDate", DbType="VarChar(100)")]
@@ -603,6 +612,15 @@ namespace EVTAVIA
 			get
 			{
 				return this._ArriveDate;
+			}
+			set
+			{
+				if ((this._ArriveDate != value))
+				{
+					this.SendPropertyChanging();
+					this._ArriveDate = value;
+					this.SendPropertyChanged("ArriveDate");
+				}
 			}
 		}
 		
