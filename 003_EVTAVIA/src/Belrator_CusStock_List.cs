@@ -760,7 +760,7 @@ namespace EVTAVIA
 				{
 					this.SendPropertyChanging();
 					this._StockQty = value;
-					this.SendPropertyChanged("Qty");
+					this.SendPropertyChanged("StockQty");
 				}
 			}
 		}
