@@ -39,11 +39,11 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// No column in this class is marked IsPrimaryKey, and LINQ to SQL refuses to update or
-		/// delete rows of a type without a key, so such rows can only be inserted and read.
+		/// This identity column is marked IsPrimaryKey, since LINQ to SQL refuses to update or
+		/// delete rows of a type without a key.
 		/// AutoSync.Always reads the identity value back after both insert and update.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nub", Name="Nub", DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nub", Name="Nub", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, AutoSync=AutoSync.Always)]
 		public int RecordId
 		{
 			get
