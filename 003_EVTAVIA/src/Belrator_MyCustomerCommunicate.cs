@@ -22,11 +22,10 @@ namespace EVTAVIA
 		{
 		}
         /// <summary>
-        /// This column has no IsPrimaryKey, and neither has any other in this class. LINQ to SQL
-        /// cannot update or delete rows of an entity without a primary key, so this mapping only
-        /// supports reading rows and inserting new ones.
+        /// This column is the primary key of this class. LINQ to SQL needs a primary key to
+        /// insert, update or delete rows of an entity, so this mapping supports all of these.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_RecordNumber", Name = "Nub", DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true, AutoSync = AutoSync.Always)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_RecordNumber", Name = "Nub", DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.Always)]
         public int RecordNumber
 		{
 			get
