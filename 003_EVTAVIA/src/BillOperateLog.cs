@@ -35,7 +35,7 @@ namespace EVTAVIA
         /// The database assigns Id, so a value set before insert is not sent, and AutoSync.Always
         /// reloads it from the row after each insert or update.
         /// </summary>
-        [Column(Storage="_Id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+        [Column(Storage="_Id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public int Id
         {
             get
@@ -100,8 +100,8 @@ namespace EVTAVIA
         }
         
         /// <summary>
-        /// With no setter, LINQ to SQL fills the field through Storage when reading rows, while a
-        /// new instance keeps null here and sends that on insert.
+        /// LINQ to SQL fills the field through Storage when reading rows, while a new instance
+        /// keeps null here until assigned and sends that on insert.
         /// </summary>
         [Column(Storage="_OperateTime", DbType="DateTime")]
         public System.Nullable<System.DateTime> OperateTime
@@ -109,6 +109,13 @@ namespace EVTAVIA
             get
             {
                 return this._OperateTime;
+            }
+            set
+            {
+                if ((this._OperateTime != value))
+                {
+                    this._OperateTime = value;
+                }
             }
         }
         
@@ -145,8 +152,7 @@ namespace EVTAVIA
         }
         
         /// <summary>
-        /// Like OperateTime, this cannot be assigned in code and is populated only from the
-        /// database.
+        /// Like OperateTime, this holds null on a new instance until assigned.
         /// </summary>
         [Column(Storage="_BillDate", DbType="DateTime")]
         public System.Nullable<System.DateTime> BillDate
@@ -155,7 +161,13 @@ namespace EVTAVIA
             {
                 return this._BillDate;
             }
-           
+            set
+            {
+                if ((this._BillDate != value))
+                {
+                    this._BillDate = value;
+                }
+            }
         }
 	        
         private char _ifcheck;
