@@ -28,10 +28,11 @@ namespace EVTAVIA
                       "~/public/easyui/icon.css"));
 
             bundles.Add(new ScriptBundle("~/bundles/jqueryValidate2").Include(
+                      "~/public/easyui/jquery-1.8.0.min.js",
                       "~/Scripts/jquery-{version}.js",
                       "~/Scripts/bootstrap.js",
-                      "~/Scripts/jquery.validate*",
-                      "~/public/easyui/jquery-1.8.0.min.js",
+                      "~/Scripts/jquery.validate.js",
+                      "~/Scripts/jquery.validate.unobtrusive.js",
                       "~/Scripts/modernizr-*",
                       "~/Scripts/common.js",
                       "~/Scripts/respond.js",
