@@ -374,8 +374,8 @@ namespace EVTAVIA {
 		}
 		
 		/// <summary>
-		/// This property has a getter only. The mapper fills _OutFactoryDate through Storage, but
-		/// callers cannot assign it through this property.
+		/// The mapper fills _OutFactoryDate through Storage, and callers assign it through the
+		/// setter of this property.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
@@ -383,6 +383,13 @@ namespace EVTAVIA {
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
