@@ -6,9 +6,9 @@ using System;
 namespace EVTAVIA
 {
 	/// <summary>
-	/// Links one plan to one stock location. This class neither implements change notification nor
-	/// declares a primary key. LINQ to SQL treats keyless entities as read-only, so inserts through
-	/// a Table of this type fail.
+	/// Links one plan to one stock location. This class does not implement change notification.
+	/// BillNumberId and KtypeId together form the primary key, so rows can be inserted through
+	/// a Table of this type.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CX_SaleStocksArea")]
 	public class CX_SaleStocksArea 
@@ -28,7 +28,7 @@ namespace EVTAVIA
 		/// The value of BillNumberId in CX_SalePlanIndex, not generated here. It must be set before
 		/// the row is saved.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", DbType="Decimal(9,0) NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", DbType="Decimal(9,0) NOT NULL", IsPrimaryKey=true)]
 		public decimal BillNumberId
 		{
 			get
@@ -44,7 +44,7 @@ namespace EVTAVIA
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KtypeId", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KtypeId", DbType="VarChar(50) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
 		public string KtypeId
 		{
 			get
