@@ -100,7 +100,7 @@ namespace EVTAVIA.Controllers
             // the filter is blank, an empty string goes to the query instead.
             if ((!string.IsNullOrWhiteSpace(strWhere)) || !string.IsNullOrWhiteSpace(Request.QueryString["RightOperany"]))
             {
-                strRoleName = ";" + Request.QueryString["RightOperany"] + ";";
+                strRoleName = ";" + (string.IsNullOrWhiteSpace(Request.QueryString["RightOperany"]) ? strWhere : Request.QueryString["RightOperany"]) + ";";
             }
 
             // The full matching list is fetched and paged in memory below, so each request reads
