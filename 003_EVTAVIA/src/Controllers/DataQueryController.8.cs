@@ -41,8 +41,12 @@ namespace EVTAVIA.Controllers
             // EditionName.
             System.Data.DataTable dtLatLonger = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetAttendanceStatLat(employeeid, time, DBName);
             int count = dtLatLonger.Rows.Count;
-            // The table must hold at least one row, since row 0 is read on both branches. With
+            // An empty table returns the view without points, since row 0 is read on both branches. With
             // 2592 rows or fewer, only the first row is turned into text.
+            if (count == 0)
+            {
+                return View();
+            }
             if (count <= 2592)
             {
                 centerX = dtLatLonger.Rows[0]["<label>"].ToString().Trim();
@@ -57,9 +61,9 @@ namespace EVTAVIA.Controllers
                 DateTime dt = Convert.ToDateTime(dtLatLonger.Rows[0]["addtime"].ToString());
                 dates = dtLatLonger.Rows[0]["latitude"].ToString().Trim() + "," + dtLatLonger.Rows[0]["longitude"].ToString().Trim() + ","
                     + dt.ToString("yyyy-MM-dd") + "<sep2>" + dtLatLonger.Rows[0]["<detail>"].ToString().Trim() + "<sep3>";
-                // The loop covers rows 1 to count-4; the last row is appended separately after the
+                // The loop covers rows 1 to count-2; the last row is appended separately after the
                 // loop.
-                for (int i = 1; i < count - 3; i++)
+                for (int i = 1; i < count - 1; i++)
                 {
                     // A row whose group equals the previous row's continues the current run of
                     // points.
@@ -78,9 +82,9 @@ namespace EVTAVIA.Controllers
                         // A change of group closes the previous run with the previous row's label
                         // before the new point starts.
                         dates = dates + "<sep6>" + dtLatLonger.Rows[i - 1]["<label>"].ToString().Trim() + "<sep7>";
-                        DateTime lastTime = Convert.ToDateTime(dtLatLonger.Rows[count - 1]["addtime"].ToString());
+                        DateTime lastTime = Convert.ToDateTime(dtLatLonger.Rows[i]["addtime"].ToString());
                         dates = dates + dtLatLonger.Rows[i]["latitude"].ToString().Trim() + "," + dtLatLonger.Rows[i]["longitude"].ToString().Trim() + ","
-                            + lastTime.ToString("yyyy-MM-dd") + dtLatLonger.Rows[count - 1]["<detail>"].ToString().Trim() + "<sep2>" + count + "<sep8>";
+                            + lastTime.ToString("yyyy-MM-dd") + dtLatLonger.Rows[i]["<detail>"].ToString().Trim() + "<sep2>" + count + "<sep8>";
                     }
                 }
                 // The last row always closes the string, followed by the total count and its own
