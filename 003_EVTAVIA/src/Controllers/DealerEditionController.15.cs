@@ -28,10 +28,10 @@ namespace EVTAVIA.Controllers
                     string Content = Request["Awf"];
                     string MImgPath = Request["Tsk"];
                     string PublishTime = Request["Cmj"];
-                    // The image branch is chosen by the "MImgPath" field, while the path passed on
-                    // is read from "Tsk"; a request without "MImgPath" updates only the text
+                    // The image branch is chosen by the "Tsk" field, from which the path passed on
+                    // is also read; a request without "Tsk" updates only the text
                     // fields.
-                    if (!BLL.Util.IsEmpty(base.Request["MImgPath"]))
+                    if (!BLL.Util.IsEmpty(MImgPath))
                     {
                         // Success is judged only by a positive affected-row count; zero or less
                         // reports failure.
