@@ -155,6 +155,7 @@ namespace Tests
         {
             using (var site = LoggedIn())
             {
+                Assert.Contains("\"result\":false", site.Post("DealerEdition/GetDealerCommoditiesSelector", "page", "0", "pagesize", "10"));
                 Assert.Contains("<span id=\"dealer\">D0002</span>", site.Get("DealerEdition/DealerMessageRights?yearmonth=D0002&is_fg=D0002&dealer_lv=A128D"));
                 Func<int> authority = () => (int)Rows(site.Post("DealerEdition/GetDealerCommoditiesSelector", "page", "0", "pagesize", "10", "is_department", "00001"))
                     .First(r => (string)r["typeId"] == "0000100002")["Authority"];

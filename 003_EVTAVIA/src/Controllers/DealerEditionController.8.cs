@@ -60,8 +60,10 @@ namespace EVTAVIA.Controllers
             }
             catch (Exception erro)
             {
-                // On failure the exception object itself is serialized, and Result is never set.
-                return Json(erro);
+                // On failure an empty result with Result set to false is returned.
+                AjaxTableResult<object> j1 = new AjaxTableResult<object>();
+                j1.Result = false;
+                return Json(j1);
             }
         }
         public ActionResult GetDealerBankSelector(int page, int pagesize, string parid, string typeid)
@@ -93,7 +95,9 @@ namespace EVTAVIA.Controllers
             }
             catch (Exception erro)
             {
-                return Json(erro);
+                AjaxTableResult<object> j1 = new AjaxTableResult<object>();
+                j1.Result = false;
+                return Json(j1);
             }
         }
 
@@ -225,8 +229,8 @@ namespace EVTAVIA.Controllers
                                 dt = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetDealerBranchSelector("", "", "", level, DBName);
                             }
                             // For branches the special case is keyed on a three-character
-                            // department rather than six.
-                            if (Isspecial.Length == 3)
+                            // department or the root code.
+                            if (Isspecial.Length == 3 || Isspecial == "A74219")
                             {
                                 if (Isspecial == "A74219")
                                 {
@@ -274,7 +278,9 @@ namespace EVTAVIA.Controllers
             }
             catch (Exception erro)
             {
-                return Json(erro);
+                AjaxTableResult<object> j1 = new AjaxTableResult<object>();
+                j1.Result = false;
+                return Json(j1);
             }
         }
     }
