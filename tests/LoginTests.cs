@@ -11,6 +11,8 @@ namespace Tests
             {
                 string page = site.Get("Login/Default?query=x=queryzt&ref=x=queryzt");
                 Assert.Contains("<option value=\"DEMO\">DEMO</option>", page);
+                Assert.Contains("<option value=\"DEMO\">DEMO</option>", site.Get("Login/Default"));
+                Assert.Contains("用户名或密码错误", site.Post("Login/getLogin", "zt", "Default", "ztcode", "DEMO", "username", "admin"));
             }
         }
 

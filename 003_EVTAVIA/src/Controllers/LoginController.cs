@@ -22,8 +22,8 @@ namespace EVTAVIA.Controllers
         public ViewResult Default()
         {
             DataTable ztInfo = new DataTable();
-            string queryText = System.Web.HttpContext.Current.Request["query"].Trim(new char[] { ';' });
-            string refText = System.Web.HttpContext.Current.Request["ref"].Trim(new char[] { ';' });
+            string queryText = (System.Web.HttpContext.Current.Request["query"] ?? "").Trim(new char[] { ';' });
+            string refText = (System.Web.HttpContext.Current.Request["ref"] ?? "").Trim(new char[] { ';' });
             int queryPos = queryText.IndexOf("=");
             int refPos = refText.IndexOf("=");
             string orgZtCode = queryText.Substring(queryPos + 1);
@@ -114,7 +114,7 @@ namespace EVTAVIA.Controllers
 
         public static string FilterVal(string Val)
         {
-            string result = Val;
+            string result = Val ?? "";
             result = Regex.Replace(result, @"\n", "");
             result = Regex.Replace(result, @"\r", "");
             result = Regex.Replace(result, @"/", "");
