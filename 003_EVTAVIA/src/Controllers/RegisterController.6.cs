@@ -188,6 +188,21 @@ namespace EVTAVIA.Controllers {
             }
             return string.Format("{0:x}", i - DateTime.Now.Ticks);
         }
+        private static byte[] IPBytes(string s)
+        {
+            System.Net.IPAddress addr;
+            return System.Net.IPAddress.TryParse(s, out addr) ? addr.MapToIPv6().GetAddressBytes() : new byte[0];
+        }
+        private static int CompareIP(string a, string b)
+        {
+            byte[] x = IPBytes(a), y = IPBytes(b);
+            if (x.Length != y.Length) return x.Length.CompareTo(y.Length);
+            for (int k = 0; k < x.Length; k++)
+            {
+                if (x[k] != y[k]) return x[k].CompareTo(y[k]);
+            }
+            return 0;
+        }
         public ActionResult LoginInformation()
         {
             return View(this);
@@ -197,16 +212,16 @@ namespace EVTAVIA.Controllers {
             string sourceIP = GetRealIP();
 
             string IP1 = String.Concat(sourceIP.Replace(" ", "").Split('.'));
-            string IP2 = String.Concat(GetPcIPAddrFromDB().Replace(" ", "").Split('.'));
+            string dbIP = GetPcIPAddrFromDB().Replace(" ", "");
+            string IP2 = String.Concat(dbIP.Split('.'));
             string IP;
-            Int64 ip1 = Convert.ToInt64(IP1);
-            Int64 ip2 = Convert.ToInt64(IP2);
+            int ipCmp = CompareIP(dbIP, sourceIP.Replace(" ", ""));
             string realip = "";
-            if (ip2 > ip1)
+            if (ipCmp > 0)
             {
                 IP = "Y";
             }
-            else if (ip2 < ip1)
+            else if (ipCmp < 0)
             {
                 IP = "N";
             }
