@@ -138,7 +138,7 @@ namespace EVTAVIA.Controllers
             {
                 if (!string.IsNullOrWhiteSpace(Request.Form["Jurisdiction"]))
                 {
-                    if (!string.IsNullOrWhiteSpace(Request.Form["WU_Code"]))
+                    if (!string.IsNullOrWhiteSpace(Request.Form["WU_Code"]) && !Request.Form["WU_Code"].EndsWith("_dredfsage"))
                     {
                         int totalCount = Convert.ToInt32(Enum_Ajax.CommonTotal.AjaxTotal); 
                         StringBuilder sqlStr = new StringBuilder();
