@@ -141,6 +141,7 @@ namespace EVTAVIA.Controllers
                                     CampanyType = "1";
                                     BankType = "";
                                 }
+                                r_type = "";
                             }
                             else
                             {
