@@ -187,13 +187,18 @@ namespace EVTAVIA {
         }
 
         /// <summary>
-        /// There is no setter. LINQ to SQL fills _Billdate directly through Storage when loading,
-        /// so reads work, but code cannot assign a date.
+        /// LINQ to SQL fills _Billdate directly through Storage when loading,
+        /// and code assigns a date through the setter.
         /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Billdate", DbType = "DateTime")]
         public System.Nullable<System.DateTime> Billdate {
             get {
                 return this._Billdate;
+            }
+            set {
+                if ((this._Billdate != value)) {
+                    this._Billdate = value;
+                }
             }
         }
 
