@@ -42,6 +42,13 @@ namespace EVTAVIA
 			{
 				return this._FrozeDate;
 			}
+			set
+			{
+				if ((this._FrozeDate != value))
+				{
+					this._FrozeDate = value;
+				}
+			}
 		}
 	}
 
