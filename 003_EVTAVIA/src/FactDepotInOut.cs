@@ -98,7 +98,7 @@ namespace EVTAVIA
         /// the value back after every insert and update, so a value set here before SubmitChanges
         /// is replaced by the stored one.
         /// </summary>
-        [Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Id")]
+        [Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Id")]
         public int Id
         {
             get
