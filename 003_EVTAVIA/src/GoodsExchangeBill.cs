@@ -264,8 +264,8 @@ namespace EVTAVIA
 		}
 
 		/// <summary>
-		/// This member has only a getter. The value comes only from rows read through the Storage
-		/// field, and it cannot be assigned through the property.
+		/// Rows read from the database fill the Storage field directly, and the value can also be
+		/// assigned through the property.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
@@ -273,6 +273,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 
