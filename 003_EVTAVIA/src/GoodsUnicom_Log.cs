@@ -64,9 +64,8 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Date_Timer has only a getter. Through the Storage field LINQ to SQL can still fill it
-		/// when loading and send it on insert, but code cannot set it, so new rows carry null
-		/// unless the database supplies a value.
+		/// Date_Timer is read and written through the Storage field by LINQ to SQL. Code should
+		/// set it on new rows, otherwise they carry null.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Date_Timer", DbType="DateTime")]
 		public System.Nullable<System.DateTime> Date_Timer
@@ -74,6 +73,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._Date_Timer;
+			}
+			set
+			{
+				if ((this._Date_Timer != value))
+				{
+					this._Date_Timer = value;
+				}
 			}
 		}
 		
