@@ -60,7 +60,7 @@ namespace EVTAVIA
 		/// AutoSync.Always makes LINQ to SQL read the generated Id back into this object after
 		/// insert and update, so Id is only valid after SubmitChanges.
 		/// </summary>
-		[Column(IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Id")]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Id")]
 		public long Id
 		{
 			get
