@@ -243,7 +243,7 @@ namespace EVTAVIA
         /// written. AutoSync.Always makes LINQ to SQL read the column back after each insert and
         /// update, which overwrites the property with the stored value.
         /// </summary>
-        [Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always,Storage="_ID")]
+        [Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always,Storage="_ID")]
         public int ID
         {
             get
