@@ -24,7 +24,7 @@ namespace EVTAVIA.Models
         /// The database assigns this identity value on insert, and AutoSync.Always reads it back
         /// into the object after each submit. A value set in code before insert is not written.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_NID")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_NID")]
         public int NID
         {
             get
