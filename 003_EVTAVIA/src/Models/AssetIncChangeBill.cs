@@ -93,10 +93,10 @@ namespace EVTAVIA.Models
 
         /// <summary>
         /// Id is an identity column (IsDbGenerated), so the database assigns it on insert.
-        /// AutoSync.Always makes LINQ to SQL read the value back into _Id after each insert and
-        /// update. A value set here before insert is therefore not used as the key.
+        /// AutoSync.OnInsert makes LINQ to SQL read the value back into _Id after each insert.
+        /// A value set here before insert is therefore not used as the key.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Id", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Id", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int Id
         {
             get
