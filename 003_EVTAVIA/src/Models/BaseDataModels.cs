@@ -225,7 +225,7 @@ namespace EVTAVIA.Models
         /// AutoSync.Always reads the identity back after every insert and update, overwriting
         /// whatever the property held.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
         public long ID
         {
             get
