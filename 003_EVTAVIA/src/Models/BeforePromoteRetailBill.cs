@@ -336,8 +336,8 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// This property has a getter only. LINQ to SQL fills it through the _OutFactoryDate
-		/// storage field when it reads a row, but callers cannot assign it through the property.
+		/// LINQ to SQL fills this through the _OutFactoryDate storage field when it reads a row,
+		/// and callers can assign it through the property.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
@@ -345,6 +345,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
