@@ -44,7 +44,7 @@ namespace EVTAVIA.Models
         /// Identity column filled by the database; AutoSync.Always means the value is read back
         /// after inserts and updates, so anything assigned in code is replaced.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Num")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Num")]
         public int Num
         {
             get
