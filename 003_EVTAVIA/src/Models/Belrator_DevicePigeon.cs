@@ -45,7 +45,7 @@ namespace EVTAVIA.Models
         /// value to the IDENTITY column. AutoSync.Always reads it back after every insert and
         /// update, so a value set here before SubmitChanges is overwritten.
         /// </summary>
-        [Column(Name = "Nub", IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Nub")]
+        [Column(Name = "Nub", IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Nub")]
         public int Id
         {
             get
