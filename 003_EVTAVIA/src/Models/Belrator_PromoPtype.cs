@@ -6,8 +6,8 @@ using System.Linq.Expressions;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// Maps dbo.Belrator_PromoPtype, which holds one product line of a promotion bill. No primary
-	/// key is declared, so rows cannot be updated or deleted through the DataContext.
+	/// Maps dbo.Belrator_PromoPtype, which holds one product line of a promotion bill. The identity
+	/// column Nub is declared as the primary key.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_PromoPtype")]
 	public class Belrator_PromoPtype
@@ -39,7 +39,7 @@ namespace EVTAVIA.Models
 		/// The identity column Nub is exposed as Id. AutoSync.Always reloads it after every insert
 		/// or update, so any value assigned before saving is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Nub", Storage="_Nub", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Nub", Storage="_Nub", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get
