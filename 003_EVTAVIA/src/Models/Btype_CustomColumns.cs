@@ -60,10 +60,10 @@ namespace EVTAVIA.Models
 
         /// <summary>
         /// Identity column: the database assigns ID on insert and AutoSync.Always copies it back
-        /// into this object, so any value set before SubmitChanges is overwritten. It is also not
-        /// marked IsPrimaryKey, so the mapping has no key for updates.
+        /// into this object, so any value set before SubmitChanges is overwritten. It is also
+        /// marked IsPrimaryKey, so the mapping uses it as the key for updates and deletes.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
         public long ID
         {
             get => _ID;
