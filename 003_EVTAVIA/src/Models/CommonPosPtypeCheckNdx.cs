@@ -39,7 +39,7 @@ namespace EVTAVIA.Models
 		/// The database assigns this identity value, so a value set in code is not inserted.
 		/// AutoSync.Always reads it back after every insert and update.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CheckCode", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CheckCode", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
 		public int CheckCode
 		{
 			get
