@@ -86,7 +86,7 @@ namespace EVTAVIA.Models
         /// beforehand is not sent. AutoSync.Always reads it back after each insert and update. A
         /// new instance holds 0 until SubmitChanges inserts the row.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_PosVchCode")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_PosVchCode")]
         public int PosVchCode
         {
             get
