@@ -678,6 +678,13 @@ namespace EVTAVIA.Models
 			{
 				return this._SysDiy32;
 			}
+			set
+			{
+				if ((this._SysDiy32 != value))
+				{
+					this._SysDiy32 = value;
+				}
+			}
 		}
 	}
 }
