@@ -527,6 +527,13 @@ namespace EVTAVIA.Models {
 			{
 				return this._BillDate;
 			}
+			set
+			{
+				if ((this._BillDate != value))
+				{
+				    this._BillDate=value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_STypeId", DbType="VarChar(50)")]
