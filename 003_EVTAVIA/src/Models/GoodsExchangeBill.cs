@@ -356,7 +356,7 @@ namespace EVTAVIA.Models
 		/// object after both insert and update. A value set before SubmitChanges is not sent for an
 		/// insert and gets overwritten. It stays 0 until the row has been saved.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
