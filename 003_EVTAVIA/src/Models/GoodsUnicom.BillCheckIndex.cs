@@ -72,7 +72,7 @@ namespace EVTAVIA.Models
 		/// so a value set here before insert is ignored. AutoSync.Always reads the new value back
 		/// after every insert and update.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.Always, Storage="_Num")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.Always, Storage="_Num")]
 		public int Num
 		{
 			get
