@@ -128,7 +128,7 @@ namespace EVTAVIA.Models
 		/// with AutoSync.Always, reads the stored value back into this field after each insert or
 		/// update. A value set before insert is not sent.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
 		public int Num
 		{
 			get
