@@ -64,9 +64,8 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// There is no setter, so code can never assign this value. LINQ to SQL fills it through
-		/// the Storage field only when it reads rows, and a new entry sends whatever the field
-		/// holds, which is null unless set some other way.
+		/// LINQ to SQL fills it through the Storage field when it reads rows, and a new entry
+		/// sends whatever the field holds, which is null unless set through the setter.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Date_Timer", DbType="DateTime")]
 		public System.Nullable<System.DateTime> Date_Timer
@@ -74,6 +73,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._Date_Timer;
+			}
+			set
+			{
+				if ((this._Date_Timer != value))
+				{
+					this._Date_Timer = value;
+				}
 			}
 		}
 		
