@@ -55,7 +55,7 @@ namespace EVTAVIA.Models
         /// SQL read it back into _Num after every insert or update, so any value set before
         /// submitting is replaced.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Num")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Num")]
         public int Num
         {
             get { return this._Num; }
