@@ -150,7 +150,7 @@ namespace EVTAVIA.Models
         /// <summary>
         /// This is the only NOT NULL column; a database null cannot be read into this int.
         /// </summary>
-        [Column(DbType = "Int NOT NULL", Storage = "_ID")]
+        [Column(DbType = "Int NOT NULL", Storage = "_ID", IsPrimaryKey = true)]
         public int ID
         {
             get
