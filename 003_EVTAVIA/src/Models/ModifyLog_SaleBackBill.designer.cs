@@ -240,6 +240,13 @@ namespace EVTAVIA.Models
 			{
 				return this._OutFactoryDate;
 			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_TaxPrice")]
@@ -1272,6 +1279,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._ModifyTime;
+			}
+			set
+			{
+				if ((this._ModifyTime != value))
+				{
+					this._ModifyTime = value;
+				}
 			}
 		}
 		
