@@ -268,8 +268,8 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// OutFactoryDate has no setter. LINQ to SQL still fills it on read through the Storage
-		/// field, but application code cannot assign it, so any date on a new row is sent as NULL.
+		/// LINQ to SQL fills OutFactoryDate on read through the Storage field. A row on which it
+		/// is never assigned is sent as NULL.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
@@ -277,6 +277,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
