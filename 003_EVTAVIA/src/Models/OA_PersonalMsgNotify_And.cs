@@ -33,7 +33,7 @@ namespace EVTAVIA.Models
         /// The database assigns the identity, so a value set here is not sent on insert.
         /// AutoSync.Always copies the generated number back into _ID after SubmitChanges.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ID", AutoSync = global::System.Data.Linq.Mapping.AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ID", AutoSync = global::System.Data.Linq.Mapping.AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int ID
         {
             get
