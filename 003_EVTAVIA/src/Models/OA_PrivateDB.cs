@@ -37,7 +37,7 @@ namespace EVTAVIA.Models
         /// This is an identity column, so it is not sent on insert. ID stays 0 on a new object
         /// until SubmitChanges, when AutoSync.Always copies the generated number into _ID.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ID", AutoSync = global::System.Data.Linq.Mapping.AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ID", AutoSync = global::System.Data.Linq.Mapping.AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int ID
         {
             get
