@@ -78,7 +78,7 @@ namespace EVTAVIA.Models
 		/// not written. With AutoSync.Always the context reads the column back after every insert
 		/// and update, which overwrites whatever the field held.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PosVchCode", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PosVchCode", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.Always)]
 		public int PosVchCode
 		{
 			get
