@@ -361,7 +361,7 @@ namespace EVTAVIA.Models
         /// AutoSync.Always reads it back into _ID after every submit. Any value set here before an
         /// insert does not become the stored key.
         /// </summary>
-        [Column(Storage = "_ID", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [Column(Storage = "_ID", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int ID
         {
             get { return _ID; }
