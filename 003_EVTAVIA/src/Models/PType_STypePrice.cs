@@ -69,7 +69,7 @@ namespace EVTAVIA.Models
 		{
 		}
         /// <summary>门店id</summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50) NOT NULL", Storage="_STypeID", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50) NOT NULL", Storage="_STypeID", CanBeNull=false, IsPrimaryKey=true, UpdateCheck=UpdateCheck.Never)]
 		public string STypeID
 		{
 			get
@@ -87,7 +87,7 @@ namespace EVTAVIA.Models
 			}
 		}
         /// <summary>商品id</summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50) NOT NULL", Storage="_PTypeID", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50) NOT NULL", Storage="_PTypeID", CanBeNull=false, IsPrimaryKey=true, UpdateCheck=UpdateCheck.Never)]
 		public string PTypeID
 		{
 			get
@@ -424,7 +424,7 @@ namespace EVTAVIA.Models
         /// The int is not nullable and the column is NOT NULL, so an unset value is stored as 0
         /// rather than left empty.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL", Storage="_UnitID", UpdateCheck=UpdateCheck.Never)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL", Storage="_UnitID", IsPrimaryKey=true, UpdateCheck=UpdateCheck.Never)]
 		public int UnitID
 		{
 			get
