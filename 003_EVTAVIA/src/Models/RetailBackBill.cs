@@ -366,8 +366,8 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// This property has a getter only. LINQ to SQL fills it on load through the Storage field
-		/// _OutFactoryDate, and code cannot assign it.
+		/// LINQ to SQL fills this property on load through the Storage field _OutFactoryDate, and
+		/// code can assign it like the other columns.
 		/// </summary>
 		[Column(DbType="DateTime", Storage="_OutFactoryDate")]
 		public DateTime? OutFactoryDate
@@ -375,6 +375,15 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				DateTime? nullable = this._OutFactoryDate;
+				DateTime? nullable2 = value;
+				if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 
