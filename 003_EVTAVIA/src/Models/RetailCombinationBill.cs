@@ -290,7 +290,7 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// There is no setter, so application code can only read this value. LINQ to SQL still
+		/// Application code can read and assign this value. LINQ to SQL also
 		/// fills it from the column through the Storage field when rows are loaded.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
@@ -299,6 +299,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
