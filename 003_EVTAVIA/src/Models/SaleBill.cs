@@ -389,13 +389,20 @@ namespace EVTAVIA.Models
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
-			// This property has no setter, so application code can read it but never assign it.
+			// Application code can both read and assign this property.
 			// LINQ to SQL fills it through the Storage field _OutFactoryDate when loading a row.
-			// On a new object the field stays null, and that null is what an insert sends for this
-			// column, because the column is not marked as database-generated.
+			// On a new object the field stays null unless assigned, and that value is what an insert
+			// sends for this column, because the column is not marked as database-generated.
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
