@@ -67,7 +67,7 @@ namespace EVTAVIA.Models
 		/// The database assigns this identity. With AutoSync.Always, LINQ to SQL reads it back
 		/// after insert and update, so any value set before insert is overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", AutoSync=AutoSync.Always, DbType="Decimal(10,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", AutoSync=AutoSync.Always, DbType="Decimal(10,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal BillNumberId
 		{
 			get
