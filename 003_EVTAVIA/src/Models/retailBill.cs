@@ -364,9 +364,8 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// This property has a getter only. LINQ to SQL fills it on load through the
-		/// _OutFactoryDate storage field, bypassing any setter. Code can read the value but cannot
-		/// assign it through the property.
+		/// LINQ to SQL fills it on load through the _OutFactoryDate storage field, bypassing the
+		/// setter. Code can read the value and assign it through the property.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
@@ -374,6 +373,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
