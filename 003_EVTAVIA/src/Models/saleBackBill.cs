@@ -348,8 +348,8 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// This property has no setter. LINQ to SQL fills _OutFactoryDate directly through Storage
-		/// when it loads a row, so the value read from the database still reaches the object.
+		/// LINQ to SQL fills _OutFactoryDate directly through Storage when it loads a row, so the
+		/// value read from the database reaches the object without going through the setter.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
@@ -357,6 +357,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
