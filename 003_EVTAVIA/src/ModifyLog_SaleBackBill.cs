@@ -9,8 +9,8 @@ namespace EVTAVIA
 	using System;
 
 	/// <summary>
-	/// Maps one row of dbo.ModifyLog_SaleBackBill. No column is marked IsPrimaryKey, so LINQ to SQL
-	/// can read and insert these rows but cannot track them for update or delete through
+	/// Maps one row of dbo.ModifyLog_SaleBackBill. ID is marked IsPrimaryKey, so LINQ to SQL
+	/// can read, insert, update and delete these rows through
 	/// SubmitChanges. There is no change notification, so the DataContext finds edits by comparing
 	/// against its snapshot of the row.
 	/// </summary>
@@ -421,7 +421,7 @@ namespace EVTAVIA
 		/// NOT NULL in the database and non-nullable here. A new instance therefore writes 0 unless
 		/// the caller sets it, because nothing in this class generates the value.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int ID
 		{
 			get
