@@ -297,7 +297,7 @@ namespace EVTAVIA
 		}
 
 		/// <summary>
-		/// There is no setter, so callers cannot assign this value. LINQ to SQL still fills it on
+		/// Callers can assign this value through the setter. LINQ to SQL still fills it on
 		/// load through the _OutFactoryDate storage field, and the value read is what gets written
 		/// back.
 		/// </summary>
@@ -308,6 +308,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 
