@@ -6,9 +6,9 @@ namespace EVTAVIA
     using System.Linq.Expressions;
 
     /// <summary>
-    /// Rows map to dbo.PType_STypePrice. No column is marked IsPrimaryKey, so LINQ to SQL has no
-    /// identity key for these rows. A DataContext can read them, but it cannot match an instance to
-    /// a row for update or delete.
+    /// Rows map to dbo.PType_STypePrice. STypeID, PTypeID and UnitID together are marked IsPrimaryKey,
+    /// so LINQ to SQL uses them as the identity key for these rows. A DataContext can read them and
+    /// match an instance to a row for update or delete.
     /// </summary>
     [Table(Name="dbo.PType_STypePrice")]
     public class PType_STypePrice
@@ -60,7 +60,7 @@ namespace EVTAVIA
         /// than 50 characters is rejected by the database on write. It is non-Unicode, so
         /// characters outside the column's code page may not survive the write.
         /// </summary>
-        [Column(Storage = "_STypeID", DbType = "VarChar(50) NOT NULL", CanBeNull = false, UpdateCheck=UpdateCheck.Never)]
+        [Column(Storage = "_STypeID", DbType = "VarChar(50) NOT NULL", CanBeNull = false, IsPrimaryKey = true, UpdateCheck=UpdateCheck.Never)]
         public string STypeID
         {
             get
@@ -80,7 +80,7 @@ namespace EVTAVIA
 		/// The same VarChar(50) NOT NULL rules as STypeID apply here. Together with STypeID and
 		/// UnitID, it picks out the product, store type and unit this price row is for.
 		/// </summary>
-		[Column(Storage="_PTypeID", DbType="VarChar(50) NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+		[Column(Storage="_PTypeID", DbType="VarChar(50) NOT NULL", CanBeNull=false, IsPrimaryKey=true, UpdateCheck=UpdateCheck.Never)]
 		public string PTypeID
 		{
 			get
@@ -421,7 +421,7 @@ namespace EVTAVIA
 		/// This is an int NOT NULL column with no nullable wrapper. An instance that never sets it
 		/// is written as 0.
 		/// </summary>
-		[Column(Storage="_UnitID", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		[Column(Storage="_UnitID", DbType="Int NOT NULL", IsPrimaryKey=true, UpdateCheck=UpdateCheck.Never)]
 		public int UnitID
 		{
 			get
