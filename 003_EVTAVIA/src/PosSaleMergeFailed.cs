@@ -27,7 +27,7 @@ namespace EVTAVIA
 		/// The database generates Id as the identity. AutoSync.Always reads the value back after
 		/// each insert or update, so an Id set in code before insert is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Id")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Id")]
 		public int Id
 		{
 			get
