@@ -69,7 +69,7 @@ namespace EVTAVIA
 		/// sent. AutoSync.Always reads it back after each submit, so after an insert this holds the
 		/// new id.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", AutoSync=AutoSync.Always, DbType="Decimal(10,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", AutoSync=AutoSync.Always, DbType="Decimal(10,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal BillNumberId
 		{
 			get
