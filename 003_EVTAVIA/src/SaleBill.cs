@@ -381,8 +381,8 @@ namespace EVTAVIA {
 		}
 		
 		/// <summary>
-		/// This property has only a getter, so code cannot assign it through the property. LINQ to
-		/// SQL still fills it when rows are loaded, because the Storage attribute points it
+		/// Code can assign this property like the other columns. LINQ to
+		/// SQL fills it when rows are loaded, because the Storage attribute points it
 		/// straight at the backing field.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
@@ -391,6 +391,13 @@ namespace EVTAVIA {
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
