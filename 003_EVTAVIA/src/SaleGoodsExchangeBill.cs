@@ -382,9 +382,9 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// This property has no setter, so ordinary code can never assign it. LINQ to SQL fills it
+		/// The setter follows the same pattern as the other properties. LINQ to SQL fills it
 		/// on load by writing straight to _OutFactoryDate through the Storage name. The column
-		/// keeps its load-time value for inserts unless that field is written inside this class.
+		/// keeps its load-time value for inserts unless the property is set.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
@@ -392,6 +392,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
