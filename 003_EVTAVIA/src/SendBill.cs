@@ -426,7 +426,7 @@ namespace EVTAVIA
 		/// sent, and AutoSync.Always reads the stored value back after every insert and update.
 		/// New, unsaved instances therefore hold 0 until they are submitted.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
 		public int ID
 		{
 			get
