@@ -38,7 +38,7 @@ namespace EVTAVIA
         /// The database assigns this IDENTITY value. LINQ to SQL leaves it out of INSERT and, with
         /// AutoSync.Always, reads it back after every insert and update.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_nId")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_nId")]
         public int nId
         {
             get
