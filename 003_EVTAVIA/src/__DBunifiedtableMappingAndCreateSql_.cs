@@ -404,9 +404,9 @@ namespace EVTAVIA
 		}
 
 		/// <summary>
-		/// The property has no setter, so code can never assign it. LINQ to SQL fills it through
-		/// the Storage field when reading. On insert the field is still null, so the row gets NULL
-		/// unless the database fills the column some other way.
+		/// Callers can assign it before insert. LINQ to SQL fills it through the Storage field
+		/// when reading. If it is not set before insert, the row gets NULL unless the database
+		/// fills the column some other way.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_ImportTime")]
 		public System.Nullable<System.DateTime> ImportTime
@@ -414,6 +414,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._ImportTime;
+			}
+			set
+			{
+				if ((this._ImportTime != value))
+				{
+					this._ImportTime = value;
+				}
 			}
 		}
 
