@@ -363,7 +363,7 @@ namespace EVTAVIA
         /// AutoSync.Always makes LINQ to SQL read the value back after every insert and update, so
         /// lines can take the new id only after SubmitChanges.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated = true, DbType = "Decimal(10,0) NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_BillNumberId")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Decimal(10,0) NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_BillNumberId")]
         public decimal BillNumberId
         {
             get
