@@ -191,10 +191,9 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// This property has only a getter. LINQ to SQL reads and writes the _OutFactoryDate field
-		/// directly through Storage, so a loaded row still gets its value. Code outside the class
-		/// cannot change it, and an insert writes whatever the field holds, which is null for a new
-		/// instance.
+		/// LINQ to SQL reads and writes the _OutFactoryDate field directly through Storage, so a
+		/// loaded row gets its value without the setter. An insert writes whatever the field holds,
+		/// which is null for a new instance unless the property is set.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
@@ -202,6 +201,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((object.Equals(this._OutFactoryDate, value) == false))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
