@@ -7,7 +7,7 @@ namespace EVTAVIA
 	
 	
 	/// <summary>
-	/// LINQ to SQL maps this class to dbo.ptype. No member is marked IsPrimaryKey and the class
+	/// LINQ to SQL maps this class to dbo.ptype. Pid is marked IsPrimaryKey, and the class
 	/// raises no change notifications, so the DataContext tracks changes by comparing against a
 	/// snapshot copy of each loaded row.
 	/// </summary>
@@ -1283,7 +1283,7 @@ namespace EVTAVIA
 		/// AutoSync.Always reads the new value back after submit, so any value set before insert is
 		/// replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, AutoSync=AutoSync.Always, Storage="_Pid", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, AutoSync=AutoSync.Always, Storage="_Pid", UpdateCheck=UpdateCheck.Never)]
 		public int Pid
 		{
 			get
