@@ -231,7 +231,7 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// There is no setter, so application code cannot assign this value. LINQ to SQL fills it
+		/// Application code can assign this value before insert. LINQ to SQL fills it
 		/// through the Storage field when it materializes rows from a query.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
@@ -240,6 +240,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
