@@ -136,6 +136,7 @@ namespace Tests
                 string route = site.Get("DataQuery/ShowSignMap?employeeid=00001&time=2024-05-07");
                 Assert.Contains("121.400000,31.200000,08:00|沿途0|0", route);
                 Assert.Contains("[管理员]121.412000,31.212000,10:00沿途12|26;", route);
+                Assert.Contains("<pre id=\"points\"></pre>", site.Get("DataQuery/ShowSignMap?employeeid=00001&time=2024-05-01"));
             }
         }
 

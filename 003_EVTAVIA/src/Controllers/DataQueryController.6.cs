@@ -21,7 +21,11 @@ namespace EVTAVIA.Controllers
             DataTable dt = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(this.EditionName).GetAttendanceStatLat(employeeid, time, this.DBName);
             int length = dt.Rows.Count;
             int i, s;
-            // Twelve rows or fewer give a single point from row 0. With no rows, Rows[0] throws.
+            // Twelve rows or fewer give a single point from row 0. With no rows the map has no points.
+            if (length == 0)
+            {
+                return View();
+            }
             if (length <= 12)
             {
                 pot = dt.Rows[0]["EmployeeName"].ToString();
