@@ -31,8 +31,8 @@ namespace Tests
         public void PhoneLoginChecksPasswordAndCodeWord()
         {
             const string login = "{\"CodeWord\":\"{0}\",\"DbName\":\"ERP_DEMO\",\"LoginID\":\"00001\",\"PassWord\":\"{1}\"}";
-            Assert.Contains("\"success\":True", Call("Login", login.Replace("{0}", "001").Replace("{1}", "admin")));
-            Assert.Contains("\"success\":False", Call("Login", login.Replace("{0}", "001").Replace("{1}", "wrong")));
+            Assert.Contains("\"success\":true", Call("Login", login.Replace("{0}", "001").Replace("{1}", "admin")));
+            Assert.Contains("\"success\":false", Call("Login", login.Replace("{0}", "001").Replace("{1}", "wrong")));
             Assert.Equal("\"非法程序\"", Call("Login", login.Replace("{0}", "002").Replace("{1}", "admin")));
         }
 
@@ -136,6 +136,7 @@ namespace Tests
         public void FavouritesAreReplacedAndListedWithStock()
         {
             Assert.Equal("true", Call("AddPtypeCollection", "{\"DbName\":\"ERP_DEMO\",\"EditionName\":\"x\",\"LoginId\":\"A1501\",\"PTypeIDList\":[\"0000100002\"]}"));
+            Assert.Contains("\"TypeName\":\"橙汁\"", Call("GetPtypeCollection", "{\"DbName\":\"ERP_DEMO\",\"EditionName\":\"x\",\"LoginId\":\"A1501\"}"));
             Assert.Equal("true", Call("AddPtypeCollection", "{\"DbName\":\"ERP_DEMO\",\"EditionName\":\"x\",\"LoginId\":\"A1501\",\"PTypeIDList\":[\"0000100001\"]}"));
             string favourites = Call("GetPtypeCollection", "{\"DbName\":\"ERP_DEMO\",\"EditionName\":\"x\",\"LoginId\":\"A1501\"}");
             Assert.Contains("\"Ptypeid_\":\"0000100001\",\"LoginId\":\"A1501\"", favourites);
