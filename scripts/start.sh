@@ -38,7 +38,7 @@ if [ -n "$NEW" ]; then
     done
 fi
 
-fastcgi-mono-server4 /applications=/:"$ROOT/003_EVTAVIA/" /socket=tcp:127.0.0.1:$FCGI_PORT \
+fastcgi-mono-server4 /applications=/:"$ROOT/EVTAVIA/" /socket=tcp:127.0.0.1:$FCGI_PORT \
     > "$DATA/fastcgi.log" 2>&1 &
 echo $! > "$DATA/fastcgi.pid"
 
@@ -57,8 +57,8 @@ http {
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";
-            fastcgi_param SCRIPT_FILENAME $ROOT/003_EVTAVIA\$fastcgi_script_name;
-            fastcgi_param APPL_PHYSICAL_PATH $ROOT/003_EVTAVIA/;
+            fastcgi_param SCRIPT_FILENAME $ROOT/EVTAVIA\$fastcgi_script_name;
+            fastcgi_param APPL_PHYSICAL_PATH $ROOT/EVTAVIA/;
             fastcgi_pass 127.0.0.1:$FCGI_PORT;
         }
     }

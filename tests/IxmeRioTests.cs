@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The 004_IxmeRio library, called as a caller would, on the demo account set ERP_DEMO.</summary>
+    /// <summary>The IxmeRio library, called as a caller would, on the demo account set ERP_DEMO.</summary>
     public class IxmeRioTests
     {
         private const string Db = "ERP_DEMO";

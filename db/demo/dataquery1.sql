@@ -11,7 +11,7 @@ VALUES (N'B0001', N'00000', 1, N'B01', N'华联超市', N'00001', N'上海市南
 INSERT INTO [Belrator_CustomerSetType] ([TypeId_], [fullname], [deleted]) VALUES (N'T01', N'商超', N'0'), (N'T02', N'书店', N'0');
 INSERT INTO [Belrator_CustomerUnionType] ([BTypeid], [TypeID]) VALUES (N'B0001', N'T01'), (N'B0002', N'T02');
 
--- Photos: two of today at 华联超市, one of 2024-05-06 at 新华书店 (files under 003_EVTAVIA/UploadFile/Photo/).
+-- Photos: two of today at 华联超市, one of 2024-05-06 at 新华书店 (files under EVTAVIA/UploadFile/Photo/).
 INSERT INTO [Belrator_ImageType] ([TypelId], [Typeusercode], [Typename], [deleted]) VALUES (N'01', N'01', N'门头照', N'0'), (N'02', N'02', N'陈列照', N'0');
 INSERT INTO [Belrator_UpLoadImage] ([BillID], [BtypeID], [BillDate], [ETypeID], [DeviceID], [GPS], [Address])
 VALUES (N'P0001', N'B0001', CURDATE() + INTERVAL 9 HOUR, N'00001', N'DEMO-PHONE', N'121.47,31.23', N'上海市南京路1号'),

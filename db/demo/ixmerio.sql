@@ -1,4 +1,4 @@
--- Demo rows of the 004_IxmeRio library's tables, enough to try each of its jobs.
+-- Demo rows of the IxmeRio library's tables, enough to try each of its jobs.
 
 -- A trial record (Type '0': not bought) of this PC for each edition, and a phone of zhangsan (00002) bound to it.
 INSERT INTO [Belrator_Register] ([FirstStartTime], [RegisterTime], [RegisterEndTime], [RegisterUsercount], [Type], [IsStop], [LastTime], [Pcid], [Uniqueid], [Tijiao])

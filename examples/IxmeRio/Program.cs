@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 
-// The 004_IxmeRio library used as a caller uses it, on the demo account set: one job of each of its two parts.
+// The IxmeRio library used as a caller uses it, on the demo account set: one job of each of its two parts.
 class Program
 {
     static void Main()
