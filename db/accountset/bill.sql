@@ -1,4 +1,4 @@
--- Bills the phones upload (issue 11): the audit decisions and the files attached. The bills themselves
+-- Bills the phones upload: the audit decisions and the files attached. The bills themselves
 -- (Belrator_Billindex, Belrator_Billindex_List), customer-stock and customer-card bills are base tables (base_*.sql).
 -- The decisions of the bill approval: passed (AudStat 1), sent back (0) or taken back (-1), by whom, when and why.
 CREATE TABLE [Belrator_BillAudit] (

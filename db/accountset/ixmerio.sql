@@ -1,4 +1,4 @@
--- Tables of the IxmeRio library (issues 16, 17). Tables with a LINQ to SQL mapping class take its columns.
+-- Tables of the IxmeRio library. Tables with a LINQ to SQL mapping class take its columns.
 
 -- Registration and trial records of the account set's install (Type '1' bought, otherwise trial), for this edition
 -- and the dealer edition: the one definition of the registry's table (NETERP_AUTHORITY.Belrator_Register, db/authority.sql).

@@ -1,4 +1,4 @@
--- Tables of the phone reports (issue 12). The reports read the posted bills the phones send (Belrator_Billindex state 2
+-- Tables of the phone reports. The reports read the posted bills the phones send (Belrator_Billindex state 2
 -- and Belrator_Billindex_List); what a bill does follows its BillTypeID: 1101 零售单 and 1103 销售单 (sales), 1102 and 1104
 -- (sales returns), 10201 采购进货单 and 34 进货单, 10204 采购退货单, 3809 收款单, 3812 预收款单, 10202 付款单, 10208 预付款单,
 -- 10206 费用单 (its lines carry the expense account in PTypeID_), 10306 销售订单, 10009 仓库调拨单 (the stores' requisitions).
