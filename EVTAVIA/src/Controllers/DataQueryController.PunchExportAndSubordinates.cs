@@ -116,7 +116,7 @@ namespace EVTAVIA.Controllers
             book.Write(ms);
             // The stream must be rewound after Write, or File would send from the end and the
             // download would be empty.
-            long aaa = ms.Seek(0, System.IO.SeekOrigin.Begin);
+            ms.Seek(0, System.IO.SeekOrigin.Begin);
             return File(ms, "application/vnd.ms-excel", "UKQ.xls");
         }
 

@@ -164,7 +164,7 @@ namespace EVTAVIA.Controllers
                     if (dt.Rows.Count > 0)
                     {
                         Result += @"delete from WLTCommoditiesRights where CommodityID IN(SELECT ID from Commodity WHERE CommodityGroupID='" + (Request["StaffPositionID"] ?? "").Replace("'", "''") + @"');";
-                        int k1k1 = DBManager.SQLDBManger.getDbHelper(DBName).ExcueNoQuery(Result);
+                        DBManager.SQLDBManger.getDbHelper(DBName).ExcueNoQuery(Result);
                         for (int k = 0; k < dt.Rows.Count; k++)
                         {
                             int WLTCommoditiesRights = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateWLTCommoditiesRights(EditionName, dt.Rows[k]["ID"].ToString(), "1", Request["StaffPositionID"], DBName);
