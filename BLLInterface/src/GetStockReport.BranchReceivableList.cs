@@ -68,7 +68,7 @@ namespace BLL.Interface
             {
                 // Page 1 reads rows 0 to 4.
                 nBegin = 0;
-                nEnd = 5;
+                nEnd = nC;
             }
             else
             {
