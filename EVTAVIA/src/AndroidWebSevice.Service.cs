@@ -85,19 +85,6 @@ namespace EVTAVIA
             public const string _cofCodeWord = "非法程序";
         }
 
-        private static class JsonConvter
-        {
-            public static object Deserialize(string json, Type type)
-            {
-                return JsonConvert.DeserializeObject(json, type);
-            }
-
-            public static string Serialize(object value)
-            {
-                return JsonConvert.SerializeObject(value);
-            }
-        }
-
         private static class JSONHelper
         {
             public static object JSONStringToObject(string json, Type type)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Services;
+using Newtonsoft.Json;
 
 namespace EVTAVIA
 {
@@ -21,7 +22,7 @@ namespace EVTAVIA
                 int j = 0;
 
                 string KeyID = "";
-                Model.JsonClass.RootObject BelratorModel = (Model.JsonClass.RootObject)JsonConvter.Deserialize(BelratorValue, typeof(Model.JsonClass.RootObject));
+                Model.JsonClass.RootObject BelratorModel = (Model.JsonClass.RootObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.RootObject));
 
                 try
                 {
@@ -37,7 +38,7 @@ namespace EVTAVIA
                         if (!bll.Delete(BelratorModel.DbName, KeyID))
                         {
                             Return.Add(new ReturnValue { ReturnValues = issuccess });
-                            return JsonConvter.Serialize(Return);
+                            return JsonConvert.SerializeObject(Return);
                         }
                     }
                     if (dbll.Exists(BelratorModel.DbName, KeyID))
@@ -45,7 +46,7 @@ namespace EVTAVIA
                         if (!dbll.Delete(BelratorModel.DbName, KeyID))
                         {
                             Return.Add(new ReturnValue { ReturnValues = issuccess });
-                            return JsonConvter.Serialize(Return);
+                            return JsonConvert.SerializeObject(Return);
                         }
                     }
 
@@ -93,7 +94,7 @@ namespace EVTAVIA
                 catch (Exception ex)
                 {
                     Return.Add(new ReturnValue { ReturnValues = issuccess });
-                    return JsonConvter.Serialize(Return);
+                    return JsonConvert.SerializeObject(Return);
                 }
 
                 #region ***********明细记录*在插入******************
@@ -165,7 +166,7 @@ namespace EVTAVIA
                     catch (Exception ex)
                     {
                         Return.Add(new ReturnValue { ReturnValues = issuccess });
-                        return JsonConvter.Serialize(Return);
+                        return JsonConvert.SerializeObject(Return);
                     }
 
                     if (k != 0 && j != 0)
@@ -178,7 +179,7 @@ namespace EVTAVIA
                     }
 
                     Return.Add(new ReturnValue { ReturnValues = issuccess });
-                    return JsonConvter.Serialize(Return);
+                    return JsonConvert.SerializeObject(Return);
                 }
 
                 #endregion
@@ -186,7 +187,7 @@ namespace EVTAVIA
             catch (Exception ex)
             {
                 Return.Add(new ReturnValue { ReturnValues = issuccess });
-                return JsonConvter.Serialize(Return);
+                return JsonConvert.SerializeObject(Return);
             }
         }
 
