@@ -8,6 +8,7 @@ using NPOI.SS.UserModel;
 using System.IO;
 using System.Web;
 using DBUtility.WEBEditionName;
+using Newtonsoft.Json;
 
 namespace EVTAVIA.Controllers
 {
@@ -124,7 +125,7 @@ namespace EVTAVIA.Controllers
             // Total is the count before slicing, so the client can work out how many pages there
             // are.
             ajaxTableResult.Total = dt.Rows.Count;
-            return Content(JSON.Serializ(ajaxTableResult));
+            return Content(JsonConvert.SerializeObject(ajaxTableResult));
         }
 
         /// <summary>
@@ -163,7 +164,7 @@ namespace EVTAVIA.Controllers
             ajaxTableResult.dTable = dataTable;
             ajaxTableResult.Result = btypeid != "0";
             ajaxTableResult.Total = dt.Rows.Count;
-            return Content(JSON.Serializ(ajaxTableResult));
+            return Content(JsonConvert.SerializeObject(ajaxTableResult));
         }
     }
 }
