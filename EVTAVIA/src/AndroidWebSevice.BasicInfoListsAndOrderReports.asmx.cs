@@ -1,5 +1,6 @@
 using Model.JsonClass;
 using Model.JsonClassPDA;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
 using System.ComponentModel;
@@ -20,7 +21,7 @@ namespace EVTAVIA
         [ScriptMethod(ResponseFormat = System.Web.Script.Services.ResponseFormat.Json)]
         public string GetProcurementDetailStat(string BelratorValue)
         {
-            GetProcurementDetailObject GetProcurementDetailObjectM = (GetProcurementDetailObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(GetProcurementDetailObject));
+            GetProcurementDetailObject GetProcurementDetailObjectM = (GetProcurementDetailObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetProcurementDetailObject));
             if (Cjection.CheckIdentityA65(GetProcurementDetailObjectM.CodeWord, 1676) == "")
             {
                 return "";
@@ -28,29 +29,29 @@ namespace EVTAVIA
             else
             {
                 BLL.Interface.GetBusinessBillListReport Interface = new BLL.Interface.GetBusinessBillListReport();
-                return SystemObjectFn.ControllerWoolFn(Interface.GetProcurementDetailStat(GetProcurementDetailObjectM.EditionName, GetProcurementDetailObjectM.DbName, GetProcurementDetailObjectM.SortID, GetProcurementDetailObjectM.STypeID_, GetProcurementDetailObjectM.BeginDate, GetProcurementDetailObjectM.EndDate,
+                return JsonConvert.SerializeObject(Interface.GetProcurementDetailStat(GetProcurementDetailObjectM.EditionName, GetProcurementDetailObjectM.DbName, GetProcurementDetailObjectM.SortID, GetProcurementDetailObjectM.STypeID_, GetProcurementDetailObjectM.BeginDate, GetProcurementDetailObjectM.EndDate,
                     GetProcurementDetailObjectM.KTypeID_, GetProcurementDetailObjectM.PTypeID_, GetProcurementDetailObjectM.ETypeID_, GetProcurementDetailObjectM.BTypeID_, GetProcurementDetailObjectM.CountNub, GetProcurementDetailObjectM.LoginID));
             }
         }
         [WebMethod(Description = "手机端查看业务员拍照情况，时间、业务员、客户、类型过滤，照片展示以类型，时间，客户")]
         public string GetPhotoList(string BelratorValue)
         {
-            GetPhotoListObject GetPhotoListObjectM = (GetPhotoListObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(GetPhotoListObject));
+            GetPhotoListObject GetPhotoListObjectM = (GetPhotoListObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetPhotoListObject));
             BLL.Interface.UploadImage Interface = new BLL.Interface.UploadImage();
             if (Cjection.CheckIdentityA65(GetPhotoListObjectM.CodeWord, 1676) == "")
-            { return SystemObjectFn.ControllerWoolGoFn("非法的访问地址"); }
-            return SystemObjectFn.ControllerWoolFn(Interface.GetPhotoList(GetPhotoListObjectM.EditionName, GetPhotoListObjectM.DbName, GetPhotoListObjectM.BeginDate, GetPhotoListObjectM.EndDate, GetPhotoListObjectM.ImageTypeID, GetPhotoListObjectM.UserID, GetPhotoListObjectM.BTypeID_, GetPhotoListObjectM.SortID, GetPhotoListObjectM.CountNub));
+            { return JsonConvert.SerializeObject("非法的访问地址"); }
+            return JsonConvert.SerializeObject(Interface.GetPhotoList(GetPhotoListObjectM.EditionName, GetPhotoListObjectM.DbName, GetPhotoListObjectM.BeginDate, GetPhotoListObjectM.EndDate, GetPhotoListObjectM.ImageTypeID, GetPhotoListObjectM.UserID, GetPhotoListObjectM.BTypeID_, GetPhotoListObjectM.SortID, GetPhotoListObjectM.CountNub));
         }
 
 
         [WebMethod(Description = "在轨迹中加入里程数，总里程；业务行程表加入合计服务时间、合计在途时间、合计里程数")]
         public string GetSignTotalData(string BelratorValue)
         {
-            GetSignTotalDataObject GetSignTotalDatObjectM = (GetSignTotalDataObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(GetSignTotalDataObject));
+            GetSignTotalDataObject GetSignTotalDatObjectM = (GetSignTotalDataObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetSignTotalDataObject));
             BLL.Interface.Belrator_Signing Interface = new BLL.Interface.Belrator_Signing();
             if (Cjection.CheckIdentityA65(GetSignTotalDatObjectM.CodeWord, 1676) == "")
-            { return SystemObjectFn.ControllerWoolGoFn("非法的访问地址"); }
-            return SystemObjectFn.ControllerWoolFn(Interface.GetSignTotalDatadal(GetSignTotalDatObjectM.DbName, GetSignTotalDatObjectM.EditionName, GetSignTotalDatObjectM.BeginDate, GetSignTotalDatObjectM.EndDate, GetSignTotalDatObjectM.LoginID, GetSignTotalDatObjectM.UserID));
+            { return JsonConvert.SerializeObject("非法的访问地址"); }
+            return JsonConvert.SerializeObject(Interface.GetSignTotalDatadal(GetSignTotalDatObjectM.DbName, GetSignTotalDatObjectM.EditionName, GetSignTotalDatObjectM.BeginDate, GetSignTotalDatObjectM.EndDate, GetSignTotalDatObjectM.LoginID, GetSignTotalDatObjectM.UserID));
         }
 
         /// <summary>
@@ -62,7 +63,7 @@ namespace EVTAVIA
         [ScriptMethod(ResponseFormat = System.Web.Script.Services.ResponseFormat.Json)]
         public string GetDealersNotice(string BelratorValue)
         {
-            GetDealersNoticeObject GetDealersNoticeObjectM = (GetDealersNoticeObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(GetDealersNoticeObject));
+            GetDealersNoticeObject GetDealersNoticeObjectM = (GetDealersNoticeObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetDealersNoticeObject));
             if (Cjection.CheckIdentityA65(GetDealersNoticeObjectM.CodeWord, 1676) == "")
             {
                 return "";
@@ -79,7 +80,7 @@ namespace EVTAVIA
         [ScriptMethod(ResponseFormat = System.Web.Script.Services.ResponseFormat.Json)]
         public string GetProductionBillList(string BelratorValue)
         {
-            GetProductionBillListObject GetProductionBillObjectM = (GetProductionBillListObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(GetProductionBillListObject));
+            GetProductionBillListObject GetProductionBillObjectM = (GetProductionBillListObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetProductionBillListObject));
             if (Cjection.CheckIdentityA65(GetProductionBillObjectM.CodeWord, 1676) == "")
             {
                 return "";
@@ -87,7 +88,7 @@ namespace EVTAVIA
             else
             {
                 BLL.Interface.GetProductionBill Interface = new BLL.Interface.GetProductionBill();
-                return SystemObjectFn.ControllerWoolFn(Interface.GetWeiBTypeVisitListBll(GetProductionBillObjectM.DbName, GetProductionBillObjectM.EditionName,
+                return JsonConvert.SerializeObject(Interface.GetWeiBTypeVisitListBll(GetProductionBillObjectM.DbName, GetProductionBillObjectM.EditionName,
                     GetProductionBillObjectM.CountNub, GetProductionBillObjectM.LoginID, GetProductionBillObjectM.BeginDate, GetProductionBillObjectM.EndDate,
                     GetProductionBillObjectM.BillCode, GetProductionBillObjectM.WTypeID_, GetProductionBillObjectM.PTypeID_, GetProductionBillObjectM.ScanBar, GetProductionBillObjectM.Comment));
             }
@@ -96,7 +97,7 @@ namespace EVTAVIA
         [ScriptMethod(ResponseFormat = System.Web.Script.Services.ResponseFormat.Json)]
         public string GetProductionBillDetail(string BelratorValue)
         {
-            GetProductionBillDetailObject GetProductionBillDetailObjectM = (GetProductionBillDetailObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(GetProductionBillDetailObject));
+            GetProductionBillDetailObject GetProductionBillDetailObjectM = (GetProductionBillDetailObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetProductionBillDetailObject));
             if (Cjection.CheckIdentityA65(GetProductionBillDetailObjectM.CodeWord, 1676) == "")
             {
                 return "";
@@ -104,7 +105,7 @@ namespace EVTAVIA
             else
             {
                 BLL.Interface.GetProductionBill Interface = new BLL.Interface.GetProductionBill();
-                return SystemObjectFn.ControllerWoolFn(Interface.GetProductionBillDetailBll(GetProductionBillDetailObjectM.DbName, GetProductionBillDetailObjectM.EditionName, GetProductionBillDetailObjectM.LoginID,
+                return JsonConvert.SerializeObject(Interface.GetProductionBillDetailBll(GetProductionBillDetailObjectM.DbName, GetProductionBillDetailObjectM.EditionName, GetProductionBillDetailObjectM.LoginID,
                     GetProductionBillDetailObjectM.BillID));
             }
         }
@@ -112,99 +113,99 @@ namespace EVTAVIA
         [WebMethod(Description = "获取商品信息")]
         public string GetPtypeList(string BelratorValue)
         {
-            Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
+            Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return SystemObjectFn.ControllerWoolFn(Interface.GetPtypeList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.UserCode, _PBSGetObject.FullName, _PBSGetObject.PY, _PBSGetObject.Stand, _PBSGetObject.Type, _PBSGetObject.CountNub));
+            return JsonConvert.SerializeObject(Interface.GetPtypeList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.UserCode, _PBSGetObject.FullName, _PBSGetObject.PY, _PBSGetObject.Stand, _PBSGetObject.Type, _PBSGetObject.CountNub));
         }
 
         [WebMethod(Description = "获取仓库信息")]
         public string GetStockList(string BelratorValue)
         {
-            Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
+            Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return SystemObjectFn.ControllerWoolFn(Interface.GetStockList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.CountNub));
+            return JsonConvert.SerializeObject(Interface.GetStockList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.CountNub));
         }
         [WebMethod(Description = "获取往来单位信息")]
         public string GetBtypeList(string BelratorValue)
         {
-            Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
+            Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return SystemObjectFn.ControllerWoolFn(Interface.GetCustomerWx(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.UserCode, _PBSGetObject.FullName, _PBSGetObject.Tel, _PBSGetObject.PY, _PBSGetObject.CountNub));
+            return JsonConvert.SerializeObject(Interface.GetCustomerWx(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.UserCode, _PBSGetObject.FullName, _PBSGetObject.Tel, _PBSGetObject.PY, _PBSGetObject.CountNub));
         }
         [WebMethod(Description = "获取经手人信息")]
         public string GetEmployeeList(string BelratorValue)
         {
-            Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
+            Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return SystemObjectFn.ControllerWoolFn(Interface.GetEmployeeList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.CountNub));
+            return JsonConvert.SerializeObject(Interface.GetEmployeeList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.CountNub));
         }
 
         [WebMethod(Description = "获取门部信息")]
         public string GetDepartmentList(string BelratorValue)
         {
-            Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
+            Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return SystemObjectFn.ControllerWoolFn(Interface.GetDepartmentList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.CountNub));
+            return JsonConvert.SerializeObject(Interface.GetDepartmentList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.CountNub));
         }
         [WebMethod(Description = "获取单据类型信息")]
         public string GetBillTypeList(string BelratorValue)
         {
-            Model.JsonClass.GetBillTypeObject _GetBillTypeObject = (Model.JsonClass.GetBillTypeObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.GetBillTypeObject));
+            Model.JsonClass.GetBillTypeObject _GetBillTypeObject = (Model.JsonClass.GetBillTypeObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.GetBillTypeObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return SystemObjectFn.ControllerWoolFn(Interface.GetBillTypeList(_GetBillTypeObject.DbName, _GetBillTypeObject.LoginID, _GetBillTypeObject.EditionName, _GetBillTypeObject.Billtype, _GetBillTypeObject.Type, _GetBillTypeObject.Typename));
+            return JsonConvert.SerializeObject(Interface.GetBillTypeList(_GetBillTypeObject.DbName, _GetBillTypeObject.LoginID, _GetBillTypeObject.EditionName, _GetBillTypeObject.Billtype, _GetBillTypeObject.Type, _GetBillTypeObject.Typename));
         }
         [WebMethod(Description = "获取分支机构信息")]
         public string GetSTypeList(string BelratorValue)
         {
-            Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
+            Model.JsonClass.PBSGetObject _PBSGetObject = (Model.JsonClass.PBSGetObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.PBSGetObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return SystemObjectFn.ControllerWoolFn(Interface.GetSTypeList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.CountNub));
+            return JsonConvert.SerializeObject(Interface.GetSTypeList(_PBSGetObject.DbName, _PBSGetObject.LoginID, _PBSGetObject.EditionName, _PBSGetObject.Parid, _PBSGetObject.CountNub));
         }
         [WebMethod(Description = "根据微信号取得用户id信息")]
         public string GetUserInfoList(string BelratorValue)
         {
-            Model.JsonClass.Belrator_UserObject _Belrator_UserObject = (Model.JsonClass.Belrator_UserObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.Belrator_UserObject));
+            Model.JsonClass.Belrator_UserObject _Belrator_UserObject = (Model.JsonClass.Belrator_UserObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.Belrator_UserObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return SystemObjectFn.ControllerWoolFn(Interface.GetUserList(_Belrator_UserObject.EditionName, _Belrator_UserObject.DbName, _Belrator_UserObject.WechatID));
+            return JsonConvert.SerializeObject(Interface.GetUserList(_Belrator_UserObject.EditionName, _Belrator_UserObject.DbName, _Belrator_UserObject.WechatID));
         }
 
         [WebMethod(Description = "今日抄单汇总数据")]
         public string GetReportDaySumMary(string BelratorValue)
         {
 
-            Model.JsonClass.ReportDaySumObject _ReportDaySumObject = (Model.JsonClass.ReportDaySumObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.ReportDaySumObject));
+            Model.JsonClass.ReportDaySumObject _ReportDaySumObject = (Model.JsonClass.ReportDaySumObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.ReportDaySumObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return SystemObjectFn.ControllerWoolFn(Interface.GetToDayReport(_ReportDaySumObject.EditionName, _ReportDaySumObject.DbName, _ReportDaySumObject.BeginDate, _ReportDaySumObject.EndDate));
+            return JsonConvert.SerializeObject(Interface.GetToDayReport(_ReportDaySumObject.EditionName, _ReportDaySumObject.DbName, _ReportDaySumObject.BeginDate, _ReportDaySumObject.EndDate));
         }
 
         [WebMethod(Description = "权限功能")]
         public string GetReportPower(string BelratorValue)
         {
 
-            Model.JsonClass.GetReportPowerObject _GetReportPowerObject = (Model.JsonClass.GetReportPowerObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.GetReportPowerObject));
+            Model.JsonClass.GetReportPowerObject _GetReportPowerObject = (Model.JsonClass.GetReportPowerObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.GetReportPowerObject));
             string VersionID = _GetReportPowerObject.EditionName;
             if (String.IsNullOrWhiteSpace(VersionID)) //传过来的版本号为空时进行最开始的老版本操作
             {
                 VersionID = Cjection.hebingVersionName_No7; //真实的正确的版本号，数据库里的那个 
             }
             global::DBUtility.PhoneInterface.BasePhoneInterface BasePhoneInterfaceM = global::DBUtility.PhoneInterface.PhoneInterfaceManger.getPhoneInterfaceVersion(VersionID);
-            return SystemObjectFn.ControllerWoolFn(BasePhoneInterfaceM.GetListWeChat(_GetReportPowerObject.DbName, _GetReportPowerObject.UserLimitType, _GetReportPowerObject.YZM));
+            return JsonConvert.SerializeObject(BasePhoneInterfaceM.GetListWeChat(_GetReportPowerObject.DbName, _GetReportPowerObject.UserLimitType, _GetReportPowerObject.YZM));
         }
 
         [WebMethod(Description = "ALL权限功能")]
         public string GetReportALLPower(string BelratorValue)
         {
 
-            Model.JsonClass.GetReportPowerObject _GetReportPowerObject = (Model.JsonClass.GetReportPowerObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.GetReportPowerObject));
+            Model.JsonClass.GetReportPowerObject _GetReportPowerObject = (Model.JsonClass.GetReportPowerObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.GetReportPowerObject));
             BLL.Interface.WeChatBaseBll Interface = new BLL.Interface.WeChatBaseBll();
-            return SystemObjectFn.ControllerWoolFn(Interface.GetALLListWeChat(_GetReportPowerObject.EditionName, _GetReportPowerObject.DbName, _GetReportPowerObject.YZM));
+            return JsonConvert.SerializeObject(Interface.GetALLListWeChat(_GetReportPowerObject.EditionName, _GetReportPowerObject.DbName, _GetReportPowerObject.YZM));
         }
 
         [WebMethod(Description = "商品档案查询")]
         [ScriptMethod(ResponseFormat = System.Web.Script.Services.ResponseFormat.Json)]
         public string GetPTypeInfoList(string BelratorValue)
         {
-            Model.JsonClass.GetPTypeInfoListObject _GetPTypeInfoListObject = (Model.JsonClass.GetPTypeInfoListObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.GetPTypeInfoListObject));
+            Model.JsonClass.GetPTypeInfoListObject _GetPTypeInfoListObject = (Model.JsonClass.GetPTypeInfoListObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.GetPTypeInfoListObject));
             if (Cjection.CheckIdentityA65(_GetPTypeInfoListObject.CodeWord, 1676) == "")
             {
                 return "";
@@ -212,7 +213,7 @@ namespace EVTAVIA
             else
             {
                 BLL.Interface.GetPtypeInfoBLL Interface = new BLL.Interface.GetPtypeInfoBLL();
-                return SystemObjectFn.ControllerWoolFn(Interface.GetPTypeInfoList(_GetPTypeInfoListObject.EditionName, _GetPTypeInfoListObject.DbName, _GetPTypeInfoListObject.LoginID,
+                return JsonConvert.SerializeObject(Interface.GetPTypeInfoList(_GetPTypeInfoListObject.EditionName, _GetPTypeInfoListObject.DbName, _GetPTypeInfoListObject.LoginID,
                     _GetPTypeInfoListObject.Condition, _GetPTypeInfoListObject.ParID, _GetPTypeInfoListObject.KTypeID, _GetPTypeInfoListObject.CountNub));
             }
         }
@@ -220,7 +221,7 @@ namespace EVTAVIA
         [ScriptMethod(ResponseFormat = System.Web.Script.Services.ResponseFormat.Json)]
         public string GetPTypeUnitList(string BelratorValue)
         {
-            Model.JsonClass.GetPTypeUnitListObject _GetPTypeUnitListObject = (Model.JsonClass.GetPTypeUnitListObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.GetPTypeUnitListObject));
+            Model.JsonClass.GetPTypeUnitListObject _GetPTypeUnitListObject = (Model.JsonClass.GetPTypeUnitListObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.GetPTypeUnitListObject));
             if (Cjection.CheckIdentityA65(_GetPTypeUnitListObject.CodeWord, 1676) == "")
             {
                 return "";
@@ -228,7 +229,7 @@ namespace EVTAVIA
             else
             {
                 BLL.Interface.GetPtypeInfoBLL Interface = new BLL.Interface.GetPtypeInfoBLL();
-                return SystemObjectFn.ControllerWoolFn(Interface.GetPTypeUnitList(_GetPTypeUnitListObject.EditionName, _GetPTypeUnitListObject.DbName, _GetPTypeUnitListObject.LoginID,
+                return JsonConvert.SerializeObject(Interface.GetPTypeUnitList(_GetPTypeUnitListObject.EditionName, _GetPTypeUnitListObject.DbName, _GetPTypeUnitListObject.LoginID,
                     _GetPTypeUnitListObject.PTypeID));
             }
         }
@@ -244,7 +245,7 @@ namespace EVTAVIA
         [ScriptMethod(ResponseFormat = System.Web.Script.Services.ResponseFormat.Json)]
         public string GetSaleOrderPTypeSumReport(string BelratorValue)
         {
-            Model.JsonClass.GetSaleOrderPTypeReportObject _GetSaleOrderPTypeReportObject = (Model.JsonClass.GetSaleOrderPTypeReportObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.GetSaleOrderPTypeReportObject));
+            Model.JsonClass.GetSaleOrderPTypeReportObject _GetSaleOrderPTypeReportObject = (Model.JsonClass.GetSaleOrderPTypeReportObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.GetSaleOrderPTypeReportObject));
             if (Cjection.CheckIdentityA65(_GetSaleOrderPTypeReportObject.CodeWord, 1676) == "")
             {
                 return "";
@@ -263,7 +264,7 @@ namespace EVTAVIA
                 }
 
                 BLL.Interface.GetSaleOrderPTypeReport Interface = new BLL.Interface.GetSaleOrderPTypeReport();
-                return SystemObjectFn.ControllerWoolFn(Interface.GetSaleOrderPTypeSumReportList(_GetSaleOrderPTypeReportObject.EditionName, _GetSaleOrderPTypeReportObject.DbName, _GetSaleOrderPTypeReportObject.LoginID,
+                return JsonConvert.SerializeObject(Interface.GetSaleOrderPTypeSumReportList(_GetSaleOrderPTypeReportObject.EditionName, _GetSaleOrderPTypeReportObject.DbName, _GetSaleOrderPTypeReportObject.LoginID,
                     _GetSaleOrderPTypeReportObject.BeginDate, _GetSaleOrderPTypeReportObject.EndDate, _GetSaleOrderPTypeReportObject.JHBeginDate, _GetSaleOrderPTypeReportObject.JHEndDate,
                     _GetSaleOrderPTypeReportObject.STypeID_, _GetSaleOrderPTypeReportObject.KTypeID_, _GetSaleOrderPTypeReportObject.BTypeID_, _GetSaleOrderPTypeReportObject.ETypeID_, _GetSaleOrderPTypeReportObject.PTypeID_,
                     _GetSaleOrderPTypeReportObject.CountNub, _GetSaleOrderPTypeReportObject.NotZreo, ShowMatchCode));
@@ -279,7 +280,7 @@ namespace EVTAVIA
         [ScriptMethod(ResponseFormat = System.Web.Script.Services.ResponseFormat.Json)]
         public string GetSaleOrderPTypeDetailReport(string BelratorValue)
         {
-            Model.JsonClass.GetSaleOrderPTypeReportObject _GetSaleOrderPTypeReportObject = (Model.JsonClass.GetSaleOrderPTypeReportObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.GetSaleOrderPTypeReportObject));
+            Model.JsonClass.GetSaleOrderPTypeReportObject _GetSaleOrderPTypeReportObject = (Model.JsonClass.GetSaleOrderPTypeReportObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.GetSaleOrderPTypeReportObject));
             if (Cjection.CheckIdentityA65(_GetSaleOrderPTypeReportObject.CodeWord, 1676) == "")
             {
                 return "";
@@ -298,7 +299,7 @@ namespace EVTAVIA
                 }
 
                 BLL.Interface.GetSaleOrderPTypeReport Interface = new BLL.Interface.GetSaleOrderPTypeReport();
-                return SystemObjectFn.ControllerWoolFn(Interface.GetSaleOrderPTypeDetailReportList(_GetSaleOrderPTypeReportObject.EditionName, _GetSaleOrderPTypeReportObject.DbName, _GetSaleOrderPTypeReportObject.LoginID,
+                return JsonConvert.SerializeObject(Interface.GetSaleOrderPTypeDetailReportList(_GetSaleOrderPTypeReportObject.EditionName, _GetSaleOrderPTypeReportObject.DbName, _GetSaleOrderPTypeReportObject.LoginID,
                     _GetSaleOrderPTypeReportObject.BeginDate, _GetSaleOrderPTypeReportObject.EndDate, _GetSaleOrderPTypeReportObject.JHBeginDate, _GetSaleOrderPTypeReportObject.JHEndDate,
                     _GetSaleOrderPTypeReportObject.STypeID_, _GetSaleOrderPTypeReportObject.KTypeID_, _GetSaleOrderPTypeReportObject.BTypeID_, _GetSaleOrderPTypeReportObject.ETypeID_, _GetSaleOrderPTypeReportObject.PTypeID_,
                    _GetSaleOrderPTypeReportObject.CountNub, _GetSaleOrderPTypeReportObject.NotZreo, ShowMatchCode));
@@ -315,7 +316,7 @@ namespace EVTAVIA
         [ScriptMethod(ResponseFormat = System.Web.Script.Services.ResponseFormat.Json)]
         public string GetFZStockAreaReport(string BelratorValue)
         {
-            Model.JsonClass.GetFZStockAreaReportObject _GetFZStockAreaReportObject = (Model.JsonClass.GetFZStockAreaReportObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.GetFZStockAreaReportObject));
+            Model.JsonClass.GetFZStockAreaReportObject _GetFZStockAreaReportObject = (Model.JsonClass.GetFZStockAreaReportObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.GetFZStockAreaReportObject));
             if (Cjection.CheckIdentityA65(_GetFZStockAreaReportObject.CodeWord, 1676) == "")
             {
                 return ""; 
@@ -334,7 +335,7 @@ namespace EVTAVIA
                 }
 
                 BLL.Interface.GetFZStockReport Interface = new BLL.Interface.GetFZStockReport();
-                return SystemObjectFn.ControllerWoolFn(Interface.GetFZStockAreaReportList(_GetFZStockAreaReportObject.EditionName, _GetFZStockAreaReportObject.DbName, _GetFZStockAreaReportObject.LoginID,
+                return JsonConvert.SerializeObject(Interface.GetFZStockAreaReportList(_GetFZStockAreaReportObject.EditionName, _GetFZStockAreaReportObject.DbName, _GetFZStockAreaReportObject.LoginID,
                 _GetFZStockAreaReportObject.STypeID_, _GetFZStockAreaReportObject.KTypeID_, _GetFZStockAreaReportObject.PTypeID_, _GetFZStockAreaReportObject.CountNub,
                 ShowMatchCode));
             }
@@ -344,7 +345,7 @@ namespace EVTAVIA
         [ScriptMethod(ResponseFormat = System.Web.Script.Services.ResponseFormat.Json)]
         public string GetFZStockAreaDetailReport(string BelratorValue)
         {
-            Model.JsonClass.GetFZStockAreaDetailReportObject _GetFZStockAreaDetailReportObject = (Model.JsonClass.GetFZStockAreaDetailReportObject)SystemObjectFn.JSONStringToEntity(BelratorValue, typeof(Model.JsonClass.GetFZStockAreaDetailReportObject));
+            Model.JsonClass.GetFZStockAreaDetailReportObject _GetFZStockAreaDetailReportObject = (Model.JsonClass.GetFZStockAreaDetailReportObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.GetFZStockAreaDetailReportObject));
             if (Cjection.CheckIdentityA65(_GetFZStockAreaDetailReportObject.CodeWord, 1676) == "")
             {
                 return "";
@@ -362,7 +363,7 @@ namespace EVTAVIA
                     ShowMatchCode = 1;
                 }
                 BLL.Interface.GetFZStockReport Interface = new BLL.Interface.GetFZStockReport();
-                return SystemObjectFn.ControllerWoolFn(Interface.GetFZStockAreaDetailReportList(_GetFZStockAreaDetailReportObject.EditionName, _GetFZStockAreaDetailReportObject.DbName, _GetFZStockAreaDetailReportObject.LoginID,
+                return JsonConvert.SerializeObject(Interface.GetFZStockAreaDetailReportList(_GetFZStockAreaDetailReportObject.EditionName, _GetFZStockAreaDetailReportObject.DbName, _GetFZStockAreaDetailReportObject.LoginID,
                    _GetFZStockAreaDetailReportObject.STypeID_, _GetFZStockAreaDetailReportObject.KTypeID_, _GetFZStockAreaDetailReportObject.PTypeID_,
                    _GetFZStockAreaDetailReportObject.ColorID, _GetFZStockAreaDetailReportObject.SizeID,
                     _GetFZStockAreaDetailReportObject.CountNub, ShowMatchCode));

@@ -5,28 +5,6 @@ using Newtonsoft.Json;
 namespace EVTAVIA.Interface
 {
     /// <summary>
-    /// The JSON of the phone's WeChat/PBS-style requests and of the replies.
-    /// </summary>
-    public static class SystemObjectFn
-    {
-        public static object JSONStringToEntity(string json, Type type)
-        {
-            return JsonConvert.DeserializeObject(json, type);
-        }
-
-        /// <summary>A reply that only carries a message.</summary>
-        public static string ControllerWoolGoFn(string message)
-        {
-            return JsonConvert.SerializeObject(message);
-        }
-
-        public static string ControllerWoolFn(object value)
-        {
-            return JsonConvert.SerializeObject(value);
-        }
-    }
-
-    /// <summary>
     /// The code-word check of these web methods.
     /// </summary>
     public static class Cjection
