@@ -20,7 +20,7 @@ namespace BLL.Interface
         /// </summary>
         public DataTable ExecuteQuery(string DbName, string sql)
         {
-            return InstanceHolder41.Invoke(InstanceHolder132.Invoke(SQLDBManger.getDbHelper(DbName).Query(sql)), IntConstants.Get(4172));
+            return SQLDBManger.getDbHelper(DbName).Query(sql).Tables[IntConstants.Get(4172)];
         }
 
         /// <summary>

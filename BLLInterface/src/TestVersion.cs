@@ -12,15 +12,15 @@ namespace BLL.Interface
         public string GetList(string DbName)
         {
             string strxml = "";
-            DataTable dt = InstanceHolder121.Create();
-            dt = InstanceHolder142.Invoke(dal.GetList(DbName));
-            for (int count = NumberHelper.Invoke(CultureHelper.Invoke(dt)), i = IntConstants.Get(4176); i < count; i += IntConstants.Get(4180))
+            DataTable dt = new DataTable();
+            dt = dal.GetList(DbName).Copy();
+            for (int count = dt.Rows.Count, i = IntConstants.Get(4176); i < count; i += IntConstants.Get(4180))
             {
-                strxml = QueryBuilder.Create(strxml, ColumnNames.Get(65), ColumnHelper.Invoke(InstanceHolder53.Invoke(InstanceHolder40.Invoke(CultureHelper.Invoke(dt), i), ColumnNames.Get(9177))));
+                strxml = strxml + ColumnNames.Get(65) + dt.Rows[i][ColumnNames.Get(9177)].ToString();
             }
-            if (LengthHelper.Invoke(strxml) > IntConstants.Get(4184))
+            if (strxml.Length > IntConstants.Get(4184))
             {
-                strxml = InstanceHolder128.Invoke(strxml, IntConstants.Get(4188));
+                strxml = strxml.Substring(IntConstants.Get(4188));
             }
             return strxml;
         }

@@ -23,7 +23,7 @@ namespace BLL.Interface
         }
         public DataTable GetListData()
         {
-            return InstanceHolder142.Invoke(dal.GetListData());
+            return dal.GetListData().Copy();
         }
     }
 }
