@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Web;
 using System.Web.Mvc;
 using System.Data;
-using EVTAVIA.Codes;
+using Newtonsoft.Json;
 using DBUtility.WEBEditionName;
 using Support;
 // ReSharper disable All
@@ -22,29 +22,29 @@ namespace EVTAVIA.Controllers
             {
                 // Both request values must be present before anything is deleted; a missing one
                 // returns an empty JSON message instead of an error.
-                string userType = InstanceHolder106.GetValue(Sentinel004.GetCollection(Sentinel089.GetRequest(this)), StringBlobReader.ReadString(5790));
-                if (StringChecker.IsNullOrEmpty(userType))
-                    return Sentinel012.ToJson(this, "");
+                string userType = Request.Params[StringBlobReader.ReadString(5790)];
+                if (string.IsNullOrEmpty(userType))
+                    return Content(JsonConvert.SerializeObject(""), "application/json");
 
-                string becauseId = InstanceHolder106.GetValue(Sentinel004.GetCollection(Sentinel089.GetRequest(this)), StringBlobReader.ReadString(19833));
-                if (StringChecker.IsNullOrEmpty(becauseId))
-                    return Sentinel012.ToJson(this, "");
+                string becauseId = Request.Params[StringBlobReader.ReadString(19833)];
+                if (string.IsNullOrEmpty(becauseId))
+                    return Content(JsonConvert.SerializeObject(""), "application/json");
 
                 // A positive count from the edition-specific back end counts as success; zero or
                 // less falls through to the failure message below. EditionName selects which back
                 // end handles the call, and DBName selects its database.
                 if (WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).DelJurisdiction(userType, becauseId, DBName) > BlobReader.ReadInt32(12680))
                 {
-                    return Sentinel012.ToJson(this, StringBlobReader.ReadString(11680));
+                    return Content(JsonConvert.SerializeObject(StringBlobReader.ReadString(11680)), "application/json");
                 }
 
-                return Sentinel012.ToJson(this, StringBlobReader.ReadString(11691));
+                return Content(JsonConvert.SerializeObject(StringBlobReader.ReadString(11691)), "application/json");
             }
             catch (Exception ex)
             {
                 // Any exception, including one from the back end, is returned to the client as its
                 // message text rather than rethrown.
-                return Sentinel012.ToJson(this, StringConverter2.GetMessage(ex));
+                return Content(JsonConvert.SerializeObject(ex.Message), "application/json");
             }
         }
     }
