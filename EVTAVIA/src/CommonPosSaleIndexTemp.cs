@@ -115,9 +115,9 @@ namespace EVTAVIA
 			}
 			set
 			{
-				// The field is assigned only when the comparer reports a change; the setter gates
+				// The field is assigned only when the value differs; the setter gates
 				// assignment and does nothing else.
-				if (Comparers.StringChangeCheck.IsChanged(this._BillCode, value))
+				if ((this._BillCode != value))
 				{
 					this._BillCode = value;
 				}
@@ -133,7 +133,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.StringChangeCheck.IsChanged(this._BtypeID, value))
+				if ((this._BtypeID != value))
 				{
 					this._BtypeID = value;
 				}
@@ -149,7 +149,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.StringChangeCheck.IsChanged(this._KtypeID, value))
+				if ((this._KtypeID != value))
 				{
 					this._KtypeID = value;
 				}
@@ -165,7 +165,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.StringChangeCheck.IsChanged(this._Cashier, value))
+				if ((this._Cashier != value))
 				{
 					this._Cashier = value;
 				}
@@ -181,7 +181,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.StringChangeCheck.IsChanged(this._Salesman, value))
+				if ((this._Salesman != value))
 				{
 					this._Salesman = value;
 				}
@@ -221,9 +221,9 @@ namespace EVTAVIA
 			}
 			set
 			{
-				// The field is assigned only when the comparer reports a change, so an equal value
+				// The field is assigned only when the value differs, so an equal value
 				// leaves the stored one untouched.
-				if (Comparers.DecimalChangeCheck.IsChanged(this._Total, value))
+				if ((this._Total != value))
 				{
 					this._Total = value;
 				}
@@ -239,7 +239,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.DecimalChangeCheck.IsChanged(this._BillDiscount, value))
+				if ((this._BillDiscount != value))
 				{
 					this._BillDiscount = value;
 				}
@@ -255,7 +255,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.DecimalChangeCheck.IsChanged(this._Efface, value))
+				if ((this._Efface != value))
 				{
 					this._Efface = value;
 				}
@@ -271,7 +271,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.DecimalChangeCheck.IsChanged(this._FinallyTotal, value))
+				if ((this._FinallyTotal != value))
 				{
 					this._FinallyTotal = value;
 				}
@@ -290,7 +290,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.StringChangeCheck.IsChanged(this._PosID, value))
+				if ((this._PosID != value))
 				{
 					this._PosID = value;
 				}
@@ -310,7 +310,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.StringChangeCheck.IsChanged(this._SaleDate, value))
+				if ((this._SaleDate != value))
 				{
 					this._SaleDate = value;
 				}
@@ -330,7 +330,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.StringChangeCheck.IsChanged(this._SaleTime, value))
+				if ((this._SaleTime != value))
 				{
 					this._SaleTime = value;
 				}
@@ -378,7 +378,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.DecimalChangeCheck.IsChanged(this._CashSum, value))
+				if ((this._CashSum != value))
 				{
 					this._CashSum = value;
 				}
@@ -394,7 +394,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.DecimalChangeCheck.IsChanged(this._CreditSum, value))
+				if ((this._CreditSum != value))
 				{
 					this._CreditSum = value;
 				}
@@ -410,7 +410,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.DecimalChangeCheck.IsChanged(this._ReplaceCashSum, value))
+				if ((this._ReplaceCashSum != value))
 				{
 					this._ReplaceCashSum = value;
 				}
@@ -426,7 +426,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.DecimalChangeCheck.IsChanged(this._SaveAccountSum, value))
+				if ((this._SaveAccountSum != value))
 				{
 					this._SaveAccountSum = value;
 				}
@@ -442,7 +442,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.DecimalChangeCheck.IsChanged(this._ChangeSum, value))
+				if ((this._ChangeSum != value))
 				{
 					this._ChangeSum = value;
 				}
@@ -458,7 +458,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.DecimalChangeCheck.IsChanged(this._VipIntegral, value))
+				if ((this._VipIntegral != value))
 				{
 					this._VipIntegral = value;
 				}
@@ -494,7 +494,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.DecimalChangeCheck.IsChanged(this._SGCXBillID, value))
+				if ((this._SGCXBillID != value))
 				{
 					this._SGCXBillID = value;
 				}
@@ -510,7 +510,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.DecimalChangeCheck.IsChanged(this._RetReplaceCashSum, value))
+				if ((this._RetReplaceCashSum != value))
 				{
 					this._RetReplaceCashSum = value;
 				}
@@ -561,7 +561,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Comparers.StringChangeCheck.IsChanged(this._UniqueID, value))
+				if ((this._UniqueID != value))
 				{
 					this._UniqueID = value;
 				}

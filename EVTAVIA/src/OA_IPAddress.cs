@@ -45,9 +45,9 @@ namespace EVTAVIA
 			}
 			set
 			{
-				// The field changes only when AreDifferent returns true. Every setter below
+				// The field changes only when the new value differs. Every setter below
 				// repeats this guard.
-				if(Comparers.StringChangeCheck.AreDifferent(this._STARTIP, value))
+				if((this._STARTIP != value))
 				{
 					this._STARTIP = value;
 				}
@@ -63,7 +63,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if(Comparers.StringChangeCheck.AreDifferent(this._ENDIP, value))
+				if((this._ENDIP != value))
 				{
 					this._ENDIP = value;
 				}
@@ -79,7 +79,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if(Comparers.StringChangeCheck.AreDifferent(this._COUNTRY, value))
+				if((this._COUNTRY != value))
 				{
 					this._COUNTRY = value;
 				}
@@ -95,7 +95,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if(Comparers.StringChangeCheck.AreDifferent(this._LOCAL, value))
+				if((this._LOCAL != value))
 				{
 					this._LOCAL = value;
 				}
@@ -111,7 +111,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if(Comparers.StringChangeCheck.AreDifferent(this._THANK, value))
+				if((this._THANK != value))
 				{
 					this._THANK = value;
 				}

@@ -42,9 +42,9 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
-				// The field is replaced only when the shared comparer reports a difference; every
+				// The field is replaced only when the new value differs; every
 				// other setter follows the same rule.
-				if (Comparers.StringChangeCheck.IsDifferent(_ETypeID, value))
+				if ((_ETypeID != value))
 				{
 					_ETypeID = value;
 				}
@@ -63,7 +63,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
-				if (Comparers.StringChangeCheck.IsDifferent(_ManageType, value))
+				if ((_ManageType != value))
 				{
 					_ManageType = value;
 				}
@@ -79,7 +79,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
-				if (Comparers.StringChangeCheck.IsDifferent(_ManageType1, value))
+				if ((_ManageType1 != value))
 				{
 					_ManageType1 = value;
 				}
@@ -95,7 +95,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
-				if (Comparers.StringChangeCheck.IsDifferent(_ManageType2, value))
+				if ((_ManageType2 != value))
 				{
 					_ManageType2 = value;
 				}
@@ -111,7 +111,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
-				if (Comparers.StringChangeCheck.IsDifferent(_ManageType3, value))
+				if ((_ManageType3 != value))
 				{
 					_ManageType3 = value;
 				}
@@ -127,7 +127,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
-				if (Comparers.StringChangeCheck.IsDifferent(_ManageType4, value))
+				if ((_ManageType4 != value))
 				{
 					_ManageType4 = value;
 				}
@@ -143,7 +143,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
-				if (Comparers.StringChangeCheck.IsDifferent(_ManageType5, value))
+				if ((_ManageType5 != value))
 				{
 					_ManageType5 = value;
 				}
@@ -159,7 +159,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
-				if (Comparers.StringChangeCheck.IsDifferent(_ManageValue, value))
+				if ((_ManageValue != value))
 				{
 					_ManageValue = value;
 				}

@@ -69,9 +69,9 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
-				// Whether a string counts as changed is decided by StringChangeCheck, not by plain
-				// equality.
-				if (global::EVTAVIA.Comparers.StringChangeCheck.IsChanged(this._OrderFiled, value))
+				// A string counts as changed when it differs from the stored one by ordinal
+				// comparison (the != operator).
+				if ((this._OrderFiled != value))
 				{
 					this._OrderFiled = value;
 				}
@@ -90,7 +90,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
-				if (global::EVTAVIA.Comparers.StringChangeCheck.IsChanged(this._OrderBy, value))
+				if ((this._OrderBy != value))
 				{
 					this._OrderBy = value;
 				}
