@@ -415,11 +415,11 @@ namespace DBUtility.PhoneInterface
                 ShopParam("@login", loginId), ShopParam("@plan", planId));
         }
 
-        /// <summary>Drops the day plan <paramref name="billCode"/> that was not saved: all of it, or only customer <paramref name="param2"/>.</summary>
-        public int DelNoSaveSimpleCallPlanning(string billCode, string param2, string DbName)
+        /// <summary>Drops the day plan <paramref name="billCode"/> that was not saved: all of it, or only customer <paramref name="customerId"/>.</summary>
+        public int DelNoSaveSimpleCallPlanning(string billCode, string customerId, string DbName)
         {
             return Db(DbName).ExcueNoQuery("DELETE FROM xx_CusDayPlan WHERE planGuid = @plan AND (@cus = '' OR CusId = @cus);"
-                + " DELETE FROM XX_CusDayPlanMarket WHERE Eid = @plan AND @cus = ''", ShopParam("@plan", billCode), ShopParam("@cus", param2));
+                + " DELETE FROM XX_CusDayPlanMarket WHERE Eid = @plan AND @cus = ''", ShopParam("@plan", billCode), ShopParam("@cus", customerId));
         }
 
         /// <summary>The customers on the routes of the user called <paramref name="userName"/>.</summary>

@@ -26,14 +26,14 @@ namespace EVTAVIA.Controllers
                 if (string.IsNullOrEmpty(userType))
                     return Content(JsonConvert.SerializeObject(""), "application/json");
 
-                string becauseId = Request.Params[StringBlobReader.ReadString(19833)];
-                if (string.IsNullOrEmpty(becauseId))
+                string jurisdictionId = Request.Params[StringBlobReader.ReadString(19833)];
+                if (string.IsNullOrEmpty(jurisdictionId))
                     return Content(JsonConvert.SerializeObject(""), "application/json");
 
                 // A positive count from the edition-specific back end counts as success; zero or
                 // less falls through to the failure message below. EditionName selects which back
                 // end handles the call, and DBName selects its database.
-                if (WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).DelJurisdiction(userType, becauseId, DBName) > BlobReader.ReadInt32(12680))
+                if (WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).DelJurisdiction(userType, jurisdictionId, DBName) > BlobReader.ReadInt32(12680))
                 {
                     return Content(JsonConvert.SerializeObject(StringBlobReader.ReadString(11680)), "application/json");
                 }
