@@ -1,5 +1,5 @@
 -- Demo bills uploaded from the phone (BillTypeID 1103: 销售单): PDA0001 posted, PDA0002 submitted and waiting for audit,
--- PDA0003 a draft, and the audit decision on PDA0001 (the customer cards are those of dataquery1.sql and dataquery2.sql).
+-- PDA0003 a draft, and the audit decision on PDA0001 (the customer cards are those of dataquery_attendance.sql and dataquery_customers.sql).
 INSERT INTO [Belrator_Billindex] ([BillNumberID], [STypeID_], [LoginID], [LoginName], [UserTypeID], [UserFullName], [LoginDate], [BillDate],
     [BillType], [BillTypeID], [Vchcode], [BillCode], [BillCheckID], [BTypeID_], [KTypeID_], [ETypeID_], [DTypeID_], [DlySumQty], [DlySumTotal],
     [PayATypeID_], [PayATypeName], [PayMoney], [Comment], [State], [OrderCode]) VALUES

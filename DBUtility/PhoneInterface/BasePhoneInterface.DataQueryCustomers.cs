@@ -6,7 +6,7 @@ using MySqlConnector;
 namespace DBUtility.PhoneInterface
 {
     /// <summary>
-    /// DataQuery reports, part 2: punch records, customer cards, customer stock, product alarm settings,
+    /// DataQuery reports of punch records, customer cards, customer stock, product alarm settings,
     /// pickup-box counts, service visits and the sale price audit. A grid's "page" is the index of its first row.
     /// </summary>
     public partial class BasePhoneInterface

@@ -1,4 +1,4 @@
--- Tables of the DataQuery reports, part 2 (punch records, customer cards, customer stock, alarm settings,
+-- Tables of the DataQuery reports of customers (punch records, customer cards, customer stock, alarm settings,
 -- service visits, sale price audit).
 
 -- Sale price audit: the goods of sale bills with their allowed highest and lowest price; Status 1 = passed,

@@ -1,4 +1,4 @@
--- Demo rows of the DataQuery reports, part 2. A second user, the salesman 张三 (zhangsan / 123456).
+-- Demo rows of the DataQuery reports of customers. A second user, the salesman 张三 (zhangsan / 123456).
 INSERT INTO [Belrator_User] ([SysType], [STypeID_], [LoginID], [LoginName], [PassWord], [FullName], [ETypeID_], [EFullName], [IsStop], [Deleted])
 VALUES (3, N'00000', N'00002', N'zhangsan', N'123456', N'张三', N'0000200001', N'张三', 0, 0);
 

@@ -9,8 +9,8 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>DataQuery reports, part 2, on the demo rows of May 2024 (db/demo/dataquery2.sql).</summary>
-    public class DataQuery2Tests
+    /// <summary>DataQuery reports of customers, on the demo rows of May 2024 (db/demo/dataquery_customers.sql).</summary>
+    public class DataQueryCustomersTests
     {
         private const string May = "stardate=2024-05-01&enddate=2024-05-31";
 

@@ -1,4 +1,4 @@
--- Demo rows of the DataQuery reports, part 1 (the user is admin, login id 00001, employee 00001).
+-- Demo rows of the DataQuery reports of photos and attendance (the user is admin, login id 00001, employee 00001).
 
 INSERT INTO [Belrator_Employee] ([TypeID_], [ParID], [Leveal], [UserCode], [FullName], [IsUsed])
 VALUES (N'E0001', N'00000', 1, N'XS01', N'销售一组', 1);

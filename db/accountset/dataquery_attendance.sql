@@ -1,4 +1,4 @@
--- DataQuery reports, part 1: training-point cover images, business opportunities, attendance settings.
+-- DataQuery reports of training-point cover images, business opportunities, attendance settings.
 
 -- Cover images of the training points (no mapping class): the point's name, the author and the image.
 CREATE TABLE [CoverAreaImage] (

@@ -7,7 +7,7 @@ using MySqlConnector;
 namespace DBUtility.PhoneInterface
 {
     /// <summary>
-    /// Data of the DataQuery reports, part 1: photos, business opportunities, attendance, sign-in tracks, customer cards.
+    /// Data of the DataQuery reports of photos, business opportunities, attendance, sign-in tracks, customer cards.
     /// Lists with (pagesize, page) take page as the index of the first row, as the site's grids send it.
     /// </summary>
     public partial class BasePhoneInterface
@@ -42,7 +42,7 @@ namespace DBUtility.PhoneInterface
         /// Every photo (Belrator_UpLoadImage_list) with its bill (Belrator_UpLoadImage), customer, image type and the user
         /// of the employee who took it. Queries read it as the derived table Gps.
         /// </summary>
-        private const string DataQuery1PhotoRows =
+        private const string PhotoRows =
             "SELECT l.Num, l.ImgIn, l.ImageTypeID, t.Typename AS TypeName, i.BillID, i.BtypeID, c.FullName AS CustomerName,"
             + " c.ETypeID_ AS ManagerID, i.ETypeID, u.LoginID AS UserID, COALESCE(u.FullName, u.LoginName) AS UserName, i.BillDate AS DateTimes"
             + " FROM Belrator_UpLoadImage_list l JOIN Belrator_UpLoadImage i ON i.BillID = l.BillId"
@@ -52,35 +52,35 @@ namespace DBUtility.PhoneInterface
             + " WHERE COALESCE(l.deleted, '0') <> '1'";
 
         /// <summary>The photos the where text (on alias Gps) keeps: Imgtype, ClassName (the group's name), ImgIn, …</summary>
-        private DataTable DataQuery1PhotoSummary(string className, string sqlWhere, string DbName)
+        private DataTable PhotoSummary(string className, string sqlWhere, string DbName)
         {
             return Table(DbName, "SELECT Gps.TypeName AS Imgtype, " + className + " AS ClassName, Gps.ImgIn, Gps.BtypeID, Gps.UserID,"
-                + " Gps.ImageTypeID, Gps.DateTimes FROM (" + DataQuery1PhotoRows + ") Gps WHERE 1 = 1" + sqlWhere
+                + " Gps.ImageTypeID, Gps.DateTimes FROM (" + PhotoRows + ") Gps WHERE 1 = 1" + sqlWhere
                 + " ORDER BY ClassName, Gps.DateTimes");
         }
 
         /// <summary>Photos by customer.</summary>
         public DataTable GetDataByCus(string sqlWhere, string DbName)
         {
-            return DataQuery1PhotoSummary("Gps.CustomerName", sqlWhere, DbName);
+            return PhotoSummary("Gps.CustomerName", sqlWhere, DbName);
         }
 
         /// <summary>Photos by the user who took them.</summary>
         public DataTable GetDataByEmp(string sqlWhere, string DbName)
         {
-            return DataQuery1PhotoSummary("Gps.UserName", sqlWhere, DbName);
+            return PhotoSummary("Gps.UserName", sqlWhere, DbName);
         }
 
         /// <summary>Photos by image type, named by their customer.</summary>
         public DataTable GetDataByImgType(string sqlWhere, string DbName)
         {
-            return DataQuery1PhotoSummary("Gps.CustomerName", sqlWhere, DbName);
+            return PhotoSummary("Gps.CustomerName", sqlWhere, DbName);
         }
 
         /// <summary>Photos by day.</summary>
         public DataTable GetDataByDate(string sqlWhere, string DbName)
         {
-            return DataQuery1PhotoSummary("DATE_FORMAT(Gps.DateTimes, '%Y-%m-%d')", sqlWhere, DbName);
+            return PhotoSummary("DATE_FORMAT(Gps.DateTimes, '%Y-%m-%d')", sqlWhere, DbName);
         }
 
         /// <summary>The image types: Nub (type id), Name.</summary>
@@ -108,7 +108,7 @@ namespace DBUtility.PhoneInterface
         /// type ("type") or of one day ("date"), within today (dateType "0"), the last seven days ("1") or this month ("2"),
         /// ordered by customer and time.
         /// </summary>
-        private DataTable DataQuery1PhotoDetail(string columns, string btnType, string pid, string dateType, string DbName)
+        private DataTable PhotoDetail(string columns, string btnType, string pid, string dateType, string DbName)
         {
             string where;
             switch (btnType)
@@ -125,15 +125,15 @@ namespace DBUtility.PhoneInterface
                 case "1": where += " AND Gps.DateTimes >= CURDATE() - INTERVAL 6 DAY"; break;
                 case "2": where += " AND Gps.DateTimes >= DATE_FORMAT(CURDATE(), '%Y-%m-01')"; break;
             }
-            return Table(DbName, "SELECT " + columns + " FROM (" + DataQuery1PhotoRows + ") Gps WHERE 1 = 1" + where
+            return Table(DbName, "SELECT " + columns + " FROM (" + PhotoRows + ") Gps WHERE 1 = 1" + where
                 + " ORDER BY Gps.CustomerName, Gps.DateTimes, Gps.Num", new MySqlParameter("@pid", pid ?? ""));
         }
 
         /// <summary>The photos as timeline views, one a customer.</summary>
-        private List<Belrator_UpimageModel> DataQuery1Timeline(string btnType, string pid, string dateType, string DbName)
+        private List<Belrator_UpimageModel> Timeline(string btnType, string pid, string dateType, string DbName)
         {
             var views = new List<Belrator_UpimageModel>();
-            foreach (DataRow row in DataQuery1PhotoDetail("Gps.CustomerName, Gps.ImgIn", btnType, pid, dateType, DbName).Rows)
+            foreach (DataRow row in PhotoDetail("Gps.CustomerName, Gps.ImgIn", btnType, pid, dateType, DbName).Rows)
             {
                 string viewName = row["CustomerName"].ToString();
                 if (views.Count == 0 || views[views.Count - 1].viewName != viewName)
@@ -147,54 +147,54 @@ namespace DBUtility.PhoneInterface
 
         public List<Belrator_UpimageModel> GetDataByCusDetail(string ID, string dateType, string pagetype, string DbName)
         {
-            return DataQuery1Timeline("customer", ID, dateType, DbName);
+            return Timeline("customer", ID, dateType, DbName);
         }
 
         public List<Belrator_UpimageModel> GetDataByEmpDetail(string ID, string dateType, string pagetype, string DbName)
         {
-            return DataQuery1Timeline("manager", ID, dateType, DbName);
+            return Timeline("manager", ID, dateType, DbName);
         }
 
         public List<Belrator_UpimageModel> GetDataByTypeDetail(string ID, string dateType, string pagetype, string DbName)
         {
-            return DataQuery1Timeline("type", ID, dateType, DbName);
+            return Timeline("type", ID, dateType, DbName);
         }
 
         public List<Belrator_UpimageModel> GetDataByDateDetail(string ID, string dateType, string pagetype, string DbName)
         {
-            return DataQuery1Timeline("date", ID, dateType, DbName);
+            return Timeline("date", ID, dateType, DbName);
         }
 
         /// <summary>The photos for the picture viewer: one picture path (ImgIn) a row.</summary>
-        private DataTable DataQuery1Pictures(string btnType, string pid, string dateType, string DbName)
+        private DataTable Pictures(string btnType, string pid, string dateType, string DbName)
         {
-            return DataQuery1PhotoDetail("Gps.ImgIn", btnType, pid, dateType, DbName);
+            return PhotoDetail("Gps.ImgIn", btnType, pid, dateType, DbName);
         }
 
         public DataTable GetImageByCusDETAIL(string pid, string dateType, string DbName)
         {
-            return DataQuery1Pictures("customer", pid, dateType, DbName);
+            return Pictures("customer", pid, dateType, DbName);
         }
 
         public DataTable GetImageByEmpDetail(string pid, string dateType, string DbName)
         {
-            return DataQuery1Pictures("manager", pid, dateType, DbName);
+            return Pictures("manager", pid, dateType, DbName);
         }
 
         public DataTable GetImageByTypeDetail(string pid, string dateType, string DbName)
         {
-            return DataQuery1Pictures("type", pid, dateType, DbName);
+            return Pictures("type", pid, dateType, DbName);
         }
 
         public DataTable GetImageByDateDetail(string pid, string dateType, string DbName)
         {
-            return DataQuery1Pictures("date", pid, dateType, DbName);
+            return Pictures("date", pid, dateType, DbName);
         }
 
         /// <summary>The photos of a detail view for download: Num, FileName (the last part of ImgIn).</summary>
         public DataTable GetPhotoDetailDataUrl(string pid, string dateType, string btnType, string DbName)
         {
-            return DataQuery1PhotoDetail("Gps.Num, SUBSTRING_INDEX(Gps.ImgIn, '/', -1) AS FileName", btnType, pid, dateType, DbName);
+            return PhotoDetail("Gps.Num, SUBSTRING_INDEX(Gps.ImgIn, '/', -1) AS FileName", btnType, pid, dateType, DbName);
         }
 
         /// <summary>
@@ -203,7 +203,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public DataTable GetPhotoQueryUrl(string bdate, string edate, string etypeid, string btypeid, string imagetype, string chk1, string DbName)
         {
-            return Table(DbName, "SELECT Gps.Num, SUBSTRING_INDEX(Gps.ImgIn, '/', -1) AS FileName FROM (" + DataQuery1PhotoRows + ") Gps"
+            return Table(DbName, "SELECT Gps.Num, SUBSTRING_INDEX(Gps.ImgIn, '/', -1) AS FileName FROM (" + PhotoRows + ") Gps"
                 + " WHERE (@b = '' OR DATE(Gps.DateTimes) >= CAST(@b AS DATE)) AND (@e = '' OR DATE(Gps.DateTimes) <= CAST(@e AS DATE))"
                 + " AND (@etype = '' OR Gps.ETypeID = @etype) AND (@btype = '' OR Gps.BtypeID = @btype)"
                 + " AND (@img = '' OR Gps.ImageTypeID = @img) ORDER BY Gps.DateTimes, Gps.Num",
@@ -216,7 +216,7 @@ namespace DBUtility.PhoneInterface
         #region business opportunities
 
         /// <summary>Rows page .. page+pagesize-1 of a table; count is the number of all its rows.</summary>
-        private static DataTable DataQuery1Page(DataTable all, int pagesize, int page, out int count)
+        private static DataTable GridPage(DataTable all, int pagesize, int page, out int count)
         {
             count = all.Rows.Count;
             DataTable dt = all.Clone();
@@ -255,13 +255,13 @@ namespace DBUtility.PhoneInterface
         /// <summary>A page of the opportunities of GetExcelData.</summary>
         public DataTable GetData(string loginId, string cusname, string nub, int pagesize, int page, out int count, string DbName)
         {
-            return DataQuery1Page(GetExcelData(loginId, cusname, nub, DbName), pagesize, page, out count);
+            return GridPage(GetExcelData(loginId, cusname, nub, DbName), pagesize, page, out count);
         }
 
         /// <summary>A page of the talks with the customers, by user, customer name and the customer's industry; "" keeps all.</summary>
         public DataTable GetContent(string loginId, string cusname, string nub, int pagesize, int page, out int count, string DbName)
         {
-            return DataQuery1Page(Table(DbName, "SELECT c.Nub, c.LoginID, c.CustomName, c.tel, c.Content, c.Person, c.[Date]"
+            return GridPage(Table(DbName, "SELECT c.Nub, c.LoginID, c.CustomName, c.tel, c.Content, c.Person, c.[Date]"
                 + " FROM Belrator_MyCustomerCommunicate c WHERE (@login = '' OR c.LoginID = @login) AND (@cus = '' OR c.CustomName = @cus)"
                 + " AND (@nub = '' OR c.CustomName IN (SELECT CustomName FROM Belrator_MyCustomerNetwork WHERE Typeid = @nub))"
                 + " ORDER BY c.[Date] DESC, c.Nub DESC",
@@ -293,7 +293,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public DataTable GetAttendanceStatisticsList(string stardate, string enddate, string employeeId, int pagesize, int page, ref int count, string DbName)
         {
-            return DataQuery1Page(Table(DbName, "SELECT u.LoginID AS EmployeeID, COALESCE(u.FullName, u.LoginName) AS employeeName,"
+            return GridPage(Table(DbName, "SELECT u.LoginID AS EmployeeID, COALESCE(u.FullName, u.LoginName) AS employeeName,"
                 + " COUNT(DISTINCT CASE WHEN k.SignType = 1 AND COALESCE(k.State, 0) = 0 THEN k.[Date] END) AS NormalCount,"
                 + " COUNT(DISTINCT CASE WHEN k.SignType = 1 AND COALESCE(k.State, 0) <> 0 THEN k.[Date] END) AS LateCount"
                 + " FROM Belrator_User u LEFT JOIN Belrator_UserKaoQin k ON k.LoginID = u.LoginID"
@@ -312,7 +312,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public DataTable GetAttendanceList(string stardate, string enddate, string employeeId, string zt, int pagesize, int page, out int count, string DbName)
         {
-            return DataQuery1Page(Table(DbName, "SELECT * FROM (SELECT d.LoginID, d.[Date], COALESCE(u.FullName, u.LoginName) AS EName, g.FullName AS Ctitle,"
+            return GridPage(Table(DbName, "SELECT * FROM (SELECT d.LoginID, d.[Date], COALESCE(u.FullName, u.LoginName) AS EName, g.FullName AS Ctitle,"
                 + " CASE WHEN COALESCE(i.State, 0) = 0 AND COALESCE(o.State, 0) = 0 THEN '0' ELSE '1' END AS zt,"
                 + " CASE WHEN COALESCE(i.State, 0) = 0 AND COALESCE(o.State, 0) = 0 THEN N'正常' ELSE N'迟到早退' END AS typeName,"
                 + " i.SignTimer AS AttendanceInTimeStr, o.SignTimer AS AttendanceOutTimeStr,"
@@ -379,16 +379,16 @@ namespace DBUtility.PhoneInterface
         /// <summary>Whether the date is a day off (belrator_userkaoqindate of type 休息).</summary>
         public bool ifdate(string date, string DbName)
         {
-            return DataQuery1IsKaoqinDate(date, "休息", DbName);
+            return IsKaoqinDate(date, "休息", DbName);
         }
 
         /// <summary>Whether the date is a day of extra work (belrator_userkaoqindate of type 加班).</summary>
         public bool ifdatejiaban(string date, string DbName)
         {
-            return DataQuery1IsKaoqinDate(date, "加班", DbName);
+            return IsKaoqinDate(date, "加班", DbName);
         }
 
-        private bool DataQuery1IsKaoqinDate(string date, string type, string DbName)
+        private bool IsKaoqinDate(string date, string type, string DbName)
         {
             return Convert.ToInt32(Db(DbName).GetSingle("SELECT COUNT(*) FROM belrator_userkaoqindate WHERE [type] = @type"
                 + " AND CAST(KaoqinDate AS DATE) = CAST(@d AS DATE)", new MySqlParameter("@type", type), new MySqlParameter("@d", date))) > 0;
@@ -404,7 +404,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public DataTable GetCustomerCard(string begindate, string enddate, string btypeid, string loginid, int pageSize, int page, ref int count, string DbName)
         {
-            return DataQuery1Page(Table(DbName, "SELECT k.Billnumberid, k.Btypeid, c.FullName AS btypename, k.[date] AS billdate, k.loginid, k.loginname, k.comment"
+            return GridPage(Table(DbName, "SELECT k.Billnumberid, k.Btypeid, c.FullName AS btypename, k.[date] AS billdate, k.loginid, k.loginname, k.comment"
                 + " FROM Belrator_BtypeCardBillindex k LEFT JOIN Belrator_Customer c ON c.TypeID_ = k.Btypeid"
                 + " WHERE (@b = '' OR CAST(k.[date] AS DATE) >= CAST(@b AS DATE)) AND (@e = '' OR CAST(k.[date] AS DATE) <= CAST(@e AS DATE))"
                 + " AND (@btype = '' OR k.Btypeid = @btype) AND (@login = '' OR k.loginid = @login) ORDER BY k.[date], k.Num",

@@ -9,8 +9,8 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>DataQuery reports, part 1: photos, business opportunities, attendance (demo data of db/demo/dataquery1.sql).</summary>
-    public class DataQuery1Tests
+    /// <summary>DataQuery reports of photos, business opportunities and attendance (demo data of db/demo/dataquery_attendance.sql).</summary>
+    public class DataQueryAttendanceTests
     {
         private static Site LoggedIn()
         {
