@@ -211,7 +211,6 @@ namespace EVTAVIA.Controllers {
         {
             string sourceIP = GetRealIP();
 
-            string IP1 = String.Concat(sourceIP.Replace(" ", "").Split('.'));
             string dbIP = GetPcIPAddrFromDB().Replace(" ", "");
             string IP2 = String.Concat(dbIP.Split('.'));
             string IP;
