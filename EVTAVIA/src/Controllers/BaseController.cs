@@ -8,7 +8,7 @@ namespace EVTAVIA.Controllers
 {
     /// <summary>
     /// Base of the site's controllers: only a logged-in user reaches them. Who is logged in comes from the forms
-    /// ticket that LoginController.FormsAuthen writes: its Name is "user;edition;db;ztcode;password;systype",
+    /// ticket that LoginController.FormsAuthen writes: its Name is "user;edition;db;ztcode;;systype" (no password),
     /// its UserData the user's id. Json results are written with Newtonsoft, so DataTables and [JsonProperty] work.
     /// The class is split into partial files by area (BaseController.Area.cs).
     /// </summary>

@@ -129,7 +129,7 @@ namespace EVTAVIA.Controllers
         {
             //1、创建票根类对象，存储自己想要的数据
             bool remeberPwd = false;
-            var userData = name + ";" + editionName + ";" + dBName + ";" + ztcode + ";" + pwd + ";" + systype;
+            var userData = name + ";" + editionName + ";" + dBName + ";" + ztcode + ";;" + systype;
             HttpCookie cookie = FormsAuthentication.GetAuthCookie(userData, remeberPwd);
             FormsAuthenticationTicket oldTicket = FormsAuthentication.Decrypt(cookie.Value);
             FormsAuthenticationTicket ticket = new FormsAuthenticationTicket(oldTicket.Version, oldTicket.Name, oldTicket.IssueDate, oldTicket.Expiration, oldTicket.IsPersistent, id);
