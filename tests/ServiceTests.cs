@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using System.Net.Http;
 using System.Xml.Linq;
 using Xunit;
@@ -52,6 +53,14 @@ namespace Tests
                 + ",\"BillNumberID\":\"{0}\",\"OrderCode\":\"ORD-9\"},\"BillList\":[" + Line + "]}";
             Assert.Equal("[{\"ReturnValues\":\"1\"}]", Call("UpLoadBillAcceptanceServer", bill.Replace("{0}", "T-ACC-1"), "AndroidWebService.asmx"));
             Assert.Equal("[{\"ReturnValues\":\"3\"}]", Call("UpLoadBillAcceptanceServer", bill.Replace("{0}", "T-ACC-2"), "AndroidWebService.asmx"));
+        }
+
+        [Fact]
+        public void BillLinesReadBackWithTheirBranch()
+        {
+            Assert.Equal("[{\"ReturnValues\":\"1\"}]", Call("UpLoadPrintBelratorBillServer", "{\"EditionName\":\"x\",\"DbName\":\"ERP_DEMO\",\"Billndex\":{"
+                + Header + ",\"BillNumberID\":\"T17-STYPE\",\"BillCode\":\"T17-XS\"},\"BillList\":[" + Line.Replace("{\"DetailRowID\"", "{\"STypeID_\":\"00001\",\"DetailRowID\"") + "]}"));
+            Assert.Equal("00001", new BLL.Interface.Belrator_BillIndex_List().GetModelList("ERP_DEMO", "BillNumberID='T17-STYPE'").Single().STypeID_);
         }
 
         [Fact]

@@ -120,9 +120,9 @@ namespace BLL.Interface
 					{
 					model.PTypeID_=dt.Rows[n]["PTypeID_"].ToString();
 					}
-					if(dt.Rows[n]["PTypeID_"]!=null && dt.Rows[n]["PTypeID_"].ToString()!="")
+					if(dt.Rows[n]["STypeID_"]!=null && dt.Rows[n]["STypeID_"].ToString()!="")
 					{
-					model.PTypeID_=dt.Rows[n]["PTypeID_"].ToString();
+					model.STypeID_=dt.Rows[n]["STypeID_"].ToString();
 					}
 					if(dt.Rows[n]["PTypeName"]!=null && dt.Rows[n]["PTypeName"].ToString()!="")
 					{
