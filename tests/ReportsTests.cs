@@ -42,6 +42,14 @@ namespace Tests
             Assert.Contains("\"KtypeName\":\"门店仓库\",\"TrueTotal\":\"40.00\"", Call("TodayDataaFZ", "{\"CodeWord\":\"x\"," + June + ",\"Type\":\"\",\"LoginID\":\"00001\"}"));
         }
 
+        // admin's June: sales XS-RPT-001 and 002 (90), the return XT-RPT-001 (5) and the receipt SK-RPT-001 (15 received).
+        [Fact]
+        public void DailyReportCountsTheSalesAndTheReceiptsOfAUserApart()
+        {
+            Assert.Contains("{\"CollectionBillTotal\":\"15.00\",\"saleqty\":\"25.00\",\"saletotal\":\"90.00\",\"backsaleqty\":\"2.00\",\"backsaletotal\":\"5.00\","
+                + "\"loginid\":\"00001\",\"loginname\":\"admin\"}", Call("GetReportDaySumMary", "{" + June + "}"));
+        }
+
         [Fact]
         public void StockByProductClassAndClothingStockByWarehouse()
         {

@@ -490,7 +490,7 @@ namespace BLL.Interface
                                 // When several matching rows share a typeid, each later row
                                 // overwrites the values set by the earlier one. Only the last
                                 // match in table order remains.
-                                if (DataTableToObject.ConvertStringValue(dt.Rows[j]["typeid"]) == "6181")
+                                if (DataTableToObject.ConvertStringValue(dt.Rows[j]["typeid"]) == "3809")
                                 {
                                     model.CollectionBillTotal = DataTableToObject.ConvertStringValue(dt.Rows[j]["totalreceive"]);
                                 }

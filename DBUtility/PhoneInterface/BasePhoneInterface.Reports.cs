@@ -424,17 +424,20 @@ namespace DBUtility.PhoneInterface
         }
 
         /// <summary>
-        /// The posted sales and returns of a period by the user who made them (inputoperid, loginname) and bill type
-        /// (typeid): qty and totalreceive, their quantity and amount.
+        /// The posted sales, returns and receipts of a period by the user who made them (inputoperid, loginname) and kind
+        /// (typeid: '6181' sales, '3374' returns, '3809' receipts): qty and totalreceive, their quantity and amount (of a
+        /// receipt, the money received).
         /// </summary>
         public DataTable GetToDayReport(string DBName, string stradate, string enddate)
         {
             var f = new ReportFilter();
             string where = f.Dates("b.[BillDate]", stradate, enddate).Take();
-            return f.Run(DBName, "SELECT b.[LoginID] AS inputoperid, MAX(b.[LoginName]) AS loginname, b.[BillTypeID] AS typeid,"
-                + " ROUND(SUM(COALESCE(b.[DlySumQty], 0)), 2) AS qty, ROUND(SUM(COALESCE(b.[DlySumTotal], 0)), 2) AS totalreceive"
-                + " FROM [Belrator_Billindex] b WHERE" + PostedBill + " AND b.[BillTypeID] IN (" + SaleKinds + "," + SaleBackKinds + ")" + where
-                + " GROUP BY b.[LoginID], b.[BillTypeID] ORDER BY b.[LoginID], b.[BillTypeID]");
+            string kind = "(CASE WHEN b.[BillTypeID] IN (" + SaleKinds + ") THEN '6181' WHEN b.[BillTypeID] IN (" + SaleBackKinds + ") THEN '3374' ELSE " + ReceiptKind + " END)";
+            return f.Run(DBName, "SELECT b.[LoginID] AS inputoperid, MAX(b.[LoginName]) AS loginname, " + kind + " AS typeid,"
+                + " ROUND(SUM(COALESCE(b.[DlySumQty], 0)), 2) AS qty,"
+                + " ROUND(SUM(CASE WHEN b.[BillTypeID] IN (" + ReceiptKind + ") THEN " + MoneyIn + " ELSE COALESCE(b.[DlySumTotal], 0) END), 2) AS totalreceive"
+                + " FROM [Belrator_Billindex] b WHERE" + PostedBill + " AND b.[BillTypeID] IN (" + SaleKinds + "," + SaleBackKinds + "," + ReceiptKind + ")" + where
+                + " GROUP BY b.[LoginID], " + kind + " ORDER BY b.[LoginID], " + kind);
         }
 
         #endregion
