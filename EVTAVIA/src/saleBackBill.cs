@@ -647,11 +647,11 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Identity column. LINQ to SQL leaves it out of the INSERT and, with AutoSync.Always,
-		/// reads the database value back after each insert and update. A value assigned here before
+		/// Identity column. LINQ to SQL leaves it out of the INSERT and, with AutoSync.OnInsert,
+		/// reads the database value back after each insert. A value assigned here before
 		/// insert is replaced, and a new instance reads 0 until then.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get

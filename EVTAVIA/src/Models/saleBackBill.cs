@@ -437,10 +437,10 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// IsDbGenerated means the value is never sent on insert; SQL Server assigns it from the
-		/// IDENTITY column. AutoSync.Always reads it back after each insert and update, so anything
-		/// assigned here before SubmitChanges is overwritten.
+		/// IDENTITY column. AutoSync.OnInsert reads it back after each insert, so anything
+		/// assigned here before the insert is overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", Name="ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", Name="ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get
