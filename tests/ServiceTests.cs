@@ -100,6 +100,13 @@ namespace Tests
         }
 
         [Fact]
+        public void ReviewAndTakeBackThatChangeNothingAnswerFailure()
+        {
+            Assert.Equal("\"0\"", Call("GetReview", "{\"DbName\":\"ERP_DEMO\",\"EditionName\":\"9\",\"ETypeID_\":\"00001\",\"NBillID\":\"PDA0001\",\"AudStat\":\"1\",\"AudExplain\":\"x\"}"));
+            Assert.Equal("\"0\"", Call("GetAudit", "{\"DbName\":\"ERP_DEMO\",\"EditionName\":\"9\",\"ETypeID_\":\"00001\",\"BillNumberId\":\"PDA0003\"}"));
+        }
+
+        [Fact]
         public void BusinessHistoryListsPostedBillsFromTheFirstPage()
         {
             string posted = Call("GetBusinessInReport", "{\"EditionName\":\"x\",\"DbName\":\"ERP_DEMO\",\"IsBusiness\":\"1\",\"BTypeID_\":\"0000100001\",\"BillCode\":\"XS-2024\",\"CountNub\":\"1\"}");

@@ -50,7 +50,7 @@ namespace EVTAVIA
             GetReviewRootObject GetReview = (GetReviewRootObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetReviewRootObject));
             BLL.Interface.GetApproved ret = new BLL.Interface.GetApproved();
             bool ris = ret.IsReview(GetReview.DbName, GetReview.STypeID_, GetReview.EditionName, GetReview.ETypeID_, GetReview.NBillID, GetReview.AudStat, GetReview.AudExplain, GetReview.BillIndexType, GetReview.strReturnBillCode);
-            return "ok";
+            return ris ? "ok" : JsonConvert.SerializeObject("0");
         }
         /// <summary>
         /// 反审核单据
@@ -64,7 +64,7 @@ namespace EVTAVIA
             GetAnditsRootObject GetAnditsRootObject = (GetAnditsRootObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetAnditsRootObject));
             BLL.Interface.GetApproved ret = new BLL.Interface.GetApproved();
             bool ris = ret.IsAudit(GetAnditsRootObject.DbName, GetAnditsRootObject.STypeID_, GetAnditsRootObject.EditionName, GetAnditsRootObject.ETypeID_, GetAnditsRootObject.BillNumberId, GetAnditsRootObject.BillIndexType);
-            return "ok";
+            return ris ? "ok" : JsonConvert.SerializeObject("0");
         }
         /// <summary>
         /// 判断此单据是已否已审核
