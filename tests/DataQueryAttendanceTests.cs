@@ -54,6 +54,20 @@ namespace Tests
         }
 
         [Fact]
+        public void PhotoSummaryCountsThePagesOfThePageSize()
+        {
+            using (var site = LoggedIn())
+            {
+                // 华联超市 has two photos: two pages of one, one page of six.
+                foreach (var pages in new[] { new[] { "1", "2" }, new[] { "6", "1" } })
+                {
+                    Assert.Equal(pages[1], (string)JObject.Parse(site.Post("DataQuery/PhotoList", "pagetype", "1", "btypeid", "B0001", "pagesize", pages[0],
+                        "tdate", "", "endate", "", "userid", "", "imgType", ""))["sumpage"]);
+                }
+            }
+        }
+
+        [Fact]
         public void RefreshImageDeletesTheCoverImagesTheUserHasNoRightTo()
         {
             using (var site = LoggedIn())
@@ -151,6 +165,18 @@ namespace Tests
                 Assert.Equal(30, (int)table["rows"][0]["TimelyEnough"]);
             }
             AssertXlsHolds(Download("DataQuery/GetExcelKaoQianCountList?month=2024-05&employeeid=00001&pagesize=20&page=0"), "管理员");
+        }
+
+        [Fact]
+        public void MonthlyAttendanceExportCountsTheWorkDaysOfThisMonth()
+        {
+            // The work week is Monday to Friday; the demo's day off and day of extra work lie in May 2024.
+            DateTime now = DateTime.Now;
+            int workDays = Enumerable.Range(1, DateTime.DaysInMonth(now.Year, now.Month))
+                .Count(d => new DateTime(now.Year, now.Month, d).DayOfWeek != DayOfWeek.Saturday && new DateTime(now.Year, now.Month, d).DayOfWeek != DayOfWeek.Sunday);
+            var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(new System.IO.MemoryStream(
+                Download("DataQuery/GetExcelKaoQianCountList?month=2024-05&employeeid=00001&pagesize=20&page=0"))).GetSheetAt(0);
+            Assert.Equal(workDays.ToString(), sheet.GetRow(1).GetCell(2).ToString());
         }
     }
 }

@@ -16,7 +16,7 @@ namespace EVTAVIA.Controllers
     {
         public int GetWorkDay()
         {
-            int sumrizhou = 3650;
+            int sumrizhou = 0;
             string strzhunqi1 = global::DBUtility.WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GetZHOUQI(DBName);
             if (strzhunqi1 != "52")
             {
@@ -28,7 +28,7 @@ namespace EVTAVIA.Controllers
                 int nowtimesum = global::DBUtility.StringHelper.ToInt(nowtimebuzhou[0]);
                 string strnowday = nowtimebuzhou[1];
                 int daysum = System.Threading.Thread.CurrentThread.CurrentCulture.Calendar.GetDaysInMonth(nowtimesum, global::DBUtility.StringHelper.ToInt(strnowday));
-                for (int i = 1; i <= daysum; i = i + 7)
+                for (int i = 1; i <= daysum; i = i + 1)
                 {
 
                     if (strzhunqi1.Contains("weekday"))

@@ -44,8 +44,8 @@ namespace EVTAVIA.Controllers
                 }
             }
             htmlstr += "";
-            var newcount = dt.Rows.Count % 2 > 0 ? 1 : 0;
-            var count = (int)Math.Ceiling((double)(dt.Rows.Count / 2)) + newcount;
+            var newcount = dt.Rows.Count % pagecount > 0 ? 1 : 0;
+            var count = (int)Math.Ceiling((double)(dt.Rows.Count / pagecount)) + newcount;
             var json = new
             {
                 htmlstr,
