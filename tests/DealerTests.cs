@@ -82,6 +82,19 @@ namespace Tests
         }
 
         [Fact]
+        public void ThreeImagesReplaceTheExistingOnes()
+        {
+            using (var site = LoggedIn())
+            {
+                ClearCarousel(site);
+                site.Post("DealerEdition/UplodaFirstImg", "count", "1", "file0", Png);
+                Assert.Equal("上传成功", site.Post("DealerEdition/UplodaFirstImg", "count", "3", "file0", Png, "file1", Png, "file2", Png));
+                Assert.Equal("ERP_DEMO3.jpg", (string)Rows(site.Get("DealerEdition/GetFirstImgs"))[0]["MinValue"]);
+                ClearCarousel(site);
+            }
+        }
+
+        [Fact]
         public void LogoIsUploadedAndOnlyDeletedInsideItsFolder()
         {
             using (var client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { BaseAddress = new Uri(Site.Url) })
@@ -96,7 +109,8 @@ namespace Tests
                 Func<string, string> delete = path => client.PostAsync("DealerEdition/DelUplodaLogoImg",
                     new FormUrlEncodedContent(new[] { new KV("path", path) })).Result.Content.ReadAsStringAsync().Result;
                 Assert.Contains("logo上传成功", upload(10250));
-                Assert.Contains("logo上传失败", upload(100));
+                Assert.Contains("logo上传成功", upload(100));
+                Assert.Contains("logo上传失败", upload(20000));
                 Assert.Equal("\"删除失败\"", delete("../Web.config&t=1"));
                 Assert.Equal("\"删除成功\"", delete("/ERP_DEMO/logo.png&t=1"));
                 Assert.Equal("\"删除失败\"", delete("/ERP_DEMO/logo.png&t=1"));
@@ -120,6 +134,16 @@ namespace Tests
                 Assert.Equal(1, (int)dealer()["IsStop"]);
                 Assert.Equal("删除成功!", Message(site.Post("DealerEdition/DelDealerEdition", "Id", "", "Ids", num)));
                 Assert.Null(dealer());
+            }
+        }
+
+        [Fact]
+        public void DealerUserRightsSayFalseForAUserWithoutTheLimit()
+        {
+            using (var site = new Site())
+            {
+                site.Login("zhangsan", "123456");
+                Assert.Contains("<span id=\"IsUserPower\">False</span>", site.Get("DealerEdition/DealerUserRights"));
             }
         }
 
@@ -178,6 +202,7 @@ namespace Tests
             using (var site = LoggedIn())
             {
                 Assert.Equal("上海经销商", (string)Rows(site.Post("DealerEdition/GetDealerRegistrInfo", Form("page=0&pagesize=10&" + Dealer)))[0]["dName"]);
+                Assert.Equal(0, (int)JObject.Parse(site.Post("DealerEdition/GetDealerRegistrInfo", Form("page=0&pagesize=10&" + Dealer.Replace("DEMO", "NONE"))))["total"]);
                 // the licence server (its stand-in) refuses: no answer the registration knows, so it is turned away
                 Assert.StartsWith("403", Assert.Throws<HttpRequestException>(() => site.Post("DealerEdition/SaveRegSoftware",
                     Form(Dealer + "&CDKey=K&CDNUM=1&Password=p&fServiceCode=S&fProvinceName=上海&IMEI=1&msg=&VersionNum=1&faddname=a&fphone=021"))).Message);

@@ -43,7 +43,7 @@ namespace EVTAVIA.Controllers
         /// <returns></returns>
         private string IsUserPower()
         {
-            string result = string.Empty;
+            string result = "False";
             if (EditionName == PhoneInterfaceVersionManger.DALVELIX || EditionName == PhoneInterfaceVersionManger.SELVATRO || EditionName == PhoneInterfaceVersionManger.SYRATEC || EditionName == PhoneInterfaceVersionManger.ZALVADEX)
             {
                 return "False";

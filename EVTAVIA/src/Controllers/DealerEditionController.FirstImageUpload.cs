@@ -67,10 +67,11 @@ namespace EVTAVIA.Controllers
                     DirectoryInfo CommodityCodeDir = Directory.CreateDirectory(Server.MapPath("/Image/"));
                 }
 
-                // When there are no existing images, each upload i is stored as slot i + 1. With
-                // count 0 the loop body never runs. If count is 1 or 2 with zero existing images,
-                // the count branches below match no inner case, so only this loop writes files.
-                if (count == 0 || choosedImgCount == 0)
+                // When there are no existing images, or three or more uploads replace them, each
+                // upload i is stored as slot i + 1. With count 0 the loop body never runs. If count
+                // is 1 or 2 with zero existing images, the count branches below match no inner
+                // case, so only this loop writes files.
+                if (count == 0 || choosedImgCount == 0 || count > 2)
                 {
                     for (var upindex = 0; upindex < count; upindex = upindex + 1)
                     {
@@ -102,8 +103,7 @@ namespace EVTAVIA.Controllers
                         }
                     }
                 }
-                // Any count above 2 skips every branch here and still reports success without
-                // writing anything.
+                // Any count above 2 was written by the loop above and skips every branch here.
                 if (count == 1)
                 {
                     if (choosedImgCount == 3)

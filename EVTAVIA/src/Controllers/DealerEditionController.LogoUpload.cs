@@ -18,9 +18,8 @@ namespace EVTAVIA.Controllers
             try
             {
                 HttpPostedFile file = System.Web.HttpContext.Current.Request.Files["pic"];
-                // Only uploads above 10240 bytes reach the saving code; anything at or below that
-                // goes to the error page.
-                if (file.ContentLength > 1024 * 10)
+                // Any non-empty upload reaches the saving code; an empty one goes to the error page.
+                if (file.ContentLength > 0)
                 {
                     int fileSize = file.ContentLength;
                     // The upper limit is 10240 + 60 = 10300 bytes.

@@ -28,7 +28,7 @@ namespace EVTAVIA.Controllers
                 {
                     if (dtall.Rows[0]["cityID"].ToString() == "")
                     {
-                        return Json(this);
+                        return Json(new AjaxTableResult<object>());
                     }
                     DataTable ddub = new DataTable();
                     DataColumn dst = ddub.Columns.Add("dId");
@@ -76,7 +76,7 @@ namespace EVTAVIA.Controllers
                     return HttpJson(CommonUtility.ToJson(ajaxresult));
                 }
             }
-            return Json(this);
+            return Json(new AjaxTableResult<object>());
         }
 
         /// <summary>
