@@ -1,5 +1,7 @@
+using System.Linq;
 using System.Net.Http;
 using System.Xml.Linq;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Tests
@@ -76,6 +78,28 @@ namespace Tests
             string journal = Call("GetATypeDetailTotalReport", "{\"CodeWord\":\"sasasa\"," + June.Replace("06-02", "06-04") + ",\"STypeID_\":\"\",\"ATypeID_\":\"00001\","
                 + "\"CountNub\":\"1\",\"LoginID\":\"00001\"}");
             Assert.Contains("\"BillCode\":\"FY-RPT-001\",\"Comment\":\"送货运费\",\"BTypeid\":\"\",\"BTypeName\":\"\",\"Balance\":\"23\"", journal);
+        }
+
+        // 21 receipts of 1 into 人民币现金 in March 2019 (no other bill's month): the second page's balance goes on from the first page's.
+        [Fact]
+        public void TheCashJournalRunsItsBalanceAcrossPages()
+        {
+            var db = DBUtility.DBManager.SQLDBManger.getDbHelper("ERP_DEMO");
+            string rows = string.Join(",", System.Linq.Enumerable.Range(1, 21).Select(i => string.Format("(N'JP{0}', N'00001', N'2019-03-{0:00} 09:00:00', N'收款单', N'3809', N'SK-JP-{0}', N'0000100001', 1, 2, 0)", i)));
+            db.ExcueNoQuery("INSERT INTO [Belrator_Billindex] ([BillNumberID], [STypeID_], [BillDate], [BillType], [BillTypeID], [BillCode], [PayATypeID_], [PayMoney], [State], [Deleted]) VALUES " + rows);
+            try
+            {
+                string query = "{\"CodeWord\":\"sasasa\",\"DbName\":\"ERP_DEMO\",\"EditionName\":\"x\",\"BeginDate\":\"2019-03-01\",\"EndDate\":\"2019-03-31\",\"STypeID_\":\"\","
+                    + "\"ATypeID_\":\"0000100001\",\"CountNub\":\"{0}\",\"LoginID\":\"00001\"}";
+                var first = JArray.Parse(Call("GetATypeDetailTotalReport", query.Replace("{0}", "1")));
+                var second = JArray.Parse(Call("GetATypeDetailTotalReport", query.Replace("{0}", "2")));
+                Assert.Equal("SK-JP-21", (string)second.Single()["BillCode"]);
+                Assert.Equal((double)first[19]["Balance"] + 1, (double)second.Single()["Balance"]);
+            }
+            finally
+            {
+                db.ExcueNoQuery("DELETE FROM [Belrator_Billindex] WHERE [BillCode] LIKE 'SK-JP-%'");
+            }
         }
 
         [Fact]

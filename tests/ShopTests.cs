@@ -155,6 +155,17 @@ namespace Tests
         }
 
         [Fact]
+        public void DayPlanByRouteTakesEveryCustomerChosen()
+        {
+            using (var site = LoggedIn())
+            {
+                site.Get("Shop/V_SimpleSelectCallPlanning?txt_CusName=2025-05-10%2008:00&txt_shxdTime=2025-05-10%2010:00");
+                Assert.Equal("保存计划成功", site.Post("Shop/SaveSimpleSelectCusByLode", "txt_LcusCount", "1|X001|T1▲2|X002|T1"));
+                Assert.Equal("X001,X002", Single("SELECT GROUP_CONCAT(CusId ORDER BY CusId) FROM xx_CusDayPlan WHERE InfoTitle = '2025-05-10 08:00'"));
+            }
+        }
+
+        [Fact]
         public void StoreVisitsAreListedAndExported()
         {
             using (var site = LoggedIn())

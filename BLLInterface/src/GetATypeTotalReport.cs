@@ -168,9 +168,14 @@ namespace BLL.Interface
             double increase = 0;
             double reduce = 0;
 
-            // The balance accumulates only over the rows inside this page's range, in table order.
-            // For example, an opening amount of 100, then a row with increase 30, then a row with
-            // reduce 50, gives 130 and then 80.
+            // The balance accumulates over the rows before this page and then over its own rows, in
+            // table order. For example, an opening amount of 100, then a row with increase 30, then
+            // a row with reduce 50, gives 130 and then 80.
+            for (int i = 0; i < BeginNum; i += 1)
+            {
+                balance = balance + Convert.ToDouble((dt.Rows[i]["Increase"].ToString() == "" ? "0" : dt.Rows[i]["Increase"].ToString()))
+                    - Convert.ToDouble((dt.Rows[i]["Reduce"].ToString() == "" ? "0" : dt.Rows[i]["Reduce"].ToString()));
+            }
             for (int i = BeginNum; i < EndNum; i += 1)
             {
                 increase = Convert.ToDouble((dt.Rows[i]["Increase"].ToString() == "" ? "0" : dt.Rows[i]["Increase"].ToString()));

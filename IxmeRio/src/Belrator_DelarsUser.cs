@@ -193,9 +193,9 @@ in(select Belrator_FromSysSaleTrun.fromId from Belrator_FromSysSaleTrun where Be
         }
 
         /// <summary>
-        /// Moves price records to the new login id. The first update picks its target row through a
-        /// scalar subquery, so it fails if that subquery returns more than one row. Only rows with
-        /// SetUserTypeId 1 are considered.
+        /// Moves price records to the new login id. The first update picks its target row of the lead
+        /// in FromID through a scalar subquery, so it fails if that subquery returns more than one
+        /// row. Only rows with SetUserTypeId 1 are considered.
         /// </summary>
         public bool DeleteandUpdatePrice(string _LoginID, string FromID)
         {
@@ -208,7 +208,7 @@ in(select Belrator_FromSysSaleTrun.fromId from Belrator_FromSysSaleTrun where Be
             // rows.
             string sqlstr = @"
 Update Belrator_FromSysSaleTrun set Belrator_FromSysSaleTrun.FromLoginId="+_LoginID+@" where Belrator_FromSysSaleTrun.ID=
-(select Belrator_FromSysSaleTrun.ID from Belrator_FromSysSaleTrun  where Belrator_FromSysSaleTrun.FromLoginId in
+(select Belrator_FromSysSaleTrun.ID from Belrator_FromSysSaleTrun  where Belrator_FromSysSaleTrun.fromId="+FromID+@" and Belrator_FromSysSaleTrun.FromLoginId in
 (select Belrator_FromSysSaleTrun.FromLoginId from Belrator_FromSysSaleTrun  where Belrator_FromSysSaleTrun.SetUserTypeId=1))
  
 update NettingSaleBelrator_FromSysSaleTrunGet set NettingSaleBelrator_FromSysSaleTrunGet.LoginID="+_LoginID+@"

@@ -58,7 +58,13 @@ namespace EVTAVIA.Controllers
                 int costHour = (int)costTimeSpan.TotalHours + 1;
                 if (customerPlanDataset.Rows.Count > 0)
                 {
-                    sb.Append($@"Insert into xx_CusDayPlan(Guid,XH,cusHour,Did,CusId,InfoTitle,InfoContent,planGuid) Values(newid(),1,{costHour},'{lodeId}','{cusID}','{txt_CusName}','{txt_shxdTime}','{pid}')");
+                    foreach (string a in s)
+                    {
+                        string[] sa = a.Split('|');
+                        lodeId = sa[0].Replace("'", "''");
+                        cusID = sa[1].Replace("'", "''");
+                        sb.Append($@"Insert into xx_CusDayPlan(Guid,XH,cusHour,Did,CusId,InfoTitle,InfoContent,planGuid) Values(newid(),1,{costHour},'{lodeId}','{cusID}','{txt_CusName}','{txt_shxdTime}','{pid}')");
+                    }
 
                     //是否拜访市场量表
                     if (ds != null)
@@ -80,7 +86,13 @@ namespace EVTAVIA.Controllers
                 {
                     pid = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GenerateId();
                     Session["planGuid"] = pid;
-                    sb.Append($@"Insert into xx_CusDayPlan(Guid,XH,planGuid,cusHour,Did,CusId,InfoTitle,InfoContent,AddEmid,AddTime) Values(newid(),1,'{pid}',{costHour},'{lodeId}','{cusID}','{txt_CusName}','{txt_shxdTime}','{LoginId}','{DateTime.Now.ToString("yyyy-MM-dd")}')");
+                    foreach (string a in s)
+                    {
+                        string[] sa = a.Split('|');
+                        lodeId = sa[0].Replace("'", "''");
+                        cusID = sa[1].Replace("'", "''");
+                        sb.Append($@"Insert into xx_CusDayPlan(Guid,XH,planGuid,cusHour,Did,CusId,InfoTitle,InfoContent,AddEmid,AddTime) Values(newid(),1,'{pid}',{costHour},'{lodeId}','{cusID}','{txt_CusName}','{txt_shxdTime}','{LoginId}','{DateTime.Now.ToString("yyyy-MM-dd")}')");
+                    }
                     if (ds != null)
                     {
                         if (ds.Rows.Count > 0)
